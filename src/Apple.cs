@@ -1,0 +1,63 @@
+using Spine;
+using System;
+using UnityEngine;
+using Action = System.Action;
+using Event = Spine.Event;
+
+public class Apple : global::Plant
+{
+	public SpriteRenderer shield;
+
+	public override void Start()
+	{
+		base.Start();
+		bool flag = this.shield;
+		if (flag)
+		{
+			// Set both ways so the shield's visibility always matches the world's strong-spawn
+			// flag.
+			bool spawnAsGreat = global::Singleton<WorldManager>.Instance.spawnAsGreat;
+			if (spawnAsGreat)
+			{
+				this.shield.gameObject.SetActive(true);
+			}
+			else
+			{
+				this.shield.gameObject.SetActive(false);
+			}
+		}
+	}
+
+	public override void GetSpriteRenderers()
+	{
+		this.appleSprite = base.GetSpriteRenderer(0);
+		base.GetSpriteRenderers();
+	}
+
+	public override void FixedUpdate()
+	{
+		base.FixedUpdate();
+		this.SetRayDirection();
+		this.GetInput();
+	}
+
+	public override void OnAfterInitText()
+	{
+		base.OnAfterInitText();
+		this.toolTipData.sprite = TextureStore.instance.hang_apple01.sprite;
+		// Built on each call, so later changes to the name or returnString show in the tooltip.
+		this.toolTipData.text = delegate()
+		{
+			String[] array = new string[4];
+			array[0] = "<color=#FFBCFB>";
+			array[1] = this.GetPlantName();
+			array[2] = "</color>";
+			int num = 3;
+			string returnString = base.returnString;
+			// A null returnString adds nothing; Concat treats null as empty.
+			array[num] = ((returnString != null) ? returnString.ToString() : null);
+			return string.Concat(array);
+		};
+		base.OnAfterToolTipAdded();
+	}
+}

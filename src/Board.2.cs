@@ -1,0 +1,502 @@
+using global::Il2CppInterop.Runtime;
+using global::Il2CppInterop.Runtime.InteropTypes;
+using global::System;
+using global::UnityEngine;
+
+public unsafe partial class Board : MonoBehaviour
+
+{
+    /// <summary>
+    /// Each property reads or writes the game object's native field in place: the offset is asked
+    /// of the IL2CPP runtime on every access and added to this.Pointer, so values are never cached
+    /// and a write is seen by the game at once.
+    /// </summary>
+    public int theMaxWave
+    {
+        get
+        {
+            // The cast width must match the native field's type; reading an int field through a
+            // float pointer, or the reverse, reinterprets the same four bytes instead of
+            // converting them.
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theMaxWave));
+        }
+        // Writes go straight into native memory with no range or consistency check, so a mod must
+        // keep related fields in agreement itself.
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theMaxWave)) = value;
+        }
+    }
+
+    /// <summary>
+    /// Survival round limit; theCurrentSurvivalRound is the counter paired with it, and nothing
+    /// here stops the counter from being set past this limit.
+    /// </summary>
+    public int theSurvivalMaxRound
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theSurvivalMaxRound));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theSurvivalMaxRound)) = value;
+        }
+    }
+
+    /// <summary>
+    /// An int counter; setting it with no other change does not start or end a round.
+    /// </summary>
+    public int theCurrentSurvivalRound
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theCurrentSurvivalRound));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theCurrentSurvivalRound)) = value;
+        }
+    }
+
+    public int currentBulletNum
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_currentBulletNum));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_currentBulletNum)) = value;
+        }
+    }
+
+    public int musicType
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_musicType));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_musicType)) = value;
+        }
+    }
+
+    /// <summary>
+    /// Grid size, given as a row count and a column count; changing either one here leaves already
+    /// placed objects and any cached layout unchanged.
+    /// </summary>
+    public int rowNum
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_rowNum)); 
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_rowNum)) = value;
+        }
+    }
+
+    public int columnNum
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_columnNum));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_columnNum)) = value;
+        }
+    }
+
+    public int savedID
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_savedID));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_savedID)) = value;
+        }
+    }
+
+    public int cannonNutCount
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_cannonNutCount));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_cannonNutCount)) = value;
+        }
+    }
+
+    /// <summary>
+    /// The card limit is stored as given, even if it is zero or negative; the cards already held
+    /// are not trimmed when it is lowered.
+    /// </summary>
+    public int cardCountLimit
+    {
+        get
+        {
+            return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_cardCountLimit));
+        }
+        set
+        {
+            *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_cardCountLimit)) = value;
+        }
+    }
+
+    /// <summary>
+    /// Points and health totals are stored as float, so large totals lose precision in their low
+    /// digits; for example, 16777217 is stored as 16777216.
+    /// </summary>
+    public float thePoints
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_thePoints));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_thePoints)) = value;
+        }
+    }
+
+    public float currentRoundPoint
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_currentRoundPoint));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_currentRoundPoint)) = value;
+        }
+    }
+
+    /// <summary>
+    /// The health fields are separate stored values; setting one does not recompute another, and no
+    /// sum across them is kept here.
+    /// </summary>
+    public float zombieTotalHealth
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieTotalHealth));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieTotalHealth)) = value;
+        }
+    }
+
+    public float zombieCurrentWaveHealth
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieCurrentWaveHealth));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieCurrentWaveHealth)) = value;
+        }
+    }
+
+    public float zombieSpawnHealth
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieSpawnHealth));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieSpawnHealth)) = value;
+        }
+    }
+
+    public float zombieHealthUpdater
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieHealthUpdater));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieHealthUpdater)) = value;
+        }
+    }
+
+    /// <summary>
+    /// The timer fields are plain floats; whether each one counts up or down, and in what unit, is
+    /// decided by the game's own logic, not by these accessors.
+    /// </summary>
+    public float holdOnTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_holdOnTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_holdOnTime)) = value;
+        }
+    }
+
+    public float iceDoomFreezeTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_iceDoomFreezeTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_iceDoomFreezeTime)) = value;
+        }
+    }
+
+    /// <summary>
+    /// bulletStrikeP and bulletStrikeMultiplier are independent floats with no range check; a value
+    /// such as 1.5 is stored exactly as given.
+    /// </summary>
+    public float bulletStrikeP
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bulletStrikeP));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bulletStrikeP)) = value;
+        }
+    }
+
+    public float bulletStrikeMultiplier
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bulletStrikeMultiplier));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bulletStrikeMultiplier)) = value;
+        }
+    }
+
+    /// <summary>
+    /// Editing this timer does not by itself pause or resume the countdown;
+    /// eventWaveCountdownPaused is a separate flag.
+    /// </summary>
+    public float timeUntilNextWave
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_timeUntilNextWave));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_timeUntilNextWave)) = value;
+        }
+    }
+
+    /// <summary>
+    /// A bool is read and written as one byte at the field offset; any non-zero byte reads as true.
+    /// </summary>
+    public bool eventWaveCountdownPaused
+    {
+        get
+        {
+            // Writing through a bool pointer stores exactly one byte, so neighbouring fields at
+            // later offsets stay untouched.
+            return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_eventWaveCountdownPaused));
+        }
+        set
+        {
+            *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_eventWaveCountdownPaused)) = value;
+        }
+    }
+
+    public float happyRandomCardTimer
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_happyRandomCardTimer));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_happyRandomCardTimer)) = value;
+        }
+    }
+
+    public float happyRecoverTimer
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_happyRecoverTimer));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_happyRecoverTimer)) = value;
+        }
+    }
+
+    public float punishTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_punishTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_punishTime)) = value;
+        }
+    }
+
+    /// <summary>
+    /// Each countdown is paired with a max-time field (solar, bigStarPassive, bigStarActive,
+    /// ultimateStar); no bound is enforced here, so a countdown may be set above its maximum or
+    /// below zero.
+    /// </summary>
+    public float bigStarPassiveCountDown
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarPassiveCountDown));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarPassiveCountDown)) = value;
+        }
+    }
+
+    public float solarCountDown
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_solarCountDown));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_solarCountDown)) = value;
+        }
+    }
+
+    /// <summary>
+    /// Changing a maximum does not clamp the matching countdown that is already running.
+    /// </summary>
+    public float solarMaxTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_solarMaxTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_solarMaxTime)) = value;
+        }
+    }
+
+    public float bigStarPassiveMaxTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarPassiveMaxTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarPassiveMaxTime)) = value;
+        }
+    }
+
+    public float bigStarActiveCountDown
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarActiveCountDown));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarActiveCountDown)) = value;
+        }
+    }
+
+    public float bigStarActiveMaxTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarActiveMaxTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bigStarActiveMaxTime)) = value;
+        }
+    }
+
+    public float ultimateStarCountDown
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_ultimateStarCountDown));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_ultimateStarCountDown)) = value;
+        }
+    }
+
+    public float ultimateStarMaxTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_ultimateStarMaxTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_ultimateStarMaxTime)) = value;
+        }
+    }
+
+    public float lastRandomBuffTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_lastRandomBuffTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_lastRandomBuffTime)) = value;
+        }
+    }
+
+    public float randomPresentTime
+    {
+        get
+        {
+            return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_randomPresentTime));
+        }
+        set
+        {
+            *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_randomPresentTime)) = value;
+        }
+    }
+
+
+    /// <summary>
+    /// The same one-byte bool layout applies here as for eventWaveCountdownPaused.
+    /// </summary>
+    public bool isEveStart
+    {
+        get
+        {
+            return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_isEveStart));
+        }
+        set
+        {
+            *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_isEveStart)) = value;
+        }
+    }
+}

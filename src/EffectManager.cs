@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+public static partial class EffectManager
+{
+    /// <summary>
+    /// Forwards to the native static method; both arguments are passed as raw object pointers, so a
+    /// null plant or effect reaches native code as a zero pointer.
+    /// </summary>
+    public static unsafe bool ApplyPlantEffect(Plant plant, BaseEffect effect)
+    {
+        IntPtr intPtr = default(IntPtr);
+        void** ptr = stackalloc void*[2];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(plant);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(effect);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectManager.NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0, IntPtr.Zero, ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The native call returns a boxed bool, so the result must be unboxed before it is read.
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+}

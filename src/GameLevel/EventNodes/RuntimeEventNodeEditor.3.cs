@@ -1,0 +1,22 @@
+using UnityEngine;
+
+namespace GameLevel.EventNodes;
+
+public class RuntimeEventNodeEditor : MonoBehaviour
+{
+	/// <summary>
+	/// Describes one connection point on a node, identified by nodeId and portName.
+	/// </summary>
+	public class PortData
+	{
+		public string nodeId;
+
+		public string portName;
+
+		public PortType portType;
+
+		public bool isInput;
+
+		public RuntimeNodeUI nodeUI;
+	}
+}

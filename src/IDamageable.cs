@@ -1,0 +1,46 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+public partial class IDamageable : Il2CppObjectBase
+{
+    /// <summary>
+    /// Team is resolved per object: the interface method is abstract, so the object's own
+    /// implementation is looked up before it is invoked.
+    /// </summary>
+    public unsafe virtual Team Team
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* intPtr2 = null;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDamageable.NativeMethodInfoPtr_get_Team_Public_Abstract_Virtual_New_get_Team_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out *(IntPtr*)(&intPtr));
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            // The enum arrives boxed and is unboxed to Team.
+            return *(Team*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        }
+    }
+
+    /// <summary>
+    /// Wraps a native object that implements this interface.
+    /// </summary>
+    public IDamageable(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Method pointers are found by token within this class, so the class pointer is resolved
+    /// first.
+    /// </summary>
+    static IDamageable()
+    {
+        Il2CppClassPointerStore<IDamageable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IDamageable");
+        IDamageable.NativeMethodInfoPtr_get_Team_Public_Abstract_Virtual_New_get_Team_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDamageable>.NativeClassPtr, 100676007);
+        IDamageable.NativeMethodInfoPtr_set_Team_Public_Abstract_Virtual_New_set_Void_Team_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDamageable>.NativeClassPtr, 100676008);
+        IDamageable.NativeMethodInfoPtr_TakeDamage_Public_Abstract_Virtual_New_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDamageable>.NativeClassPtr, 100676009);
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+public class JumpSun : MonoBehaviour
+{
+    private void Start()
+    {
+        // This holds the board's own list, not a copy, so the removal below also changes the
+        // board's zombies.
+        this.zombies = this.board.boardControl.zombieList;
+        this.damage = 10;
+        this.live = 30;
+        this.speed = 400f;
+        List<Zombie> list = this.zombies.Where((Zombie z) => z.attackTarget != null && z.live > 0).ToList();
+        if (list.Count == 0)
+        {
+            if (this.zombies.Count > 0)
+            {
+                // Drops the first zombie whether it is alive or not.
+                this.zombies.RemoveAt(0);
+            }
+            if (this.zombies.Count == 0)
+            {
+                // No zombies left, so this object takes zero health.
+                this.live = 0;
+                return;
+            }
+            list = this.zombies.Where((Zombie z) => z.attackTarget != null && z.live > 0).ToList();
+        }
+    }
+
+    private void Update()
+    {
+    }
+
+    private void Die()
+    {
+    }
+
+    public List<Zombie> zombies;
+
+    public Board board;
+
+    public int damage;
+
+    public int live;
+
+    public float speed;
+
+    public bool dying;
+}

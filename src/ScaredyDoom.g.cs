@@ -1,0 +1,59 @@
+using System;
+using System.Runtime;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class ScaredyDoom : global::ScaredyShroom
+{
+    static ScaredyDoom()
+    {
+        Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ScaredyDoom");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr);
+
+        NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr, 100670508);
+        NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr, 100670509);
+        NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr, 100670510);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr, 100670511);
+    }
+
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106008, XrefRangeEnd = 106043, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(0)]
+    public unsafe override global::Bullet Shoot1()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var il2cpp_method_exception = IntPtr.Zero;
+        IntPtr* il2cpp_param_pointers = null;
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_pointers, out il2cpp_method_exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_exception);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Bullet>(result);
+    }
+    
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106043, XrefRangeEnd = 106045, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(0)]
+    public unsafe override void ScaredEvent()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var il2cpp_method_exception = IntPtr.Zero;
+        IntPtr* il2cpp_param_pointers = null;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_pointers, out il2cpp_method_exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_exception);
+    }
+    
+    [CachedScanResults(RefRangeStart = 60296, RefRangeEnd = 60345, XrefRangeStart = 60296, XrefRangeEnd = 60345, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(49)]
+    public unsafe ScaredyDoom() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScaredyDoom>.NativeClassPtr))
+    {
+        var il2cpp_method_exception = IntPtr.Zero;
+        IntPtr* il2cpp_param_pointers = null;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_pointers, out il2cpp_method_exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_exception);
+    }
+    
+    public ScaredyDoom(IntPtr pointer) : base(pointer)
+    {
+    }
+}

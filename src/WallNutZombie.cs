@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class WallNutZombie : ArmorZombie
+{
+	/// <summary>
+	/// Null until assigned, and the public setter lets any caller replace it.
+	/// </summary>
+	public SpriteRenderer firstSpriteRenderer { get; set; }
+}
