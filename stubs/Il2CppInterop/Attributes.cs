@@ -1,0 +1,47 @@
+// Stand-ins for the attributes Il2CppInterop puts on proxies and injected classes.
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public class CallerCountAttribute : Attribute
+    {
+        public readonly int Count;
+
+        public CallerCountAttribute(int count)
+        {
+            Count = count;
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart;
+        public int RefRangeEnd;
+        public int XrefRangeStart;
+        public int XrefRangeEnd;
+        public long MetadataInitTokenRva;
+        public long MetadataInitFlagRva;
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public readonly string ObfuscatedName;
+
+        public ObfuscatedNameAttribute(string obfuscatedName)
+        {
+            ObfuscatedName = obfuscatedName;
+        }
+    }
+}
+
+namespace Il2CppInterop.Runtime.Attributes
+{
+    /// <summary>Keeps a member of an injected class out of il2cpp.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Constructor)]
+    public class HideFromIl2CppAttribute : Attribute
+    {
+    }
+}

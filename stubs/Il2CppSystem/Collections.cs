@@ -1,0 +1,258 @@
+// Stand-ins for il2cpp's generic collections (Il2CppSystem.Collections.Generic). Their items live
+// in a managed collection kept by the object's pointer, so every wrapper of one object (read back
+// from a field or a native call) sees the same items.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using SCG = System.Collections.Generic;
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IEnumerable : Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IEnumerable<T> : Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+        public IEnumerable() { }
+    }
+
+    public class IEnumerator<T> : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IReadOnlyCollection<T> : Object
+    {
+        public IReadOnlyCollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IReadOnlyList<T> : Object
+    {
+        public IReadOnlyList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class KeyValuePair<TKey, TValue> : ValueType
+    {
+        public KeyValuePair(IntPtr pointer) : base(pointer) { }
+
+        public KeyValuePair(TKey key, TValue value)
+        {
+            SetState(new SCG.KeyValuePair<TKey, TValue>(key, value));
+        }
+
+        SCG.KeyValuePair<TKey, TValue> Pair => GetState() is SCG.KeyValuePair<TKey, TValue> pair ? pair : default;
+
+        public TKey Key => Pair.Key;
+
+        public TValue Value => Pair.Value;
+    }
+
+    public class List<T> : Object, SCG.IEnumerable<T>
+    {
+        public List(IntPtr pointer) : base(pointer) { }
+
+        public List() { }
+
+        public List(int capacity) { }
+
+        public List(SCG.IEnumerable<T> collection)
+        {
+            Items.AddRange(collection);
+        }
+
+        SCG.List<T> Items => State<SCG.List<T>>();
+
+        public int Count => Items.Count;
+
+        public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
+
+        public T this[int index] { get => Items[index]; set => Items[index] = value; }
+
+        public void Add(T item) => Items.Add(item);
+
+        public void AddRange(SCG.IEnumerable<T> collection) => Items.AddRange(collection);
+
+        public void Insert(int index, T item) => Items.Insert(index, item);
+
+        public bool Remove(T item) => Items.Remove(item);
+
+        public void RemoveAt(int index) => Items.RemoveAt(index);
+
+        public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
+
+        public int RemoveAll(System.Predicate<T> match) => Items.RemoveAll(match);
+
+        public void Clear() => Items.Clear();
+
+        public bool Contains(T item) => Items.Contains(item);
+
+        public int IndexOf(T item) => Items.IndexOf(item);
+
+        public T Find(System.Predicate<T> match) => Items.Find(match);
+
+        public int FindIndex(System.Predicate<T> match) => Items.FindIndex(match);
+
+        public List<T> FindAll(System.Predicate<T> match) => new List<T>(Items.FindAll(match));
+
+        public bool Exists(System.Predicate<T> match) => Items.Exists(match);
+
+        public void ForEach(System.Action<T> action) => Items.ForEach(action);
+
+        public void Sort() => Items.Sort();
+
+        public void Sort(System.Comparison<T> comparison) => Items.Sort(comparison);
+
+        public void Reverse() => Items.Reverse();
+
+        public T[] ToArray() => Items.ToArray();
+
+        public Enumerator GetEnumerator() => new Enumerator(Items);
+
+        SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => Items.GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
+
+        public sealed class Enumerator : ValueType
+        {
+            readonly SCG.List<T> items;
+            int index = -1;
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+
+            internal Enumerator(SCG.List<T> items)
+            {
+                this.items = items;
+            }
+
+            public T Current => items[index];
+
+            public bool MoveNext() => items != null && ++index < items.Count;
+
+            public void Dispose() { }
+        }
+    }
+
+    public class Dictionary<TKey, TValue> : Object, SCG.IEnumerable<KeyValuePair<TKey, TValue>>
+    {
+        public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public Dictionary() { }
+
+        SCG.Dictionary<TKey, TValue> Items => State<SCG.Dictionary<TKey, TValue>>();
+
+        public int Count => Items.Count;
+
+        public TValue this[TKey key] { get => Items[key]; set => Items[key] = value; }
+
+        public SCG.ICollection<TKey> Keys => Items.Keys;
+
+        public SCG.ICollection<TValue> Values => Items.Values;
+
+        public void Add(TKey key, TValue value) => Items.Add(key, value);
+
+        public bool TryAdd(TKey key, TValue value) => Items.TryAdd(key, value);
+
+        public bool ContainsKey(TKey key) => Items.ContainsKey(key);
+
+        public bool ContainsValue(TValue value) => Items.ContainsValue(value);
+
+        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
+
+        public bool Remove(TKey key) => Items.Remove(key);
+
+        public void Clear() => Items.Clear();
+
+        public SCG.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
+        {
+            foreach (var pair in Items)
+                yield return new KeyValuePair<TKey, TValue>(pair.Key, pair.Value);
+        }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class HashSet<T> : Object, SCG.IEnumerable<T>
+    {
+        public HashSet(IntPtr pointer) : base(pointer) { }
+
+        public HashSet() { }
+
+        SCG.HashSet<T> Items => State<SCG.HashSet<T>>();
+
+        public int Count => Items.Count;
+
+        public bool Add(T item) => Items.Add(item);
+
+        public bool Remove(T item) => Items.Remove(item);
+
+        public bool Contains(T item) => Items.Contains(item);
+
+        public void Clear() => Items.Clear();
+
+        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
+    }
+
+    public class Queue<T> : Object, SCG.IEnumerable<T>
+    {
+        public Queue(IntPtr pointer) : base(pointer) { }
+
+        public Queue() { }
+
+        SCG.Queue<T> Items => State<SCG.Queue<T>>();
+
+        public int Count => Items.Count;
+
+        public void Enqueue(T item) => Items.Enqueue(item);
+
+        public T Dequeue() => Items.Dequeue();
+
+        public T Peek() => Items.Peek();
+
+        public bool Contains(T item) => Items.Contains(item);
+
+        public void Clear() => Items.Clear();
+
+        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
+    }
+
+    public class Stack<T> : Object, SCG.IEnumerable<T>
+    {
+        public Stack(IntPtr pointer) : base(pointer) { }
+
+        public Stack() { }
+
+        SCG.Stack<T> Items => State<SCG.Stack<T>>();
+
+        public int Count => Items.Count;
+
+        public void Push(T item) => Items.Push(item);
+
+        public T Pop() => Items.Pop();
+
+        public T Peek() => Items.Peek();
+
+        public bool Contains(T item) => Items.Contains(item);
+
+        public void Clear() => Items.Clear();
+
+        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
+    }
+}

@@ -1,0 +1,145 @@
+// Stand-ins for il2cpp's delegate types. The managed delegate behind one is kept by its pointer, so
+// any wrapper of the same object (after Cast, or read back from a field) calls it.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Delegate : Object
+    {
+        public Delegate(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        internal System.Delegate ManagedDelegate
+        {
+            get => GetState() as System.Delegate;
+            set => SetState(value);
+        }
+
+        protected object Call(params object[] args)
+        {
+            var target = ManagedDelegate;
+            if (target == null)
+                return null;
+            try
+            {
+                return target.DynamicInvoke(args);
+            }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
+        protected TResult Call<TResult>(params object[] args) => Call(args) is TResult result ? result : default;
+
+        static Delegate Make(Delegate like, System.Delegate managed)
+        {
+            if (managed == null)
+                return null;
+            var result = (Delegate)Il2CppObjectPool.Get(like.GetType(), IL2CPP.il2cpp_object_new(IntPtr.Zero));
+            result.ManagedDelegate = managed;
+            return result;
+        }
+
+        public static Delegate Combine(Delegate a, Delegate b)
+        {
+            if (a == null)
+                return b;
+            if (b == null)
+                return a;
+            return Make(a, System.Delegate.Combine(a.ManagedDelegate, b.ManagedDelegate));
+        }
+
+        public static Delegate Remove(Delegate source, Delegate value)
+        {
+            if (source == null || value == null)
+                return source;
+            return Make(source, System.Delegate.Remove(source.ManagedDelegate, value.ManagedDelegate));
+        }
+    }
+
+    public class MulticastDelegate : Delegate
+    {
+        public MulticastDelegate(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Action : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        public void Invoke() => Call();
+        public static implicit operator Action(System.Action d) => DelegateSupport.ConvertDelegate<Action>(d);
+    }
+
+    public sealed class Action<T> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        public void Invoke(T obj) => Call(obj);
+        public static implicit operator Action<T>(System.Action<T> d) => DelegateSupport.ConvertDelegate<Action<T>>(d);
+    }
+
+    public sealed class Action<T1, T2> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        public void Invoke(T1 arg1, T2 arg2) => Call(arg1, arg2);
+        public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
+    }
+
+    public sealed class Action<T1, T2, T3> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+        public void Invoke(T1 arg1, T2 arg2, T3 arg3) => Call(arg1, arg2, arg3);
+        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
+    }
+
+    public sealed class Func<TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public TResult Invoke() => Call<TResult>();
+        public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
+    }
+
+    public sealed class Func<T, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public TResult Invoke(T arg) => Call<TResult>(arg);
+        public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
+    }
+
+    public sealed class Func<T1, T2, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public TResult Invoke(T1 arg1, T2 arg2) => Call<TResult>(arg1, arg2);
+        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(d);
+    }
+
+    public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Call<TResult>(arg1, arg2, arg3);
+        public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(d);
+    }
+
+    public sealed class Predicate<T> : MulticastDelegate
+    {
+        public Predicate(IntPtr pointer) : base(pointer) { }
+        public bool Invoke(T obj) => Call<bool>(obj);
+        public static implicit operator Predicate<T>(System.Predicate<T> d) => DelegateSupport.ConvertDelegate<Predicate<T>>(d);
+    }
+
+    public sealed class AsyncCallback : MulticastDelegate
+    {
+        public AsyncCallback(IntPtr pointer) : base(pointer) { }
+        public void Invoke(IAsyncResult ar) => Call(ar);
+    }
+
+    public class IAsyncResult : Object
+    {
+        public IAsyncResult(IntPtr pointer) : base(pointer) { }
+    }
+}
