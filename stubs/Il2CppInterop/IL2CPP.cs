@@ -345,8 +345,61 @@ namespace Il2CppInterop.Runtime
             exc = IntPtr.Zero;
             var call = new NativeCall { Method = MethodName(method), MethodHandle = method, Target = obj };
             lock (Sync) Calls.Add(call);
+            // A delegate made from a managed one (DelegateSupport) runs it when invoked, as il2cpp's
+            // trampoline would; every other method has no native body here.
+            if (call.Method.StartsWith("Invoke") && Il2CppObjectPool.Find(obj) is Il2CppSystem.Delegate d && d.ManagedDelegate != null)
+                return InvokeManaged(d.ManagedDelegate, param);
             return IntPtr.Zero;
         }
+
+        static IntPtr InvokeManaged(Delegate target, void** param)
+        {
+            var invoke = target.GetType().GetMethod("Invoke");
+            var parameters = invoke.GetParameters();
+            var args = new object[parameters.Length];
+            for (int i = 0; i < args.Length; i++)
+                args[i] = FromNative(parameters[i].ParameterType, (IntPtr)param[i]);
+            object result;
+            try
+            {
+                result = target.DynamicInvoke(args);
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+            return ToNative(invoke.ReturnType, result);
+        }
+
+        // An argument slot holds an object pointer, or for a value type a pointer to the value.
+        static object FromNative(Type type, IntPtr slot)
+        {
+            if (type == typeof(string))
+                return Il2CppStringToManaged(slot);
+            if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
+                return slot == IntPtr.Zero ? null : Il2CppObjectPool.Get(type, slot - HeaderSize);
+            if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
+                return slot == IntPtr.Zero ? null : Il2CppObjectPool.Get(type, slot);
+            return typeof(IL2CPP).GetMethod(nameof(ReadValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, new object[] { slot });
+        }
+
+        static IntPtr ToNative(Type type, object value)
+        {
+            if (type == typeof(void) || value == null)
+                return IntPtr.Zero;
+            if (value is string s)
+                return ManagedStringToIl2Cpp(s);
+            if (value is Il2CppObjectBase o)
+                return o.Pointer;
+            IntPtr box = NewObject(IntPtr.Zero, ObjectSize);
+            typeof(IL2CPP).GetMethod(nameof(WriteValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, new object[] { box + HeaderSize, value });
+            return box;
+        }
+
+        static T ReadValue<T>(IntPtr address) => Unsafe.Read<T>((void*)address);
+
+        static void WriteValue<T>(IntPtr address, T value) => Unsafe.Write((void*)address, value);
 
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
         {

@@ -8,6 +8,8 @@ namespace Il2CppInterop.Runtime.InteropTypes
     {
         public IntPtr Pointer { get; private set; }
 
+        public IntPtr NativeObjectPointer => Pointer;
+
         public Il2CppObjectBase(IntPtr pointer)
         {
             Pointer = pointer;

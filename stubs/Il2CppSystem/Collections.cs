@@ -22,10 +22,16 @@ namespace Il2CppSystem.Collections
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEnumerable<T> : Object
+    // The interface proxies read the items kept for the object's pointer, so a collection cast to
+    // one of them (Cast<IReadOnlyList<T>>()) shows the same items.
+    public class IEnumerable<T> : Object, SCG.IEnumerable<T>
     {
         public IEnumerable(IntPtr pointer) : base(pointer) { }
         public IEnumerable() { }
+
+        public SCG.IEnumerator<T> GetEnumerator() => (GetState() as SCG.IEnumerable<T> ?? Array.Empty<T>()).GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class IEnumerator<T> : Object
@@ -33,14 +39,20 @@ namespace Il2CppSystem.Collections.Generic
         public IEnumerator(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IReadOnlyCollection<T> : Object
+    public class IReadOnlyCollection<T> : IEnumerable<T>
     {
         public IReadOnlyCollection(IntPtr pointer) : base(pointer) { }
+        public IReadOnlyCollection() { }
+
+        public int Count => GetState() is SCG.IReadOnlyCollection<T> items ? items.Count : 0;
     }
 
-    public class IReadOnlyList<T> : Object
+    public class IReadOnlyList<T> : IReadOnlyCollection<T>
     {
         public IReadOnlyList(IntPtr pointer) : base(pointer) { }
+        public IReadOnlyList() { }
+
+        public T this[int index] => GetState() is SCG.IReadOnlyList<T> items ? items[index] : throw new ArgumentOutOfRangeException(nameof(index));
     }
 
     public sealed class KeyValuePair<TKey, TValue> : ValueType
@@ -59,7 +71,7 @@ namespace Il2CppSystem.Collections.Generic
         public TValue Value => Pair.Value;
     }
 
-    public class List<T> : Object, SCG.IEnumerable<T>
+    public class List<T> : IReadOnlyList<T>
     {
         public List(IntPtr pointer) : base(pointer) { }
 
@@ -74,11 +86,11 @@ namespace Il2CppSystem.Collections.Generic
 
         SCG.List<T> Items => State<SCG.List<T>>();
 
-        public int Count => Items.Count;
+        public new int Count => Items.Count;
 
         public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
 
-        public T this[int index] { get => Items[index]; set => Items[index] = value; }
+        public new T this[int index] { get => Items[index]; set => Items[index] = value; }
 
         public void Add(T item) => Items.Add(item);
 
@@ -118,11 +130,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public T[] ToArray() => Items.ToArray();
 
-        public Enumerator GetEnumerator() => new Enumerator(Items);
-
-        SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => Items.GetEnumerator();
-
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
+        public new Enumerator GetEnumerator() => new Enumerator(Items);
 
         public sealed class Enumerator : ValueType
         {

@@ -12,7 +12,7 @@ namespace Il2CppSystem
         {
         }
 
-        internal System.Delegate ManagedDelegate
+        public System.Delegate ManagedDelegate
         {
             get => GetState() as System.Delegate;
             set => SetState(value);
