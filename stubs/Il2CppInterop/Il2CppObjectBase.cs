@@ -24,8 +24,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             if (this is T t)
                 return t;
+            if (Il2CppObjectPool.Find(Pointer) is T known)
+                return known;
             Type native = IL2CPP.ManagedType(IL2CPP.il2cpp_object_get_class(Pointer));
-            if (native != null && !typeof(T).IsAssignableFrom(native) && !native.IsAssignableFrom(typeof(T)))
+            if (native != null && !typeof(T).IsAssignableFrom(native))
                 return null;
             return (T)Il2CppObjectPool.Get(typeof(T), Pointer);
         }
