@@ -26,7 +26,7 @@ namespace Il2CppInterop.Runtime.Injection
                     return;
                 registered.Add(type);
             }
-            IL2CPP.BindClass(IL2CPP.GetIl2CppClass("Injected", type.Namespace, type.Name), type);
+            typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").SetValue(null, IL2CPP.GetIl2CppClass("Injected", type.Namespace, type.Name));
         }
 
         public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class => IsTypeRegisteredInIl2Cpp(typeof(T));

@@ -194,6 +194,12 @@ namespace Il2CppInterop.Runtime
             return klass;
         }
 
+        /// <summary>Marks an object made in managed code with the class of its managed type.</summary>
+        internal static void SetClassOf(IntPtr obj, Type type)
+        {
+            *(IntPtr*)obj = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+        }
+
         internal static IntPtr MakeGenericClass(IntPtr definition, IntPtr[] arguments)
         {
             var names = new string[arguments.Length];

@@ -191,7 +191,7 @@ namespace Il2CppSystem.Collections.Generic
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class HashSet<T> : Object, SCG.IEnumerable<T>
+    public class HashSet<T> : IReadOnlyCollection<T>
     {
         public HashSet(IntPtr pointer) : base(pointer) { }
 
@@ -199,7 +199,7 @@ namespace Il2CppSystem.Collections.Generic
 
         SCG.HashSet<T> Items => State<SCG.HashSet<T>>();
 
-        public int Count => Items.Count;
+        public new int Count => Items.Count;
 
         public bool Add(T item) => Items.Add(item);
 
@@ -209,12 +209,11 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => Items.Clear();
 
-        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+        public new SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
 
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
     }
 
-    public class Queue<T> : Object, SCG.IEnumerable<T>
+    public class Queue<T> : IReadOnlyCollection<T>
     {
         public Queue(IntPtr pointer) : base(pointer) { }
 
@@ -222,7 +221,7 @@ namespace Il2CppSystem.Collections.Generic
 
         SCG.Queue<T> Items => State<SCG.Queue<T>>();
 
-        public int Count => Items.Count;
+        public new int Count => Items.Count;
 
         public void Enqueue(T item) => Items.Enqueue(item);
 
@@ -234,12 +233,11 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => Items.Clear();
 
-        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+        public new SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
 
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
     }
 
-    public class Stack<T> : Object, SCG.IEnumerable<T>
+    public class Stack<T> : IReadOnlyCollection<T>
     {
         public Stack(IntPtr pointer) : base(pointer) { }
 
@@ -247,7 +245,7 @@ namespace Il2CppSystem.Collections.Generic
 
         SCG.Stack<T> Items => State<SCG.Stack<T>>();
 
-        public int Count => Items.Count;
+        public new int Count => Items.Count;
 
         public void Push(T item) => Items.Push(item);
 
@@ -259,8 +257,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => Items.Clear();
 
-        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+        public new SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
 
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
     }
 }

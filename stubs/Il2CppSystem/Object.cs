@@ -17,6 +17,7 @@ namespace Il2CppSystem
         // An object made in managed code gets native memory of its own, so proxies can pass it as a pointer.
         public Object() : base(IL2CPP.il2cpp_object_new(IntPtr.Zero))
         {
+            IL2CPP.SetClassOf(Pointer, GetType());
         }
 
         /// <summary>The managed state kept for this object's pointer (a collection's items, a delegate's target, ...).</summary>
@@ -24,7 +25,7 @@ namespace Il2CppSystem
         {
             lock (ManagedState)
             {
-                if (!ManagedState.TryGetValue(Pointer, out var state) || state is not TState)
+                if (!ManagedState.TryGetValue(Pointer, out var state))
                     ManagedState[Pointer] = state = new TState();
                 return (TState)state;
             }
