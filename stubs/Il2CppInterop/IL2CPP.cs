@@ -39,7 +39,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<string, IntPtr> ClassesByName = new();
         static readonly Dictionary<IntPtr, ClassData> Classes = new();
 
-        sealed class FieldData { public IntPtr Class; public string Name; public int Offset; public IntPtr Static; public int Size; public bool StaticIsObject; }
+        sealed class FieldData { public IntPtr Class; public string Name; public int Offset; public IntPtr Static; public int Size; public Type Type; public bool StaticIsObject; }
         static readonly Dictionary<(IntPtr, string), IntPtr> FieldsByName = new();
         static readonly Dictionary<IntPtr, FieldData> Fields = new();
 
@@ -250,12 +250,12 @@ namespace Il2CppInterop.Runtime
         }
 
         // A reference-typed field is set with the object pointer itself, a value-typed one with a
-        // pointer to the value, as in il2cpp; a pointer this stand-in allocated is an object.
+        // pointer to the value, as in il2cpp.
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             var f = Field(field);
             NativeMemory.Clear((void*)f.Static, SlotSize);
-            f.StaticIsObject = value == null || IsObject((IntPtr)value);
+            f.StaticIsObject = IsReference(field, f, (IntPtr)value);
             if (f.StaticIsObject)
                 *(IntPtr*)f.Static = (IntPtr)value;
             else
@@ -272,7 +272,7 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
         {
             var f = Field(field);
-            if (value == null || IsObject((IntPtr)value))
+            if (IsReference(field, f, (IntPtr)value))
                 *(IntPtr*)(obj + f.Offset) = (IntPtr)value;
             else
                 Buffer.MemoryCopy(value, (void*)(obj + f.Offset), SlotSize, FieldSize(field, f));
@@ -282,22 +282,30 @@ namespace Il2CppInterop.Runtime
         {
             var f = Field(field);
             IntPtr value = *(IntPtr*)(obj + f.Offset);
-            if (value == IntPtr.Zero || IsObject(value))
+            if (IsReference(field, f, value))
                 return value;
             return il2cpp_value_box(IntPtr.Zero, obj + f.Offset);
         }
 
-        // The size of a field's value, from the proxy property named after its NativeFieldInfoPtr_ handle.
+        // The proxy property named after the field's NativeFieldInfoPtr_ handle gives its type;
+        // without one, a pointer this stand-in allocated is taken for an object.
+        static bool IsReference(IntPtr field, FieldData f, IntPtr value)
+        {
+            FieldSize(field, f);
+            return f.Type != null ? !f.Type.IsValueType : value == IntPtr.Zero || IsObject(value);
+        }
+
         static int FieldSize(IntPtr field, FieldData f)
         {
             if (f.Size >= 0)
                 return f.Size;
-            int size = sizeof(int);
-            string name = HandleName(ManagedType(f.Class), "NativeFieldInfoPtr_", field);
-            var property = name == null ? null : ManagedType(f.Class).GetProperty(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-            if (property != null)
-                size = property.PropertyType.IsValueType ? RuntimeHelpers.SizeOf(property.PropertyType.TypeHandle) : IntPtr.Size;
-            return f.Size = size;
+            Type owner = ManagedType(f.Class);
+            string name = HandleName(owner, "NativeFieldInfoPtr_", field);
+            var property = name == null ? null : owner.GetProperty(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            f.Type = property?.PropertyType;
+            if (f.Type == null)
+                return f.Size = sizeof(int);
+            return f.Size = f.Type.IsValueType ? RuntimeHelpers.SizeOf(f.Type.TypeHandle) : IntPtr.Size;
         }
 
         // The name of the static field of a proxy type that holds a handle, without its prefix.
