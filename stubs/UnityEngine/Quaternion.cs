@@ -1,0 +1,130 @@
+// Stand-in for UnityEngine.Quaternion (the engine is not here): blittable, with Unity's arithmetic
+// (Euler angles in degrees, applied Z, then X, then Y).
+using System;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Quaternion : IEquatable<Quaternion>
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public Quaternion(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public static Quaternion identity => new Quaternion(0f, 0f, 0f, 1f);
+
+        public static Quaternion Euler(float x, float y, float z) => Euler(new Vector3(x, y, z));
+
+        public static Quaternion Euler(Vector3 euler)
+        {
+            Quaternion qx = AngleAxis(euler.x, Vector3.right), qy = AngleAxis(euler.y, Vector3.up), qz = AngleAxis(euler.z, Vector3.forward);
+            return qy * qx * qz;
+        }
+
+        public static Quaternion AngleAxis(float angle, Vector3 axis)
+        {
+            Vector3 n = axis.normalized;
+            float half = angle * Mathf.Deg2Rad * 0.5f, s = MathF.Sin(half);
+            return new Quaternion(n.x * s, n.y * s, n.z * s, MathF.Cos(half));
+        }
+
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                // Inverse of Euler (Y * X * Z): pitch about X first, then yaw and roll.
+                float sinX = 2f * (w * x - y * z);
+                float ex = MathF.Abs(sinX) >= 1f ? MathF.CopySign(MathF.PI / 2f, sinX) : MathF.Asin(sinX);
+                float ey = MathF.Atan2(2f * (w * y + x * z), 1f - 2f * (x * x + y * y));
+                float ez = MathF.Atan2(2f * (w * z + x * y), 1f - 2f * (x * x + z * z));
+                return new Vector3(Wrap(ex * Mathf.Rad2Deg), Wrap(ey * Mathf.Rad2Deg), Wrap(ez * Mathf.Rad2Deg));
+            }
+            set => this = Euler(value);
+        }
+
+        static float Wrap(float angle)
+        {
+            angle %= 360f;
+            if (angle < 0f) angle += 360f;
+            return angle >= 359.9999f ? 0f : angle;
+        }
+
+        public Quaternion normalized
+        {
+            get
+            {
+                float m = MathF.Sqrt(Dot(this, this));
+                return m < 1E-05f ? identity : new Quaternion(x / m, y / m, z / m, w / m);
+            }
+        }
+
+        public static Quaternion Inverse(Quaternion q)
+        {
+            float n = Dot(q, q);
+            return n == 0f ? q : new Quaternion(-q.x / n, -q.y / n, -q.z / n, q.w / n);
+        }
+
+        public static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
+
+        public static float Angle(Quaternion a, Quaternion b)
+        {
+            float dot = Math.Min(MathF.Abs(Dot(a, b)), 1f);
+            return dot > 0.999999f ? 0f : MathF.Acos(dot) * 2f * Mathf.Rad2Deg;
+        }
+
+        public static Quaternion Slerp(Quaternion a, Quaternion b, float t) => SlerpUnclamped(a, b, Mathf.Clamp01(t));
+
+        public static Quaternion SlerpUnclamped(Quaternion a, Quaternion b, float t)
+        {
+            float dot = Dot(a, b);
+            if (dot < 0f)
+            {
+                b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
+                dot = -dot;
+            }
+            if (dot > 0.9995f) return LerpUnclamped(a, b, t);
+            float theta = MathF.Acos(dot), sin = MathF.Sin(theta);
+            float wa = MathF.Sin((1f - t) * theta) / sin, wb = MathF.Sin(t * theta) / sin;
+            return new Quaternion(a.x * wa + b.x * wb, a.y * wa + b.y * wb, a.z * wa + b.z * wb, a.w * wa + b.w * wb);
+        }
+
+        public static Quaternion Lerp(Quaternion a, Quaternion b, float t) => LerpUnclamped(a, b, Mathf.Clamp01(t));
+
+        static Quaternion LerpUnclamped(Quaternion a, Quaternion b, float t)
+        {
+            if (Dot(a, b) < 0f) b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
+            return new Quaternion(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t, a.w + (b.w - a.w) * t).normalized;
+        }
+
+        public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(
+            a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
+            a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
+            a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
+            a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
+
+        public static Vector3 operator *(Quaternion q, Vector3 v)
+        {
+            var u = new Vector3(q.x, q.y, q.z);
+            Vector3 t = 2f * Vector3.Cross(u, v);
+            return v + q.w * t + Vector3.Cross(u, t);
+        }
+
+        public static bool operator ==(Quaternion a, Quaternion b) => Dot(a, b) > 0.999999f;
+        public static bool operator !=(Quaternion a, Quaternion b) => !(a == b);
+
+        public bool Equals(Quaternion other) => x == other.x && y == other.y && z == other.z && w == other.w;
+        public override bool Equals(object other) => other is Quaternion q && Equals(q);
+        public override int GetHashCode() => HashCode.Combine(x, y, z, w);
+        public override string ToString() => $"({x:F5}, {y:F5}, {z:F5}, {w:F5})";
+    }
+}
