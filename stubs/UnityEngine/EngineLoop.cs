@@ -14,6 +14,7 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         static readonly List<Routine> routines = new List<Routine>();
         static readonly List<Invocation> invocations = new List<Invocation>();
+        static readonly List<(Func<bool> ready, Action then)> watchers = new List<(Func<bool>, Action)>();
 
         /// <summary>Runs after the FixedUpdate messages of each fixed step.</summary>
         public static event Action FixedUpdating;
@@ -55,6 +56,7 @@ namespace UnityEngine
             Time.deltaTime = scaled;
             foreach (MonoBehaviour b in Live()) if (b.started) b.CallMessage("Update");
             Updating?.Invoke();
+            RunWatchers();
             RunInvocations();
             RunRoutines(false);
             foreach (MonoBehaviour b in Live()) if (b.started) b.CallMessage("LateUpdate");
@@ -80,6 +82,24 @@ namespace UnityEngine
 
         /// <summary>Runs an action once the scaled time has advanced by the delay (Destroy with a delay).</summary>
         internal static void Delay(float delay, Action action) => invocations.Add(new Invocation { due = Time.time + delay, repeat = -1f, action = action });
+
+        /// <summary>Runs an action on the main loop, in the first frame in which ready() holds (work
+        /// finished on another thread, such as a web request, completes there, as in Unity).</summary>
+        internal static void When(Func<bool> ready, Action then)
+        {
+            lock (watchers) watchers.Add((ready, then));
+        }
+
+        static void RunWatchers()
+        {
+            (Func<bool> ready, Action then)[] due;
+            lock (watchers)
+            {
+                due = watchers.Where(w => w.ready()).ToArray();
+                foreach (var w in due) watchers.Remove(w);
+            }
+            foreach (var w in due) w.then();
+        }
 
         internal static void Invoke(MonoBehaviour owner, string method, float time, float repeat) =>
             invocations.Add(new Invocation { owner = owner, method = method, due = Time.time + time, repeat = repeat });
@@ -218,8 +238,15 @@ namespace UnityEngine
     }
 
     /// <summary>Stand-in for UnityEngine.YieldInstruction: what a coroutine yields to wait.</summary>
-    public class YieldInstruction
+    public class YieldInstruction : Il2CppSystem.Object
     {
+        public YieldInstruction(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public YieldInstruction() : base()
+        {
+        }
     }
 
     public sealed class Coroutine : YieldInstruction
@@ -286,7 +313,15 @@ namespace UnityEngine
 
     public class AsyncOperation : YieldInstruction
     {
-        public virtual bool isDone { get; internal set; }
+        public AsyncOperation(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AsyncOperation() : base()
+        {
+        }
+
+        public bool isDone { get; private set; }
 
         public event Action<AsyncOperation> completed;
 

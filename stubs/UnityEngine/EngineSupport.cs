@@ -75,7 +75,7 @@ namespace UnityEngine
         static MethodInfo Find(Type type, string message, int argCount)
         {
             if (cache.TryGetValue((type, message, argCount), out MethodInfo m)) return m;
-            for (Type t = type; t != null && t != typeof(MonoBehaviour) && m == null; t = t.BaseType)
+            for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(ScriptableObject) && m == null; t = t.BaseType)
                 foreach (MethodInfo candidate in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (candidate.Name == message && candidate.GetParameters().Length == argCount && !candidate.IsGenericMethodDefinition)
                     {
@@ -87,7 +87,7 @@ namespace UnityEngine
         }
 
         /// <summary>Calls the message on the behaviour if its type has it; an exception is logged, as Unity does.</summary>
-        internal static void Call(MonoBehaviour target, string message, object[] args)
+        internal static void Call(Object target, string message, object[] args)
         {
             MethodInfo m = Find(target.GetType(), message, args.Length);
             if (m == null) return;

@@ -1,0 +1,20 @@
+// Stand-in for UnityEngine.LayerMask (the engine is not here): a bit mask of layers.
+using System.Runtime.InteropServices;
+
+namespace UnityEngine
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct LayerMask
+    {
+        int m_Mask;
+
+        public int value
+        {
+            get => m_Mask;
+            set => m_Mask = value;
+        }
+
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
+    }
+}
