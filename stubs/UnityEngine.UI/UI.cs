@@ -86,6 +86,15 @@ namespace UnityEngine.UI
         }
 
         public bool interactable { get; set; } = true;
+        public ColorBlock colors { get; set; } = ColorBlock.defaultColorBlock;
+    }
+
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+    public struct ColorBlock
+    {
+        public Color normalColor { get; set; }
+
+        public static ColorBlock defaultColorBlock => new ColorBlock { normalColor = Color.white };
     }
 
     public class Button : Selectable

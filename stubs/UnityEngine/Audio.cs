@@ -20,5 +20,12 @@ namespace UnityEngine
         public AudioSource() : base()
         {
         }
+
+        public AudioClip clip { get; set; }
+
+        /// <summary>The clips played with PlayOneShot, with their volume, in order.</summary>
+        public System.Collections.Generic.List<(AudioClip clip, float volume)> OneShots { get; } = new System.Collections.Generic.List<(AudioClip, float)>();
+
+        public void PlayOneShot(AudioClip clip, float volumeScale) => OneShots.Add((clip, volumeScale));
     }
 }

@@ -61,6 +61,13 @@ namespace UnityEngine
 
         public bool activeSelf => activeSelfFlag;
 
+        /// <summary>Unity's old name for activeSelf/SetActive.</summary>
+        public bool active
+        {
+            get => activeSelfFlag;
+            set => SetActive(value);
+        }
+
         public bool activeInHierarchy => !destroyed && activeSelfFlag && (transformComponent.parent == null || transformComponent.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
