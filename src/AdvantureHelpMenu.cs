@@ -1,13 +1,7 @@
 using Newtonsoft.Json;
-using SimpleFileBrowser;
 using TMPro;
 using UnityEngine.UI;
 using UnityEngine;
-using UnityStandardAssets.ImageEffects;
-using ADV;
-using ADV.MiniGame;
-using AH;
-using CustomNotices;
 
 public class AdvantureHelpMenu : BaseMenu
 {

@@ -12,7 +12,6 @@ using Il2CppSystem.Linq;
 using UniTaskPublic = Cysharp.Threading.Tasks.UniTask;
 using Cysharp.Threading.Tasks;
 using System.Diagnostics.CodeAnalysis;
-using UltimateSurvival;
 using Spine.Unity;
 using Object = Il2CppSystem.Object;
 using IL2CPPOptions = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>;

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-using AOT;
 
 public partial class Bullet_squashKelp : Bullet_squash
 {

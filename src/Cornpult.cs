@@ -1,7 +1,6 @@
 using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
-using SgLibrary;
 
 public class Cornpult : PeaShooterSingle
 {

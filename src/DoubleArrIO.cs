@@ -1,4 +1,3 @@
-using LogicSimulation;
 using System;
 using UnityEngine;
 using Newtonsoft.Json;

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using Base.BaseDefine;
-using Base.MusicEvent;
 using Core;
-using Tools;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

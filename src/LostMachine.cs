@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
-using Cysharp.Threading.Tasks.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;

@@ -1,6 +1,5 @@
 using Core;
 using System;
-using UIFramework;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UIElements;

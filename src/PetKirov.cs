@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using DarkTonic.MasterAudio;
 using I2.Loc;
 using Newtonsoft.Json;
 using Spine;

@@ -3,7 +3,6 @@ using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Newtonsoft.Json;
-using SimpleFileBrowser;
 using UnityEngine;
 using UnityEngine.UI;
 

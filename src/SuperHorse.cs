@@ -2,16 +2,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using FunkyCode;
 using I2.Loc;
-using LuaInterface;
 using Spine.Unity;
-using com.mpr.hotfix;
 using UnityEngine.Rendering;
-using com.mpr.hotfix2;
 using Operation;
 using UnityEngine.Scripting;
-using Constant;
 
 public class SuperHorse : Zombie
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using Bin;
 using Bin.Event;
-using Bin.Manager;
 using UnityEngine;
 
 public class ZombieBoss : Zombie

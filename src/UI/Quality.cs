@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2Cpp_Utils;
 using UnityEngine;
 
 namespace UI;

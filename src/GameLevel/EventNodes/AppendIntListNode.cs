@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameWork;
 using UnityEngine;
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;

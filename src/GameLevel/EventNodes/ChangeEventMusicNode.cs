@@ -1,12 +1,9 @@
 using System;
-using AssetManager;
-using ECGCalculation;
 using GameLevel.EventNodes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using MusicLogic;
 #if MONO
 using Random = UnityEngine.Random;
 #else

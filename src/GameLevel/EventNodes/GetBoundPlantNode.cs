@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json.Linq;
-using ZalnonorURWP;
 using GameLevel.Conditions;
 #if GAME_PVZ2_CTE
 using Sen;

@@ -3,22 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using Core;
-using Core.Utils;
-using Core.Managers;
-using Core.Systems;
-using Core.Scenario;
-using Core.Editor;
-using Core.Battle.Presentation;
-using Core.Battle.Presentation.Abstracts;
-using Core.Battle.Services;
-using AssetAccess;
-using AssetAccess.Core;
-using 共通;
-using 共通.ScriptableObjects;
-using 共通.細分;
-using 共通.細分.ScriptableObjects;
 using GameLevel;
-using Core.Data;
 using Il2CppSystem.Reflection;
 
 namespace GameLevel.EventNodes

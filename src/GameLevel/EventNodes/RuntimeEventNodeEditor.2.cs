@@ -1,7 +1,6 @@
 using GameLevel.EventNodes;
 using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
-using SimpleFileBrowser;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2Cpp_Utils;
 using UnityEngine;
 
 namespace GameLevel.IZ;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
 using PvZR.Symbiote;
-using TaskManager;
 using UI;
 using UnityEngine;
 using static PvZR.Symbiote.RogueImports;

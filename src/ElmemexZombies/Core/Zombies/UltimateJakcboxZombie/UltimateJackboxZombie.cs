@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
-using Il2Cpp;
-using static Il2Cpp.ColumnSlot;
 
 namespace ElmemexZombies.Core.Zombies.UltimateJakcboxZombie;
 [RegisterTypeInIl2Cpp]

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Il2Cpp;
 using Il2CppInterop.Runtime.Injection;
 using MelonLoader;
 using Il2CppSystem.IO;
