@@ -361,4 +361,8 @@ public partial class ArmedGargantuar : Gargantuar
 	public static IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
 
 	public static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	public enum EyeType
+	{
+	}
 }

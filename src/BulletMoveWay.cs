@@ -20,5 +20,7 @@ public enum BulletMoveWay
 	Spin = 14,
 	Jump = 15,
 	SuperGatling = 16,
-	None = 17
+	None = 17,
+	Double = 18,
+	Right = 19
 }

@@ -272,4 +272,8 @@ public partial class LaserBullet : MonoBehaviour
 		NativeMethodInfoPtr_IsValidZombieTarget_Private_Static_Boolean_RaycastHit2D_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LaserBullet>.NativeClassPtr, 100665575);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LaserBullet>.NativeClassPtr, 100665576);
 	}
+
+	public enum HitType
+	{
+	}
 }

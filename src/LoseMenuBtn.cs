@@ -137,4 +137,8 @@ public partial class LoseMenuBtn : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	public enum LoseBtnType
+	{
+	}
 }

@@ -144,4 +144,8 @@ public partial class MachineNutZombie : Zombie
 			*(MachineNutZombie.MachineType*)destination = value;
 		}
 	}
+
+	public enum MachineType
+	{
+	}
 }

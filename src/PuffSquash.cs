@@ -259,4 +259,8 @@ public partial class PuffSquash : Plant
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisIntPtr, (IntPtr)((byte*)(void*)thisIntPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	public enum Status
+	{
+	}
 }

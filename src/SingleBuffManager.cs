@@ -204,4 +204,8 @@ public partial class SingleBuffManager : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
+
+	public enum BuffType
+	{
+	}
 }

@@ -109,4 +109,8 @@ public partial class TreasureTask : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) __pointer, __new_pointer);
 		}
 	}
+
+	public enum TaskType
+	{
+	}
 }

@@ -8,7 +8,8 @@ using UnityEngine;
 namespace UI;
 
 /// <summary>
-/// An unset Quality is Default (0); random is the last member, 6.
+/// An unset Quality is Default (0); random is 6; the members after it
+/// follow from 7, and Diamond, Gold and GOLD are other spellings of diamond and gold.
 /// </summary>
 public enum Quality
 {
@@ -18,5 +19,14 @@ public enum Quality
 	diamond,
 	curse,
 	iridescent,
-	random
+	random,
+	Pink,
+	CYAN,
+	Legendary,
+	Epic,
+	White,
+	Hide,
+	Diamond = diamond,
+	Gold = gold,
+	GOLD = gold
 }

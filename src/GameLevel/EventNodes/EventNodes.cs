@@ -59,5 +59,6 @@ public enum PortType
 	ListVariable,
 	Bullet,
 	ToolType,
-	BulletType
+	BulletType,
+	Data
 }

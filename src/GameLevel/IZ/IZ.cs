@@ -21,7 +21,8 @@ public enum IZlevel
 	Day6 = 7,
 	Day7 = 8,
 	Day8 = 9,
-	Day9 = 10
+	Day9 = 10,
+	ZA = 11
 }
 public enum RuleType
 {

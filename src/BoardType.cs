@@ -1,0 +1,7 @@
+/// <summary>
+/// Free is 0, so an unset field reads as Free.
+/// </summary>
+public enum BoardType
+{
+	Free = 0
+}

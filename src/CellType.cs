@@ -1,0 +1,7 @@
+/// <summary>
+/// Empty is 0, so an unset field reads as Empty.
+/// </summary>
+public enum CellType
+{
+	Empty = 0
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Shovel is 0, so an unset field reads as Shovel.
+/// </summary>
+public enum DieReason
+{
+	Shovel = 0
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Normal is 0, so an unset field reads as Normal.
+/// </summary>
+public enum ThemeType
+{
+	Normal = 0
+}
