@@ -540,4 +540,8 @@ public partial class HorseBoss : global::Zombie
 			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnCountPerRow)) = value;
 		}
 	}
+
+	public enum Skill
+	{
+	}
 }
