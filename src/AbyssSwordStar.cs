@@ -5,6 +5,34 @@ using UnityEngine;
 
 public partial class AbyssSwordStar : global::SwordStarfruit
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bigSwords;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bigSwordPrefab;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetStatus_Public_Void_PlantStatus_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetSwords_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckStatus_Public_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public override unsafe void Awake()
     {
         // The NotNull form throws when this wrapper has no native object behind it, so the native
@@ -225,6 +253,30 @@ public partial class AbyssSwordStar : global::SwordStarfruit
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("AbyssSwordStar+\u003CBulletUpdate\u003Ed__12")]
     public sealed partial class _BulletUpdate_d__12 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr_bullet;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__startPosition_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__angle_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__radius_5__4;
+
+        private static readonly IntPtr NativeFieldInfoPtr__radiusSpeed_5__5;
+
+        private static readonly IntPtr NativeFieldInfoPtr__rotateSpeed_5__6;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// This nested type is a value type. Its methods expect a pointer to the unboxed data as
         /// their instance, so the boxed object is unboxed before the call.

@@ -5,6 +5,34 @@ using UnityEngine;
 
 public partial class AdvantureEvolutionMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly IntPtr NativeFieldInfoPtr_customizedPlant;
+    private static readonly IntPtr NativeFieldInfoPtr_rolledCustomizedPlant;
+    private static readonly IntPtr NativeFieldInfoPtr_axis;
+    private static readonly IntPtr NativeFieldInfoPtr_axis2;
+    private static readonly IntPtr NativeFieldInfoPtr_plantName;
+    private static readonly IntPtr NativeFieldInfoPtr_dataText;
+    private static readonly IntPtr NativeFieldInfoPtr_plantObject;
+    private static readonly IntPtr NativeFieldInfoPtr_axis_new;
+    private static readonly IntPtr NativeFieldInfoPtr_axis2_new;
+    private static readonly IntPtr NativeFieldInfoPtr_plantName_new;
+    private static readonly IntPtr NativeFieldInfoPtr_dataText_new;
+    private static readonly IntPtr NativeFieldInfoPtr_plantObject_new;
+    private static readonly IntPtr NativeFieldInfoPtr_normalStarCount;
+    private static readonly IntPtr NativeFieldInfoPtr_hardStarCount;
+    private static readonly IntPtr NativeMethodInfoPtr_Save_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RollEvolution_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RollEvolutionGood_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Private_Void_CustomizedPlant_TextMeshProUGUI_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDiffText_Private_String_Single_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPercentDiffText_Private_String_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyFromDataOrigin_Private_Void_CustomizedPlant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UseRolledData_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPlant_Private_Void_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPlant2_Private_Void_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOriginalData_Private_CustomizedPlant_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps an existing native object from its pointer. The object pool uses this constructor when
     /// it turns a field or return pointer into a managed wrapper.

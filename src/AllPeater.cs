@@ -1,4 +1,30 @@
 public partial class AllPeater : global::Shooter {
+    private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ChangeType_Public_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly nint NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+    private static readonly nint NativeMethodInfoPtr_ShootType3_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+
+    private static readonly nint NativeMethodInfoPtr_ShootType2_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ShootType1_Protected_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and every method this wrapper calls, once, before the type is
     /// first used. The class pointer is stored and the class initialised first because each method

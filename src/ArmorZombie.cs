@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 
 public partial class ArmorZombie : Zombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Allocates a native object and then runs its native constructor. A native exception is raised
 	/// again on the managed side.

@@ -5,6 +5,12 @@ using UnityEngine;
 
 public partial class ArmoredImpZombie : Zombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeSmall_Public_Virtual_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Calls the override belonging to the native object's actual runtime type, because the method
 	/// is looked up on that object. A native subclass's version therefore runs in place of this

@@ -15,6 +15,36 @@ public partial class Plant : Entity
 	[ObfuscatedName("Plant+<ModifyTempDamage>d__170")]
 	public sealed partial class _ModifyTempDamage_d__170 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_index;
+
+		private static readonly IntPtr NativeFieldInfoPtr_value;
+
+		private static readonly IntPtr NativeFieldInfoPtr_during;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _ModifyTempDamage_d__170()
+		{
+			Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "<ModifyTempDamage>d__170");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "index");
+			NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "value");
+			NativeFieldInfoPtr_during = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "during");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ModifyTempDamage_d__170>.NativeClassPtr, false, "SetStateMachine", "System.Void", "IAsyncStateMachine");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
@@ -155,6 +185,22 @@ public partial class Plant : Entity
 	[ObfuscatedName("Plant+<TryBeDisable>d__110")]
 	public sealed partial class _TryBeDisable_d__110 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_force;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _TryBeDisable_d__110()
 		{
 			// The nested type is found by its exact native name under Plant. Changing the string
@@ -288,6 +334,8 @@ public partial class Plant : Entity
 }
 public partial class Attacker : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Attacker()
 	{
 		Il2CppClassPointerStore<Attacker>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Attacker");
@@ -319,6 +367,12 @@ public partial class Attacker : Plant
 }
 public partial class ChomperAttackRange : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_chomper;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static ChomperAttackRange()
 	{
 		Il2CppClassPointerStore<ChomperAttackRange>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChomperAttackRange");

@@ -15,6 +15,28 @@ using UnityEngine.Rendering;
 
 public partial class BambooDragon : Shooter
 {
+    private static readonly IntPtr NativeFieldInfoPtr_fireLinePrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_flyingDragonPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_fireLine;
+
+    private static readonly IntPtr NativeFieldInfoPtr_particle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hitCount;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StartShooting_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndShooting_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonFlying_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BambooDragon() {
         // This resolves the native class by assembly, empty namespace and name. Every field and
         // method lookup below depends on this pointer, so it must be set first.
@@ -184,6 +206,20 @@ public partial class BambooDragon : Shooter
     [ObfuscatedName("BambooDragon+<SummonFlying>d__9")]
     public sealed partial class _SummonFlying_d__9 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _SummonFlying_d__9() {
             // The state type is looked up as a nested type of BambooDragon, so the outer class
             // pointer has to be set before this runs.

@@ -1,4 +1,10 @@
 public partial class BambooSpruce : global::SpruceShooter {
+    private static readonly nint NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly nint NativeMethodInfoPtr_CrashWithZombie_Public_Void_Zombie_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The same order applies here: store the class pointer, initialise the class, then look up the
     /// methods, which all read the stored pointer.

@@ -4,6 +4,10 @@ using System;
 
 public partial class BaseBulletMovement : BulletMovement
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetShadowBelowBullet_Protected_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	static BaseBulletMovement()
 	{
 		// Looked up by name, so the string must match the native class exactly. This type keeps

@@ -8,6 +8,16 @@ using Newtonsoft.Json;
 
 public partial class BaseDebuff : global::BaseBuff<TravelDebuff>
 {
+    private static readonly IntPtr NativeFieldInfoPtr__ZombieType_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__Point_k__BackingField;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_New_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     public virtual unsafe ZombieType ZombieType
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

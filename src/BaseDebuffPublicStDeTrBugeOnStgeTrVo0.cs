@@ -11,9 +11,33 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("Debuff_战争激励")]
 public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo0 : BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Main_Private_Void_CancellationToken_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("Debuff_战争激励+<Main>d__6")]
 	public sealed partial class _Main_d__6 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_cancellationToken;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Reads the state slot in place on the native object; the field offset is looked up on
 		/// every access, so it follows the runtime's layout rather than a fixed constant.

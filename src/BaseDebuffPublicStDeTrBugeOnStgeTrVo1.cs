@@ -11,6 +11,16 @@ using Object = Il2CppSystem.Object;
 [ObfuscatedName("Debuff_适应之力")]
 public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo1 : BaseDebuff
 {
+  private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   static BaseDebuffPublicStDeTrBugeOnStgeTrVo1()
   {
     // The class pointer has to be resolved and the class initialised before any method token
@@ -109,6 +119,14 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo1 : BaseDebuff
   [Serializable]
   public sealed partial class __c : Object
   {
+    private static readonly IntPtr NativeFieldInfoPtr___9;
+
+    private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__5_0_Internal_Void_DamageInfo_0;
+
     static __c()
     {
       // The nested type is found through the outer class pointer, so the outer static constructor

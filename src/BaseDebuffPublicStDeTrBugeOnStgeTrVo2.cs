@@ -7,9 +7,27 @@ using Il2CppInterop.Runtime.Runtime;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_格挡反击")]
 public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_格挡反击+<>c__DisplayClass5_0")]
     public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_token;
+
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_Object_0;
+
         /// <summary>
         /// This must run before any member is used. It resolves the nested native class through the
         /// outer class pointer, so the outer static constructor runs first.
@@ -98,6 +116,22 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_格挡反击+<>c__DisplayClass5_0+<<OnBoardStart>b__0>d")]
         public sealed partial class __OnBoardStart_b__0_d : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+            private static readonly IntPtr NativeFieldInfoPtr_obj;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__damageInfo_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// This resolves the state machine type nested inside __c__DisplayClass5_0. The field
             /// names must match the native names exactly, including their angle brackets.

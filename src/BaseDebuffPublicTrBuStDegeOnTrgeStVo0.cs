@@ -8,6 +8,16 @@ using Il2CppInterop.Runtime.Runtime;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_急行军")]
 public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo0 : global::BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Static constructor runs once before first use and binds this wrapper to the native class and
     /// its methods; every member below depends on these pointers being set.

@@ -8,6 +8,14 @@ using Il2CppInterop.Runtime.Runtime;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_领袖强化")]
 public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to its native class and resolves its methods once, before any member is
     /// used.

@@ -22,6 +22,14 @@ using Il2CppSystem.Collections.Generic;
 public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo2 
     : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseDebuffPublicTrBuStDegeReTrgeStVo2()
     {
         // The class pointer must be stored first, because the class init and every method lookup

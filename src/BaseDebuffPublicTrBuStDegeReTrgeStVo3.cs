@@ -22,6 +22,14 @@ using Il2CppSystem.Collections.Generic;
 public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo3 
     : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseDebuffPublicTrBuStDegeReTrgeStVo3()
     {
         // The class pointer has to be set before the class init and the method lookups, since they

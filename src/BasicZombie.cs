@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 
 public partial class BasicZombie : Zombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Allocates a native object and then runs its native parameterless constructor. Native
 	/// exceptions are raised as managed ones.

@@ -9,6 +9,12 @@ using UnityEngine.Scripting;
 
 public partial class BedRockTallNut : WallNut
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Dispatches through the object's native class, so an override further down the native
 	/// hierarchy runs instead of this class's own body.

@@ -8,6 +8,20 @@ using UnityEngine.Scripting;
 
 public partial class BigChomper : Chomper
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_ChompRange_Public_Virtual_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_ChompRange_Public_Virtual_set_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckBoss_Private_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Only a getter is defined here, so the property is read-only from this side.
 	/// </summary>

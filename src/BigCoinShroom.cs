@@ -1,5 +1,15 @@
 public partial class BigCoinShroom : Producer
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0;
+
     /// <summary>
     /// Runs once before the type is first used and fills in the class and method pointers that
     /// every member below relies on.

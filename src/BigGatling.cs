@@ -5,6 +5,24 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class BigGatling : Shooter
 {
+	private static readonly IntPtr NativeFieldInfoPtr_attackSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_multiplier;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shootCount;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ModifyAttackSpeed_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Raised_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, field and method handles once, before any member runs; each
 	/// member below depends on its handle, so a new member needs its lookup added here. Class

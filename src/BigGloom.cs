@@ -6,6 +6,14 @@ using UnityEngine;
 
 public partial class BigGloom : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Only method handles are resolved here; this class declares no fields of its own.
 	/// </summary>

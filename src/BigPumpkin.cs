@@ -11,6 +11,10 @@ using UnityEngine.UI;
 
 public partial class BigPumpkin : JackboxPumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Creates a new native object and runs its native constructor. Any exception from that
 	/// constructor is rethrown as managed.

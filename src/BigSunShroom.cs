@@ -1,5 +1,17 @@
 public partial class BigSunShroom : Producer
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Virtual_Final_New_Void_CoinSun_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SunAction_Private_Void_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0;
+
     /// <summary>
     /// Same order as BigCoinShroom: store the class pointer, initialise the class, then resolve
     /// each method by its token against that pointer.

@@ -8,6 +8,20 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class BlackElephantZombie : ElephantZombie
 {
+    private static readonly IntPtr NativeFieldInfoPtr_leaders;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KnockOthers_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, the leaders field and the method handles once per process.
     /// </summary>
@@ -123,6 +137,14 @@ public partial class BlackElephantZombie : ElephantZombie
     [ObfuscatedName("BlackElephantZombie+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__1_0_Internal_Boolean_Zombie_0;
+
         /// <summary>
         /// Resolves the nested native type and its two static fields and method handles, once.
         /// </summary>

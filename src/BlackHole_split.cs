@@ -9,6 +9,14 @@ using UnityEngine;
 
 public partial class BlackHole_split : BlackHole
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimDesotry_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 61521, XrefRangeEnd = 61533, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start()

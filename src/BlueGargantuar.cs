@@ -7,6 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class BlueGargantuar : Gargantuar
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BlueGargantuar()
 	{
 		// The class pointer must be set and the class initialized before the method lookups below,

@@ -6,6 +6,120 @@ using global::UnityEngine;
 public unsafe partial class Board : MonoBehaviour
 
 {
+    private static readonly IntPtr NativeFieldInfoPtr_theMaxWave;
+
+    private static readonly IntPtr NativeFieldInfoPtr_theSurvivalMaxRound;
+
+    private static readonly IntPtr NativeFieldInfoPtr_theCurrentSurvivalRound;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentBulletNum;
+
+    private static readonly IntPtr NativeFieldInfoPtr_musicType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rowNum;
+
+    private static readonly IntPtr NativeFieldInfoPtr_columnNum;
+
+    private static readonly IntPtr NativeFieldInfoPtr_savedID;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cannonNutCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cardCountLimit;
+
+    private static readonly IntPtr NativeFieldInfoPtr_thePoints;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentRoundPoint;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zombieTotalHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zombieCurrentWaveHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zombieSpawnHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zombieHealthUpdater;
+
+    private static readonly IntPtr NativeFieldInfoPtr_holdOnTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_iceDoomFreezeTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bulletStrikeP;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bulletStrikeMultiplier;
+
+    private static readonly IntPtr NativeFieldInfoPtr_timeUntilNextWave;
+
+    private static readonly IntPtr NativeFieldInfoPtr_eventWaveCountdownPaused;
+
+    private static readonly IntPtr NativeFieldInfoPtr_happyRandomCardTimer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_happyRecoverTimer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_punishTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bigStarPassiveCountDown;
+
+    private static readonly IntPtr NativeFieldInfoPtr_solarCountDown;
+
+    private static readonly IntPtr NativeFieldInfoPtr_solarMaxTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bigStarPassiveMaxTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bigStarActiveCountDown;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bigStarActiveMaxTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ultimateStarCountDown;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ultimateStarMaxTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lastRandomBuffTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_randomPresentTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isEveStart;
+
+    static Board()
+    {
+        Il2CppClassPointerStore<Board>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Board>.NativeClassPtr);
+        NativeFieldInfoPtr_theMaxWave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "theMaxWave");
+        NativeFieldInfoPtr_theSurvivalMaxRound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "theSurvivalMaxRound");
+        NativeFieldInfoPtr_theCurrentSurvivalRound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "theCurrentSurvivalRound");
+        NativeFieldInfoPtr_currentBulletNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "currentBulletNum");
+        NativeFieldInfoPtr_musicType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "musicType");
+        NativeFieldInfoPtr_rowNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "rowNum");
+        NativeFieldInfoPtr_columnNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "columnNum");
+        NativeFieldInfoPtr_savedID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "savedID");
+        NativeFieldInfoPtr_cannonNutCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "cannonNutCount");
+        NativeFieldInfoPtr_cardCountLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "cardCountLimit");
+        NativeFieldInfoPtr_thePoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "thePoints");
+        NativeFieldInfoPtr_currentRoundPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "currentRoundPoint");
+        NativeFieldInfoPtr_zombieTotalHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "zombieTotalHealth");
+        NativeFieldInfoPtr_zombieCurrentWaveHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "zombieCurrentWaveHealth");
+        NativeFieldInfoPtr_zombieSpawnHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "zombieSpawnHealth");
+        NativeFieldInfoPtr_zombieHealthUpdater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "zombieHealthUpdater");
+        NativeFieldInfoPtr_holdOnTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "holdOnTime");
+        NativeFieldInfoPtr_iceDoomFreezeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "iceDoomFreezeTime");
+        NativeFieldInfoPtr_bulletStrikeP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bulletStrikeP");
+        NativeFieldInfoPtr_bulletStrikeMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bulletStrikeMultiplier");
+        NativeFieldInfoPtr_timeUntilNextWave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "timeUntilNextWave");
+        NativeFieldInfoPtr_eventWaveCountdownPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "eventWaveCountdownPaused");
+        NativeFieldInfoPtr_happyRandomCardTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "happyRandomCardTimer");
+        NativeFieldInfoPtr_happyRecoverTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "happyRecoverTimer");
+        NativeFieldInfoPtr_punishTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "punishTime");
+        NativeFieldInfoPtr_bigStarPassiveCountDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bigStarPassiveCountDown");
+        NativeFieldInfoPtr_solarCountDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "solarCountDown");
+        NativeFieldInfoPtr_solarMaxTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "solarMaxTime");
+        NativeFieldInfoPtr_bigStarPassiveMaxTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bigStarPassiveMaxTime");
+        NativeFieldInfoPtr_bigStarActiveCountDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bigStarActiveCountDown");
+        NativeFieldInfoPtr_bigStarActiveMaxTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bigStarActiveMaxTime");
+        NativeFieldInfoPtr_ultimateStarCountDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "ultimateStarCountDown");
+        NativeFieldInfoPtr_ultimateStarMaxTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "ultimateStarMaxTime");
+        NativeFieldInfoPtr_lastRandomBuffTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "lastRandomBuffTime");
+        NativeFieldInfoPtr_randomPresentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "randomPresentTime");
+        NativeFieldInfoPtr_isEveStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "isEveStart");
+    }
+
     /// <summary>
     /// Each property reads or writes the game object's native field in place: the offset is asked
     /// of the IL2CPP runtime on every access and added to this.Pointer, so values are never cached

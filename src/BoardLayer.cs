@@ -8,6 +8,11 @@ using Il2CppInterop.Runtime.Runtime;
 [Serializable]
 public partial class BoardLayer : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_zombieLayer;
+    private static readonly IntPtr NativeFieldInfoPtr_bulletLayer;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombieLayer_Public_Int32_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletLayer_Public_Int32_BulletType_0;
     /// <summary>
     /// Resolves the native class and every field and method handle once, before any member is used;
     /// all accessors below read these cached handles.
@@ -87,6 +92,12 @@ public partial class BoardLayer : Il2CppSystem.Object
     }
     public partial class Layer<T> : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_zombieTypeCounter;
+        private static readonly IntPtr NativeFieldInfoPtr_interval;
+        private static readonly IntPtr NativeFieldInfoPtr_typeCount;
+        private static readonly IntPtr NativeFieldInfoPtr_typeOffset;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNextSortingOrder_Public_Int32_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
         /// <summary>
         /// Each closed Layer&lt;T&gt; gets its own static constructor, so the native class is built
         /// separately for every T used.

@@ -8,6 +8,26 @@ using UnityEngine;
 
 public partial class BoatImp : Zombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetZombieRow_Protected_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimPop_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimPopOver_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetReason_Protected_Virtual_New_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BoatImp()
 	{
 		// The class must be resolved and initialized first, because every method lookup below

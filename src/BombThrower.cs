@@ -10,6 +10,22 @@ using UnityEngine;
 
 public partial class BombThrower : KirovAirship
 {
+    private static readonly IntPtr NativeFieldInfoPtr_patels1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_patels2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBomb_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe override float CrashNeedCount { [CallerCount(0)] get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[0];

@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class BucketDoom : DoomShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ExplodeAction_Private_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once. Every wrapper method below depends on these pointers, so
     /// this must complete before any instance call.

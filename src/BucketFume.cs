@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class BucketFume : FumeShroom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Attack_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BucketFume()
 	{
 		Il2CppClassPointerStore<BucketFume>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BucketFume");

@@ -10,6 +10,14 @@ using UnityEngine;
 
 public partial class BucketNutZ : WallNutZombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 120344, XrefRangeEnd = 120358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void FirstArmorBroken()
     {

@@ -10,6 +10,20 @@ using UnityEngine;
 
 public partial class BucketPaper : PaperZombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AngrySound_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforcePaper_Private_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 120377, XrefRangeEnd = 120379, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Start()
     {

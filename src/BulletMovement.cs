@@ -5,6 +5,24 @@ using System;
 
 public partial class BulletMovement : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_bullet;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanHit_Public_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanSearch_Public_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetMovement_Public_Static_BulletMovement_BulletMoveWay_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps a native object of the same name. All state lives on the native side, and this class
 	/// only forwards calls and field access to it.

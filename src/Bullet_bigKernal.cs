@@ -19,6 +19,14 @@ using IL2CPPOptions = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceA
 
 public partial class Bullet_bigKernal : Bullet_sunCabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	
 	/// <summary>
 	/// Forwards pierce setup to the native override, with the same dispatch and error handling as

@@ -4,6 +4,12 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_cabbage_doom : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Takes over an existing native object by pointer without running its native constructor.
 	/// </summary>

@@ -4,6 +4,14 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_cabbage_fire : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds to an already created native object. No native constructor runs here.
 	/// </summary>

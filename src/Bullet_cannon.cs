@@ -8,6 +8,14 @@ using UnityEngine;
 
 public partial class Bullet_cannon : Bullet
 {
+    private static readonly nint NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_FireDoomAction_Private_Void_Vector2_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Sets the native class pointer first, because class init and every member lookup below read
     /// it from the store.
@@ -71,6 +79,16 @@ public partial class Bullet_cannon : Bullet
     [ObfuscatedName("Bullet_cannon+<>c__DisplayClass1_0")]
     public sealed partial class HitLandState : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_hugeDamage;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr___9__1;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__HitLand_b__1_Internal_Void_0;
+
         /// <summary>
         /// Depends on Bullet_cannon's static constructor having set the outer class pointer, since
         /// the nested type is found through it.
@@ -174,6 +192,16 @@ public partial class Bullet_cannon : Bullet
     [ObfuscatedName("Bullet_cannon+<>c__DisplayClass1_1")]
     public sealed partial class HitLandImpactState : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_center;
+
+        private static readonly nint NativeFieldInfoPtr_field_Public___c__DisplayClass1_0_0;
+
+        private static readonly nint NativeFieldInfoPtr___9__0;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__HitLand_b__0_Internal_Void_0;
+
         /// <summary>
         /// Like HitLandState, this needs the outer class pointer already set by Bullet_cannon's
         /// static constructor.

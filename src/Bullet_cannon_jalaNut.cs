@@ -7,6 +7,12 @@ using UnityEngine;
 
 public partial class Bullet_cannon_jalaNut : Bullet_cannon
 {
+    private static readonly nint NativeFieldInfoPtr_prefab;
+
+    private static readonly nint NativeMethodInfoPtr_CannonEffect_Protected_Virtual_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Sets the class pointer before class init and member lookup, as in Bullet_cannon.
     /// </summary>

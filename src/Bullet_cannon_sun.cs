@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_cannon_sun : Bullet_cannon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_cannon_sun()
 	{
 		Il2CppClassPointerStore<Bullet_cannon_sun>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_cannon_sun");

@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_cherry : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_cherry()
 	{
 		// The class must be resolved before the four method lookups below, because each one reads

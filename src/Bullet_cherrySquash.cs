@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_cherrySquash : Bullet_squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_cherrySquash()
 	{
 		// Finds the native class by assembly and name, with an empty namespace. The method lookups

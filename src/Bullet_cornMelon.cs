@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_cornMelon : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_cornMelon()
 	{
 		// The class pointer is stored per type, and a static constructor runs once, so this lookup

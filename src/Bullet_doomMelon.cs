@@ -6,6 +6,12 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 public partial class Bullet_doomMelon : global::Bullet_melon
 {
+  private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Resolves the native class once per type; every wrapper method below relies on the pointers
   /// stored here.

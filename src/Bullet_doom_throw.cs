@@ -5,6 +5,16 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 public partial class Bullet_doom_throw : global::Bullet
 {
+  private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Each method is looked up by its metadata token in Assembly-CSharp.dll, after the class is
   /// initialised, as in Bullet_doomMelon.

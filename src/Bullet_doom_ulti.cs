@@ -5,6 +5,16 @@ using System;
 
 public partial class Bullet_doom_ulti : Bullet_doom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ActionOnZombie_Public_Static_Void_Zombie_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombies_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 36127, XrefRangeEnd = 36179, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe override void HitZombie(Zombie zombie)
@@ -91,6 +101,16 @@ public partial class Bullet_doom_ulti : Bullet_doom
 	[ObfuscatedName("Bullet_doom_ulti+<>c__DisplayClass3_0")]
 	public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__HitPlant_b__0_Internal_Void_0;
+
 		[CallerCount(2029)]
 		[CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_doom_ulti.__c__DisplayClass3_0>.NativeClassPtr))

@@ -5,6 +5,14 @@ using System;
 
 public partial class Bullet_endoSun : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 36236, XrefRangeEnd = 36244, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe override void HitZombie(Zombie zombie)

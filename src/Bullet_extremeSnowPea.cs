@@ -9,6 +9,16 @@ using UnityEngine;
 
 public partial class Bullet_extremeSnowPea : Bullet_snowPea
 {
+	private static readonly IntPtr NativeFieldInfoPtr__sprite;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class once per process. Every field and method pointer below is looked
 	/// up from it, so this assignment must come first.
@@ -123,6 +133,22 @@ public partial class Bullet_extremeSnowPea : Bullet_snowPea
 	[ObfuscatedName("Bullet_extremeSnowPea+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__HitZombie_b__2_0_Internal_Boolean_Zombie_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__HitZombie_b__2_1_Internal_Boolean_Zombie_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__HitZombie_b__2_2_Internal_Int64_Zombie_0;
+
 		static __c()
 		{
 			// The nested type is resolved through the outer class pointer, so that pointer must

@@ -9,6 +9,10 @@ using UnityEngine;
 
 public partial class Bullet_fireCherry : Bullet_firePea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Only HitZombie and the constructor are bound here. Other behavior comes from Bullet_firePea.
 	/// </summary>

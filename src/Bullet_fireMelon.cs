@@ -4,6 +4,12 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class Bullet_fireMelon : Bullet_melon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before first use. The class pointer must be stored first, because class init and
     /// both token lookups below all read it.

@@ -4,6 +4,10 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class Bullet_firePea_garlic : Bullet_firePea
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer must be set before class init and the token lookups, which read it.
     /// </summary>

@@ -3,6 +3,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 public partial class Bullet_garlicKernal : Bullet_kernal
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_garlicKernal()
 	{
 		// The class pointer must be stored first, because the init call and both token lookups

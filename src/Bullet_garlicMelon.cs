@@ -3,6 +3,12 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 public partial class Bullet_garlicMelon : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_garlicMelon()
 	{
 		// Every lookup below depends on this pointer, so it has to be set before anything else.

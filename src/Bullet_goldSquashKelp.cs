@@ -3,6 +3,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 public partial class Bullet_goldSquashKelp : Bullet_squashKelp
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_goldSquashKelp()
 	{
 		// The pointer is set first because the init call and the token lookups read it.

@@ -3,6 +3,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 public partial class Bullet_helmetPea : Bullet_ironPea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_helmetPea()
 	{
 		// The class pointer has to be stored before initialization and method lookups can use it.

@@ -3,6 +3,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 public partial class Bullet_helmetPea_black : Bullet_ironPea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_helmetPea_black()
 	{
 		// Set the class pointer before the init call and both token lookups, which all read it.

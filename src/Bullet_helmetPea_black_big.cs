@@ -9,6 +9,16 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class Bullet_helmetPea_black_big : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDeath_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and its method handles once for the type. Every wrapper below
 	/// reads these pointers, so this must finish before any of them is called.

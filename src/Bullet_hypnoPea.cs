@@ -9,6 +9,12 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class Bullet_hypnoPea : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds only the zombie and plant hits and the constructor. Other members resolve through
 	/// Bullet.

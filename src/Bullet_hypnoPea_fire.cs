@@ -9,6 +9,10 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class Bullet_hypnoPea_fire : Bullet_firePea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds only HitZombie and the constructor. Everything else resolves through Bullet_firePea.
 	/// </summary>

@@ -9,6 +9,12 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class Bullet_iceBlock : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds the ice block's own HitZombie and HitLand. Other behaviour resolves through
 	/// Bullet_cabbage.

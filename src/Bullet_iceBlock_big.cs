@@ -9,6 +9,10 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class Bullet_iceBlock_big : Bullet_iceBlock
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds only HitZombie. HitLand is inherited from Bullet_iceBlock, whose virtual lookup still
 	/// reaches any native override here.

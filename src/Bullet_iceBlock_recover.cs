@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_iceBlock_recover : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_iceBlock_recover()
 	{
 		// Resolves the native class by assembly, empty namespace and name; every token lookup
@@ -57,6 +61,14 @@ public partial class Bullet_iceBlock_recover : Bullet_cabbage
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__HitLand_b__0_0_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// Resolved through the outer class pointer, so Bullet_iceBlock_recover must be

@@ -4,6 +4,12 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_iceDoom : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_iceDoom()
 	{
 		Il2CppClassPointerStore<Bullet_iceDoom>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_iceDoom");

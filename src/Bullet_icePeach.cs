@@ -4,6 +4,14 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_icePeach : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_icePeach()
 	{
 		// Every token lookup below needs this class pointer, so it is resolved and initialized

@@ -4,6 +4,14 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_iceSpark : Bullet_pierce
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Looks up the override for the object's runtime class, so a native subclass of
     /// Bullet_iceSpark runs its own HitZombie rather than this class's entry.

@@ -4,6 +4,12 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_iceSword : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Dispatches on the object's runtime class like the other overrides. The plant goes across as
     /// its native pointer, or zero for null.

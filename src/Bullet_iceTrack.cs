@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_iceTrack : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Calls the override for the object's runtime class. A null zombie is passed as a zero
     /// pointer.

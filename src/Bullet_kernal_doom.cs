@@ -4,6 +4,10 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_kernal_doom : Bullet_kernal
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object without running the native constructor.
 	/// </summary>

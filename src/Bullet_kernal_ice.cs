@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class Bullet_kernal_ice : Bullet_kernal
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37525, XrefRangeEnd = 37534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void HitZombie(Zombie zombie)

@@ -11,9 +11,19 @@ using UnityEngine;
 
 public partial class Bullet_kernal_squash : Bullet_squashMelon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("Bullet_kernal_squash+<>c__DisplayClass0_0")]
 	public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_obj;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0;
+
 		public unsafe GameObject obj
 		{
 			get

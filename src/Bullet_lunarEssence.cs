@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_lunarEssence : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and runs its static initializer first, because every method lookup
     /// below takes that class pointer.

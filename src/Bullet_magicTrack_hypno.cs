@@ -6,6 +6,12 @@ using UnityEngine;
 
 public partial class Bullet_magicTrack_hypno : Bullet_magicTrack
 {
+    private static readonly IntPtr NativeFieldInfoPtr_trails;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_magicTrack_hypno()
     {
         // The class must be resolved and initialized before the field and method lookups that take

@@ -6,6 +6,12 @@ using UnityEngine;
 
 public partial class Bullet_melonCannon2 : Bullet_cannon
 {
+	private static readonly IntPtr NativeFieldInfoPtr_subMelonPrefab;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CannonEffect_Protected_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class once per type. Every lookup below reads this pointer, so it has to
 	/// be set first.

@@ -4,6 +4,12 @@ using System;
 
 public partial class Bullet_melon_hypno : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer must be resolved first, because the three method pointers below are looked
 	/// up on it.

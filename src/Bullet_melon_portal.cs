@@ -7,6 +7,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_melon_portal : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Attack_Private_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class before any method handle, because every token lookup below is made
 	/// against this class pointer. The class init runs the native static setup once, here.
@@ -80,6 +88,14 @@ public partial class Bullet_melon_portal : Bullet_melon
 	[ObfuscatedName("Bullet_melon_portal+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Attack_b__2_0_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// The nested "&lt;&gt;c" type is found under the outer class pointer, so that pointer must
 		/// already be set.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_melon_ulti : Bullet_melon_small
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves this class's own handles. The ones in Bullet_melon_small stay bound to that class
 	/// and are not reused here.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_melon_ulti2 : Bullet_melon_ulti
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer is set first because the three token lookups below depend on it.
 	/// </summary>

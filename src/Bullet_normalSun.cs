@@ -4,6 +4,8 @@ using System;
 
 public partial class Bullet_normalSun : global::Bullet_smallSun
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38259, XrefRangeEnd = 38273, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void HitZombie(global::Zombie zombie)

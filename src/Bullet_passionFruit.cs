@@ -5,6 +5,9 @@ using System;
 
 public partial class Bullet_passionFruit : global::Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38320, XrefRangeEnd = 38334, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void HitZombie(global::Zombie zombie)

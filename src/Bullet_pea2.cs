@@ -11,6 +11,14 @@ using UnityEngine;
 
 public partial class Bullet_pea2 : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Ignore_Protected_Virtual_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Tells whether this bullet is to be skipped. The answer comes from the native getter that
 	/// matches this object's runtime class.

@@ -11,6 +11,10 @@ using UnityEngine;
 
 public partial class Bullet_pea_bombCherry : Bullet_pea_threeCherry
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Overrides the HitZombie inherited through Bullet_pea_threeCherry. Dispatch goes by this
 	/// object's runtime class, so a further native override would take precedence.

@@ -11,6 +11,10 @@ using UnityEngine;
 
 public partial class Bullet_pea_chomper : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Hit handling is resolved virtually on the native side, so the override of this object's
 	/// runtime class decides the effect.

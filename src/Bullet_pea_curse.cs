@@ -5,6 +5,16 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class Bullet_pea_curse : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MoveDieUpdate_Protected_Virtual_Void_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Bridge for InitData. The first call's result is discarded. It only makes the call fail early
     /// if this wrapper holds no native object. The native method is resolved virtually on the

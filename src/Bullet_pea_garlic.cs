@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class Bullet_pea_garlic : Bullet
 {   
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The zombie pointer is written into a one-slot argument array on the stack, which only lives
     /// for this call. A null zombie is passed through as a zero pointer. The method is dispatched

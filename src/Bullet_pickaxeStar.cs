@@ -8,6 +8,12 @@ using UnityEngine;
 
 public partial class Bullet_pickaxeStar : Bullet_star
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_pickaxeStar()
 	{
 		// The class pointer has to be stored first, because the initialisation and every token

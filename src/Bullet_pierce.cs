@@ -8,6 +8,12 @@ using UnityEngine;
 
 public partial class Bullet_pierce : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_pierce()
 	{
 		// Binds this wrapper to the native class found by assembly, empty namespace and name.

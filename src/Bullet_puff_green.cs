@@ -5,6 +5,14 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class Bullet_puff_green : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Ignore_Protected_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer must be resolved first, because every method lookup below is made against
     /// it. Class init runs the native static setup before any of these methods can be called.

@@ -5,6 +5,12 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class Bullet_redLunarCabbage : Bullet_cabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_redLunarCabbage()
     {
         // Same order as in Bullet_puff_green: resolve the class, initialise it, then look up the

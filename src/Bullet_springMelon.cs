@@ -8,6 +8,16 @@ using UnityEngine;
 
 public partial class Bullet_springMelon : Bullet_fireMelon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraDamage_Private_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RotateUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39713, XrefRangeEnd = 39735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void HitLand()

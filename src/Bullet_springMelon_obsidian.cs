@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class Bullet_springMelon_obsidian : Bullet_springMelon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39814, XrefRangeEnd = 39860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void HitLand()

@@ -9,6 +9,10 @@ using UnityEngine;
 
 public partial class Bullet_spruce_bamboo : Bullet_spruce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs the native HitZombie. The method is resolved on the object's runtime class, so an
 	/// override in a native subclass still runs.

@@ -9,6 +9,18 @@ using UnityEngine;
 
 public partial class Bullet_squashCabbage : Bullet
 {
+	private static readonly IntPtr NativeFieldInfoPtr_littleCabbagePrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_small;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe GameObject littleCabbagePrefab
 	{
 		get

@@ -13,6 +13,16 @@ using UnityEngine;
 
 public partial class Bullet_squashMelon : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_New_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombies_Protected_Virtual_New_Void_Vector2_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Bullet_squashMelon()
 	{
 		Il2CppClassPointerStore<Bullet_squashMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_squashMelon");
@@ -86,6 +96,20 @@ public partial class Bullet_squashMelon : Bullet
 	[ObfuscatedName("Bullet_squashMelon+<>c__DisplayClass2_0")]
 	public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_obj;
+
+		private static readonly IntPtr NativeFieldInfoPtr_row;
+
+		private static readonly IntPtr NativeFieldInfoPtr_dmg;
+
+		private static readonly IntPtr NativeFieldInfoPtr_melonSputter;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0;
+
 		static __c__DisplayClass2_0()
 		{
 			// This is found as a nested type of Bullet_squashMelon's native class, so that class

@@ -4,6 +4,20 @@ using System;
 
 public partial class Bullet_sunCabbage : global::Bullet_pierce
 {
+	private static readonly IntPtr NativeFieldInfoPtr_spriteObject;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 34968, RefRangeEnd = 34970, XrefRangeStart = 34968, XrefRangeEnd = 34970, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public override unsafe void Awake()

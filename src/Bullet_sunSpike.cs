@@ -4,6 +4,12 @@ using System;
 
 public partial class Bullet_sunSpike : global::Bullet_iceSpark
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40524, XrefRangeEnd = 40538, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public override unsafe void HitLand()

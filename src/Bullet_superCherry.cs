@@ -6,6 +6,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_superCherry : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40633L, XrefRangeEnd = 40644L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void HitZombie(Zombie zombie)

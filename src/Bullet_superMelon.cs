@@ -3,6 +3,14 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class Bullet_superMelon : Bullet_melon
 {
+    private static readonly nint NativeFieldInfoPtr_p;
+
+    private static readonly nint NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_superMelon()
     {
         // The native class must be resolved and initialised before the field and method lookups

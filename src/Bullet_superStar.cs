@@ -3,6 +3,16 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class Bullet_superStar : Bullet_star
 {
+    private static readonly nint NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_TrackUpdate_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly nint NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_superStar()
     {
         // The class is resolved and initialised before its method handles are looked up by

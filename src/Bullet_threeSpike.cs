@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class Bullet_threeSpike : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs the native override chosen by the object's runtime class. Any native exception is
 	/// rethrown here as a managed one.

@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class Bullet_ultimateCactus : Bullet_iceDoom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SmallDoom_Private_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TrySetMindControl_Private_Void_Zombie_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Dispatches through the native object's runtime class, so a deeper native override wins over
 	/// this class's body.

@@ -4,6 +4,9 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_ultimateStar_lunar_fire : Bullet_ultimateStar_lunar
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// The class pointer must be resolved and the native class initialized before any method token
     /// lookup, since each lookup is made against that pointer.

@@ -4,6 +4,10 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_ultimateStar_solar : Bullet_ultimateStar
 {
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateMoveWay_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Order matters: the class pointer is stored and the class initialized before the four method
     /// tokens are resolved against it.

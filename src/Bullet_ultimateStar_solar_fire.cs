@@ -4,6 +4,9 @@ using Il2CppInterop.Runtime;
 
 public partial class Bullet_ultimateStar_solar_fire : Bullet_ultimateStar_solar
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolve the class first; the three token lookups depend on that stored pointer.
     /// </summary>

@@ -6,6 +6,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class Bullet_water : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolved on the object's actual native class. A null zombie reaches native code as a zero
 	/// pointer, with no managed check.

@@ -6,6 +6,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class Bullet_waterBallista : Bullet_spruceBallista
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the override for the object's actual native class. A null zombie becomes a zero
 	/// pointer.

@@ -8,6 +8,18 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class CabbageCannon : Thrower
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPositon_Protected_Vector2_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     
     /// <summary>
     /// Wraps an existing native object and runs no native constructor.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class CabbageNut : MelonNut
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SaveDamage_Protected_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     
     /// <summary>
     /// Wraps an existing native object without running a native constructor.

@@ -5,6 +5,12 @@ using System;
 
 public partial class CactusPuff : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 101055, XrefRangeEnd = 101060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool SearchUniqueZombie(Zombie zombie)

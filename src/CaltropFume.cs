@@ -7,6 +7,18 @@ using UnityEngine;
 
 public partial class CaltropFume : Caltrop
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Cols_Protected_Virtual_get_Il2CppReferenceArray_1_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 
 	static CaltropFume()
 	{

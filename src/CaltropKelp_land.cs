@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class CaltropKelp_land : Caltrop
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Static setup resolves the class and its method infos once, and all instance wrappers below
     /// depend on it.

@@ -9,6 +9,24 @@ using UnityEngine;
 
 public partial class CannonExplodeSplat : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_row;
+
+	private static readonly IntPtr NativeFieldInfoPtr_damage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fromType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Invoked directly through the stored method pointer without virtual dispatch, so a native
 	/// subclass override is not chosen here.

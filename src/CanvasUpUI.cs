@@ -12,6 +12,10 @@ using UnityEngine;
 
 public partial class CanvasUpUI : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static CanvasUpUI()
 	{
 		Il2CppClassPointerStore<CanvasUpUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CanvasUpUI");

@@ -7,6 +7,36 @@ using UnityEngine;
 
 public partial class CatapultZombie : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shooting;
+
+	private static readonly IntPtr NativeFieldInfoPtr__target;
+
+	private static readonly IntPtr NativeFieldInfoPtr_basketballNum;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieAndExplde_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CataUpdate_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchPlantUpdate_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, its fields and its methods once, before any member runs. Every
 	/// wrapper below depends on these pointers, so a failed lookup leaves the whole type unusable.

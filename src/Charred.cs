@@ -5,6 +5,10 @@ using UnityEngine;
 
 public partial class Charred : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and the method pointers that the members below need.
 	/// </summary>

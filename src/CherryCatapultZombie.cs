@@ -4,6 +4,10 @@ using Il2CppInterop.Runtime;
 
 public partial class CherryCatapultZombie : CatapultZombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves only this class's own shot and constructor. Every other member comes from
 	/// CatapultZombie.

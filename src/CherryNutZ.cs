@@ -4,6 +4,10 @@ using Il2CppInterop.Runtime;
 
 public partial class CherryNutZ : WallNutZombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves only the armor-broken reaction and the constructor. Everything else comes from
 	/// WallNutZombie.

@@ -8,6 +8,14 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class CherrySplit : SplitPea
 {
+  private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Wraps a native object that already exists. The native constructor is not run here.
   /// </summary>

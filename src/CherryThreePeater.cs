@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class CherryThreePeater : ThreePeater
 {
+  private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   public CherryThreePeater(IntPtr pointer) : base(pointer)
   {
   }

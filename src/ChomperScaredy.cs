@@ -9,6 +9,16 @@ using UnityEngine;
 #nullable enable
 public partial class ChomperScaredy : ScaredyShroom
 {
+  private static readonly IntPtr NativeFieldInfoPtr_stomach;
+
+  private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_AnimScared_Private_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   public ChomperScaredy(IntPtr pointer) : base(pointer)
   {
   }

@@ -6,6 +6,14 @@ using UnityEngine;
 
 public partial class Chrysantheautumn : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimLight_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 78470L, RefRangeEnd = 78471L, XrefRangeStart = 78468L, XrefRangeEnd = 78470L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Awake()

@@ -1,5 +1,11 @@
 public partial class CoinShroom : SunShroom
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeUpdate_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Only three method pointers are resolved here; members not declared in this class are
     /// inherited from SunShroom.

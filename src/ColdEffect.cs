@@ -5,6 +5,22 @@ using Il2CppInterop.Runtime;
 [Serializable]
 public partial class ColdEffect : ZombieEffect
 {
+    private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+    private static readonly IntPtr NativeFieldInfoPtr_coldSpeed;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Asks the native object for its own answer on whether this chill counts as soft control. The
     /// value is not stored on the managed side.

@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class CornBlover : CabbageBlover
 {
+  private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   public CornBlover(IntPtr pointer) : base(pointer)
   {
   }

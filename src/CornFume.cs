@@ -3,6 +3,16 @@ using Il2CppInterop.Runtime;
 
 public partial class CornFume : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombies_Protected_Virtual_New_List_1_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static CornFume()
     {
         // This is resolved by assembly and class name. The lookups below depend on this pointer,

@@ -3,6 +3,14 @@ using Il2CppInterop.Runtime;
 
 public partial class CornPuff : Cornpult
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static CornPuff()
     {
         // Every token lookup below resolves against this pointer, so it has to be set before them.

@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class DamageHelper : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetPriority_Public_Static_Int32_IDamageable_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Calls the native static GetPriority. There is no instance, so the object pointer passed is
     /// zero.

@@ -15,6 +15,24 @@ using System.Runtime.CompilerServices;
 [System.Serializable]
 public partial class DamageReporter : global::Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+
+	private static readonly IntPtr NativeFieldInfoPtr_maxDamageType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ReportDic;
+
+	private static readonly IntPtr NativeFieldInfoPtr_totalDamage;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Report_Public_Void_PlantType_Int64_Vector2_Nullable_1_Color_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Int64_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnReport_Private_Void_Int64_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StealHealth_Private_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and every field and method handle once, before any member of this
 	/// type is used. All accessors below read these handles and do no lookup of their own.
@@ -144,6 +162,14 @@ public partial class DamageReporter : global::Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("DamageReporter+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__StealHealth_b__7_0_Internal_Single_Plant_0;
+
 		static __c() {
 			{
 				// The nested type can only be found through the outer class pointer, which
@@ -233,6 +259,14 @@ public partial class DamageReporter : global::Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("DamageReporter+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_health;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__StealHealth_b__1_Internal_Void_0;
+
 		/// <summary>
 		/// Holds the plant and health values that _StealHealth_b__1 works from. Its class pointer
 		/// is also found through DamageReporter's.

@@ -10,6 +10,20 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class Doom : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_sprit;
+
+    private static readonly IntPtr NativeFieldInfoPtr_doomType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dic;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetDoom_Public_Static_Doom_Board_Vector2_DoomType_Action_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Initialising the class before the field lookups ensures the static dic field exists before
     /// any read.

@@ -8,6 +8,16 @@ using System.Runtime.CompilerServices;
 
 public partial class DoomChomper : Chomper
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 79081, XrefRangeEnd = 79082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Awake()
@@ -111,6 +121,28 @@ public partial class DoomChomper : Chomper
     [ObfuscatedName("DoomChomper+<Explode>d__3")]
     public sealed partial class _Explode_d__3 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__column_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__3;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _Explode_d__3()
         {
             // The nested iterator class is found under DoomChomper's class pointer, so that

@@ -7,6 +7,12 @@ using System.Runtime.CompilerServices;
 
 public partial class DoomNut : WallNut
 {
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(41)]
     [CachedScanResults(RefRangeStart = 70765, RefRangeEnd = 70806, XrefRangeStart = 70765, XrefRangeEnd = 70806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DoomNut() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoomNut>.NativeClassPtr))

@@ -9,6 +9,12 @@ using global::UnityEngine;
 
 public partial class DoomPlantern : IcePlantern
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ChargeByLight_Public_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its method handles once, before any member of this type runs.
     /// Every wrapper below depends on these pointers being set here.

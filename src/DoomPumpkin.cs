@@ -9,6 +9,16 @@ using global::UnityEngine;
 
 public partial class DoomPumpkin : Pumpkin
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0;
+
     /// <summary>
     /// Handles are looked up by metadata token in Assembly-CSharp.dll. Each token must match the
     /// loaded game assembly for the right method to be bound.

@@ -9,6 +9,14 @@ using global::UnityEngine;
 
 public partial class DoomSeaShroom : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Eat_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the class and the handles for Eat, AnimShoot, CheckZombie and the constructor once,
     /// before first use of the type.

@@ -8,6 +8,12 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class DoubleSnowPeaShooter : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native DoubleSnowPeaShooter class once, before first use; every
     /// call below depends on the pointers set here.

@@ -4,6 +4,12 @@ using System;
 
 public partial class Drown_b : Drown_a
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native Drown_b class once, before any member is used. Every method
     /// pointer below is looked up against this class pointer, so it must be set first.
@@ -56,6 +62,10 @@ public partial class Drown_b : Drown_a
 
 public partial class Drown_c : Drown_b
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same binding as Drown_b, but against the native Drown_c class, so its tokens resolve there.
     /// </summary>

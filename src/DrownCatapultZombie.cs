@@ -12,6 +12,40 @@ using UnityEngine;
 
 public partial class DrownCatapultZombie : CatapultZombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_weapons;
+
+	private static readonly IntPtr NativeFieldInfoPtr_weapons2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_damaged;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CataUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Void_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DestoryWeapon2_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimRelodeOver_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Each access goes straight to the native "weapons" field through its offset. Nothing is
 	/// cached on the managed side.

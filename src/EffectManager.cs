@@ -7,6 +7,15 @@ using UnityEngine;
 
 public static partial class EffectManager
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0;
+
+    static EffectManager()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EffectManager");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ApplyPlantEffect", "System.Boolean", "Plant", "BaseEffect");
+    }
+
     /// <summary>
     /// Forwards to the native static method; both arguments are passed as raw object pointers, so a
     /// null plant or effect reaches native code as a zero pointer.

@@ -4,6 +4,16 @@ using System;
 
 public partial class ElephantZombie : Zombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayEatSound_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KnockOthers_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds ElephantZombie to its native class and resolves its method pointers once. The class
     /// pointer must be set and initialised before the token lookups that use it.

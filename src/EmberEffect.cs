@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime;
 [Serializable]
 public partial class EmberEffect : ZombieEffect
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     public unsafe override EffectType EffectType
     {
         [CachedScanResults(RefRangeStart = 18451, RefRangeEnd = 18456, XrefRangeStart = 18451, XrefRangeEnd = 18451, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

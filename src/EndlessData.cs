@@ -9,6 +9,16 @@ using UnityEngine.UI;
 
 public partial class EndlessData : MonoBehaviour
 {
+	private static readonly nint NativeFieldInfoPtr_round;
+
+	private static readonly nint NativeFieldInfoPtr_SandZombiePool;
+
+	private static readonly nint NativeMethodInfoPtr_Test_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetSandZombieTypes_Public_Static_List_1_ZombieType_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 196609, XrefRangeEnd = 196647, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Test()
@@ -86,6 +96,12 @@ public partial class EndlessData : MonoBehaviour
 	[ObfuscatedName("EndlessData+<>c__DisplayClass2_0")]
 	public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_maxLevel;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__GetSandZombieTypes_b__0_Internal_Boolean_KeyValuePair_2_ZombieType_Int32_0;
+
 		[CallerCount(2029)]
 		[CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass2_0()

@@ -5,6 +5,16 @@ using UnityEngine;
 
 public partial class EternalZombie_a : Zombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackPlants_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object and runs no native constructor.
 	/// </summary>

@@ -8,6 +8,18 @@ using UnityEngine;
 
 public partial class ExploreDataManager : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_levelDataDic;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LoadData_Public_Static_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LoadFile_Private_Static_Void_String_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetLevelData_Public_Static_LevelData_PlantType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetExploreData_Public_Static_LevelData_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(114)]
     [CachedScanResults(RefRangeStart = 2315, RefRangeEnd = 2429, XrefRangeStart = 2315, XrefRangeEnd = 2429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ExploreDataManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExploreDataManager>.NativeClassPtr))

@@ -8,6 +8,10 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class FireCabbage : Cabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native FireCabbage class and runs its static initialisation before the method
     /// handles are looked up from it.

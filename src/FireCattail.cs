@@ -8,6 +8,10 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class FireCattail : CattailPlant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Lookups by token need the class pointer, so its assignment and class initialisation come
     /// first.

@@ -8,6 +8,14 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class FireFume : FumeShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Sets up the native class pointer and four method handles; every wrapper method in this class
     /// relies on them.

@@ -8,6 +8,12 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class FireGloom : GloomShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Loads the native FireGloom class; the attack, shot and constructor handles are read from it
     /// by token and must follow the class-pointer assignment.

@@ -8,6 +8,10 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class FireMelon : Melonpult
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds to the native FireMelon class and runs its static initialisation before looking up the
     /// method handles.

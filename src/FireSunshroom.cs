@@ -1,4 +1,22 @@
 public partial class FireSunshroom : global::Producer {
+    private static readonly nint NativeFieldInfoPtr_timer;
+
+    private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Grow_Private_IEnumerator_0;
+
+    private static readonly nint NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static FireSunshroom() {
         // This must run first: every field and method lookup below is made against this class
         // pointer, and class init has to finish before any native member is used.
@@ -153,6 +171,28 @@ public partial class FireSunshroom : global::Producer {
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("FireSunshroom+<Grow>d__5")]
     public sealed partial class _Grow_d__5 : global::Il2CppSystem.Object {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___2__current;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr__currentScale_5__2;
+
+        private static readonly nint NativeFieldInfoPtr__targetScale_5__3;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         /// <summary>
         /// The nested type is looked up inside the outer class pointer, so that pointer must
         /// already be set when this runs.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class FlagFootball : ZombieFootball
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnRoll_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Wraps a native object that already exists. No native constructor runs here, so the object
 	/// must already be fully built on the native side.

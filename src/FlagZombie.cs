@@ -9,6 +9,12 @@ using UnityEngine;
 
 public partial class FlagZombie : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_flag;
+	private static readonly IntPtr NativeFieldInfoPtr_flagHand;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Wraps an existing native object without running its native constructor.
 	/// </summary>

@@ -9,6 +9,14 @@ using System.Runtime.CompilerServices;
 
 public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 {
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before first use of the type and must finish before any member below, since every
     /// member reads the class pointer or a method pointer set here.
@@ -52,6 +60,28 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
     [ObfuscatedName("FlyingThreePeater_sp+<DieEvent>d__2")]
     public sealed partial class _DieEvent_d__2 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__x_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__damage_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__plantType_5__4;
+
+        private static readonly IntPtr NativeFieldInfoPtr__board_5__5;
+
+        private static readonly IntPtr NativeFieldInfoPtr__cnt_5__6;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _DieEvent_d__2()
         {
             // The nested type is found by its native name under the outer class, so the outer

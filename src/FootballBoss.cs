@@ -9,9 +9,75 @@ using UnityEngine;
 
 public partial class FootballBoss : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_flag1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_flag2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_flag3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_roll;
+
+	private static readonly IntPtr NativeFieldInfoPtr_zombies;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimJump_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FlagUpdate_Private_Void_Transform_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimFlagLand_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCloud_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_Int32_Transform_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EatGarlic_Public_Virtual_Void_Plant_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("FootballBoss+<FlagUpdate>d__8")]
 	public sealed partial class _FlagUpdate_d__8 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_row;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_flag;
+
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _FlagUpdate_d__8()
 		{
 			// The nested state-machine type is resolved under the outer class pointer, so it needs

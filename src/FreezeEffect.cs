@@ -9,6 +9,22 @@ using UnityEngine;
 [Serializable]
 public partial class FreezeEffect : ZombieEffect
 {
+	private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_iceTrap;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_HardControl_Public_Virtual_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
 	/// <summary>
 	/// Read and written straight at the native field's offset, so no range check is made and any
 	/// float, including negative or NaN, is stored as given.

@@ -5,6 +5,16 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class FruitNinjaSelectWindow : BaseWindow
 {
+	private static readonly IntPtr NativeFieldInfoPtr_buffType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_set;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetType_Public_Void_FruitBuffType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe FruitBuffType buffType
 	{
 		get

@@ -1,5 +1,39 @@
 public partial class FruitObject : global::UnityEngine.MonoBehaviour
 {
+    private static readonly nint NativeFieldInfoPtr_scoreValue;
+
+    private static readonly nint NativeFieldInfoPtr_slicedPrefab;
+
+    private static readonly nint NativeFieldInfoPtr_fruitType;
+
+    private static readonly nint NativeFieldInfoPtr_manager;
+
+    private static readonly nint NativeFieldInfoPtr_rb;
+
+    private static readonly nint NativeFieldInfoPtr_split;
+
+    private static readonly nint NativeFieldInfoPtr_baseDamage;
+
+    private static readonly nint NativeFieldInfoPtr_isSliced;
+
+    private static readonly nint NativeMethodInfoPtr_get_Team_Public_Virtual_Final_New_get_Team_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_Team_Public_Virtual_Final_New_set_Void_Team_0;
+
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Slice_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_SliceEvent_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_CanAttack_Public_Virtual_Final_New_Boolean_IDamageable_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Read-only on this wrapper. Each read invokes the native virtual getter rather than reading a
     /// cached field.

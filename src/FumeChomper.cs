@@ -10,6 +10,16 @@ using Cysharp.Threading.Tasks;
 using UnityEngine;
 public partial class FumeChomper : PeaChomper
 {
+    private static readonly nint NativeMethodInfoPtr_AnimShoot_Public_Virtual_Bullet_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+    private static readonly nint NativeMethodInfoPtr_Attack_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static FumeChomper()
     {
         // The class pointer must be stored before the method lookups below, since each of them
@@ -95,6 +105,18 @@ public partial class FumeChomper : PeaChomper
     [ObfuscatedName("FumeChomper+<Attack>d__3")]
     public sealed partial class _Attack_d__3 : ValueType
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___t__builder;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr___u__1;
+
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _Attack_d__3()
         {
             // The nested type is found by its native name under the outer class pointer.

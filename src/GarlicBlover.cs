@@ -7,6 +7,12 @@ using System;
 
 public partial class GarlicBlover : Blover
 {
+    private static readonly IntPtr NativeMethodInfoPtr_BlowZombie_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before the type is first used; every wrapper call below depends on the pointers
     /// it fills.

@@ -8,6 +8,12 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class GarlicSplit : SplitPea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Asks native code for the Awake override on this object's actual class, so a native override
 	/// runs instead of this class's version.

@@ -8,6 +8,12 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class GarlicStar : StarFruit
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override bool OnEat(Zombie zombie)
 	{

@@ -8,6 +8,10 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class GarlicThreePeater : ThreePeater
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override BulletType GetBulletType()
 	{

@@ -8,6 +8,10 @@ using UnityEngine;
 
 public partial class GarlicTorch : TorchWood
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static GarlicTorch()
     {
         Il2CppClassPointerStore<GarlicTorch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GarlicTorch");

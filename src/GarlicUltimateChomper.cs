@@ -7,6 +7,10 @@ using System;
 
 public partial class GarlicUltimateChomper : UltimateChomper
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static GarlicUltimateChomper()
     {
         Il2CppClassPointerStore<GarlicUltimateChomper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GarlicUltimateChomper");

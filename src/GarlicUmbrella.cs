@@ -7,6 +7,10 @@ using System;
 
 public partial class GarlicUmbrella : CornUmbrella
 {
+    private static readonly IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static GarlicUmbrella()
     {
         Il2CppClassPointerStore<GarlicUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GarlicUmbrella");

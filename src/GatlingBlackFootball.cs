@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class GatlingBlackFootball : GatlingFootballZombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123915, XrefRangeEnd = 123935, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AnimShoot()

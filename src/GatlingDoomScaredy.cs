@@ -9,6 +9,14 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class GatlingDoomScaredy : ScaredyDoom
 {
+	private static readonly IntPtr NativeFieldInfoPtr_doomTimes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes the native int field in place, at the offset the runtime reports. No native
 	/// setter runs and no range check applies, so any value is stored as given.

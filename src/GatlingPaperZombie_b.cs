@@ -7,6 +7,14 @@ using Il2CppInterop.Runtime.Attributes;
 
 public partial class GatlingPaperZombie_b: GatlingPaperZombie_a
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the _b class on its own and fills its own method pointers, so calls made through a
     /// _b wrapper reach _b's native methods and not _a's.

@@ -9,6 +9,10 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class GatlingPea : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Dispatches through the native virtual method lookup, so the override on the object's actual
 	/// native class is the one that runs.

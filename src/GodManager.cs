@@ -8,6 +8,32 @@ using UnityEngine;
 
 public partial class GodManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_godData;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_custom;
+
+	private static readonly IntPtr NativeFieldInfoPtr_toggle;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentPlants;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cardBaseTypes;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClickCard_Public_Void_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdated_Private_Void_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetEvolvedPlant_Public_Static_Boolean_PlantType_PlantType_byref_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps a native object that already exists and runs no native constructor, so any
 	/// pointer-to-wrapper conversion can use it without side effects.

@@ -7,6 +7,14 @@ using System;
 
 public partial class GoldHypnoDoom : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonZombie_Private_Void_ZombieType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Fills the class and method pointers once, before any wrapper below is used.
     /// </summary>

@@ -7,6 +7,14 @@ using System;
 
 public partial class GoldIceShroom : IceShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Explode_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Sets up the class and method pointers once, before the type is first used.
     /// </summary>

@@ -8,6 +8,8 @@ using UnityEngine;
 
 public partial class GreenGargantuar : Gargantuar
 {
+	private static readonly IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_Void_Plant_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	// Methods
 	static GreenGargantuar()
 	{

@@ -1,6 +1,78 @@
 [global::System.Serializable]
 public partial class GridSystem : global::Il2CppSystem.Object
 {
+	private static readonly nint NativeFieldInfoPtr_board;
+
+	private static readonly nint NativeFieldInfoPtr_viewable;
+
+	private static readonly nint NativeFieldInfoPtr_grids;
+
+	private static readonly nint NativeMethodInfoPtr_get_ColumnCount_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_RowCount_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ColumnWidth_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_GridMinX_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_GridMaxX_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_GridMinY_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_GridMaxY_Public_get_Single_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_UpdateGrid_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_InitBoxInfo_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasPit_Public_Boolean_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasGrave_Public_Boolean_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasPot_Public_Boolean_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasLily_Public_Boolean_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasPlant_Public_Boolean_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_AddPit_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_RemovePit_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_AddGrave_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_RemoveGrave_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_AddPot_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_RemovePot_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_AddLily_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_RemoveLily_Public_Void_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetGrid_Public_BoardGrid_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetBoxType_Public_BoxType_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetPitNum_Public_Int32_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetGraveNum_Public_Int32_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetPotNum_Public_Int32_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetLilyNum_Public_Int32_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_WaterYUpdate_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_BoardGrid_0;
+
+	private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
 	/// <summary>
 	/// GridSystem wraps a native object of the same name. Every member goes through field and
 	/// method handles that the static constructor resolves once. ColumnCount asks native code on
@@ -416,6 +488,28 @@ public partial class GridSystem : global::Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GridSystem+<GetEnumerator>d__41")]
 	public sealed partial class _GetEnumerator_d__41 : global::Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr__i_5__2;
+
+		private static readonly nint NativeFieldInfoPtr__j_5__3;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_BoardGrid__get_Current_Private_Virtual_Final_New_get_BoardGrid_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// The nested type wraps a native object with an int state, the current BoardGrid, the
 		/// owning GridSystem and two int fields named i and j. Dispose forwards to the native

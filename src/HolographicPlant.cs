@@ -7,6 +7,28 @@ using UnityEngine;
 
 public partial class HolographicPlant : Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr__holographicType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_root;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PreviewType_Public_Virtual_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_HolographicType_Public_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_HolographicType_Public_set_Void_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetColor_Public_Virtual_Void_Color_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe override int LimDamage
 	{
 		[CallerCount(0)]

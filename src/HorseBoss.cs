@@ -8,6 +8,96 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class HorseBoss : global::Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Qi;
+
+	private static readonly IntPtr NativeFieldInfoPtr_restSummonCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_skillStartPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jumpTargetQueue;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jumping;
+
+	private static readonly IntPtr NativeFieldInfoPtr_onSpawn;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentSkillIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_skillQueue;
+
+	private static readonly IntPtr NativeFieldInfoPtr_move;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawns;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawnCountPerRow;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeRow_Public_Virtual_Void_Int32_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DefaultStatus_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartSkill_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCharge1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCharge2_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimFlag3_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimChargeSound_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimBigSummon_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimJumpStart_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetJumpTargets_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetTargetPosition_Private_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SmoothMoveCoroutine_Private_IEnumerator_Vector2_Vector2_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimJumpEnd_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimFlagUp_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Garliced_Public_Virtual_Void_Boolean_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EatGarlic_Public_Virtual_Void_Plant_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimRevive_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before any member of this wrapper is used. Every accessor and method below relies
 	/// on the pointers stored here, so the native class must be found in Assembly-CSharp.dll under

@@ -7,6 +7,16 @@ using UnityEngine;
 
 public partial class HypnoCattailGirl_land : HypnoCattailGirl
 {
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__DieEventMustExecute_b__0_0_Private_Void_Plant_0;
+
 	/// <summary>
 	/// Allocates a fresh native object, then runs the game's own parameterless constructor on it.
 	/// Without the second step the native fields stay uninitialised.

@@ -2,6 +2,26 @@ using System;
 
 public partial class HypnoEmperor : global::Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_restHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr_onSummon;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Summon_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_ZombieType_List_1_ZombieType_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Summon_skin_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the class, the two field handles and the method handles once. The fields are looked
     /// up by name, so these strings must match the native field names exactly.

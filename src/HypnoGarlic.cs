@@ -2,6 +2,12 @@ using System;
 
 public partial class HypnoGarlic : global::Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the class and its three method handles once. Class initialization must come first,
     /// because each lookup uses the stored class pointer.

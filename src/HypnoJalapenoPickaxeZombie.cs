@@ -10,6 +10,20 @@ using UnityEngine;
 
 public partial class HypnoJalapenoPickaxeZombie : Pickaxe_b
 {
+    private static readonly IntPtr NativeFieldInfoPtr_hypnoZombies;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RiseUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ZombieUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps the native hypnoZombies list field; reads and writes go straight to the native
     /// object's memory, so no managed copy is kept.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class HypnoJalapenoZombie : JalapenoZombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Native wake-up for the hypnotised explosive variant, dispatched virtually so a native
     /// override on the runtime type is honoured.

@@ -7,6 +7,10 @@ using UnityEngine;
 
 public partial class HypnoMelon : Thrower
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Both steps are needed for a usable instance: allocate the native object, then run its native
 	/// constructor.

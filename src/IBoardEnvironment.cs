@@ -5,6 +5,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class IBoardEnvironment : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFreeze_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFire_Public_Abstract_Virtual_New_Void_Int32_0;
     /// <summary>
     /// Dispatches through the object's virtual method table, so the runtime type's override runs,
     /// not this base declaration.

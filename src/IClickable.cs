@@ -7,6 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class IClickable : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Priority_Public_Abstract_Virtual_New_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnClick_Public_Abstract_Virtual_New_Boolean_Mouse_0;
+
 	/// <summary>
 	/// Resolves the native class and method handles once. Every wrapper below invokes through them,
 	/// so they must be set before any call.

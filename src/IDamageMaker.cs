@@ -6,6 +6,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class IDamageMaker : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Team_Public_Abstract_Virtual_New_get_Team_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_Team_Public_Abstract_Virtual_New_set_Void_Team_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Abstract_Virtual_New_Boolean_IDamageable_0;
+
     /// <summary>
     /// Looks up this object's own implementation of the abstract get_Team before invoking it.
     /// </summary>

@@ -6,6 +6,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class IDamageable : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Team_Public_Abstract_Virtual_New_get_Team_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_Team_Public_Abstract_Virtual_New_set_Void_Team_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Abstract_Virtual_New_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
     /// <summary>
     /// Team is resolved per object: the interface method is abstract, so the object's own
     /// implementation is looked up before it is invoked.

@@ -9,10 +9,32 @@ using Il2CppSystem.Threading.Tasks;
 
 public partial class IGreenSign : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_time;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Abstract_Virtual_New_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsBroken_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BreakDown_Public_Virtual_New_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBreakDown_Public_Abstract_Virtual_New_Void_0;
+
 	[System.Serializable]
 	[ObfuscatedName("IGreenSign+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__BreakDown_b__3_0_Internal_Boolean_CardUI_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__BreakDown_b__3_1_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// Found through the parent's class pointer, so this relies on IGreenSign's native

@@ -6,6 +6,22 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class IZECard : global::CardUI
 {
+    private static readonly IntPtr NativeFieldInfoPtr_zombieCardPackage;
+
+    private static readonly IntPtr NativeFieldInfoPtr_z_sortingGroup;
+
+    private static readonly IntPtr NativeFieldInfoPtr_onSetZombie;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateSprite_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object at the given pointer; no native constructor runs.
     /// </summary>

@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class IceCattail : CattailPlant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native IceCattail class; every member below depends on the
     /// pointers set here.

@@ -9,6 +9,20 @@ using UnityEngine;
 [Serializable]
 public partial class IceDoomFreezeEffect : ZombieEffect
 {
+	private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_HardControl_Public_Virtual_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
 	/// <summary>
 	/// Separate native field from FreezeEffect's duration, with its own offset. Writes are stored
 	/// unchecked.

@@ -6,6 +6,12 @@ using UnityEngine;
 
 public partial class IceDoomFume : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static IceDoomFume()
     {
         // The class pointer must be set first, since the initialisation and token lookups after it

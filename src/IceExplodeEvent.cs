@@ -10,6 +10,8 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class IceExplodeEvent : MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Only the constructor is resolved; this wrapper exposes no fields or methods beyond it.
     /// </summary>

@@ -7,6 +7,12 @@ using UnityEngine;
 
 public partial class IcePeach : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AngleShoot_Private_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static IcePeach()
     {
         // Binds the wrapper to the native IcePeach class, which the token lookups below require.

@@ -10,6 +10,12 @@ using UnityEngine;
 
 public partial class IceTorch : TorchWood
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TurnAtoB_Private_Void_Bullet_BulletType_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 82575, XrefRangeEnd = 82619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnTriggerEnter2D(Collider2D collision)

@@ -6,6 +6,14 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 public partial class ImmuneEffect : ZombieEffect
 {
+	private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
 	/// <summary>
 	/// Stored unchecked at the native field offset. No clamping is applied to negative or NaN
 	/// values.

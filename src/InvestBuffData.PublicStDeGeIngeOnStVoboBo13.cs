@@ -4,6 +4,16 @@ using Il2CppInterop.Runtime;
 [ObfuscatedName("Invest_百花齐放")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : InvestBuffData
 {
+	private static readonly nint NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override InvestBuff GetBuffType()
 	{

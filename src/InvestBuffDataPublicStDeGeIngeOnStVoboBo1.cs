@@ -9,6 +9,14 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("Invest_气氛组")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo1()
     {
         // The class is looked up by its native name, not the managed one; renaming the managed
@@ -113,6 +121,14 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : InvestBuffData
     [ObfuscatedName("Invest_气氛组+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnBoardEnd_b__3_0_Internal_PlantType_Plant_0;
+
         static __c()
         {
             // Nested types are resolved through the outer class pointer, so the outer static
@@ -193,6 +209,12 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : InvestBuffData
     [ObfuscatedName("Invest_气氛组+<>c__DisplayClass3_0")]
     public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnBoardEnd_b__1_Internal_Boolean_PlantType_0;
+
         static __c__DisplayClass3_0()
         {
             Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr, "<>c__DisplayClass3_0");

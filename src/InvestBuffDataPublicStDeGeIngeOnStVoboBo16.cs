@@ -9,6 +9,16 @@ using Il2CppInterop.Common;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_绕口令")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : global::InvestBuffData
 {
+  private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_OnBoardLateStart_Public_Virtual_Void_Board_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
   public override unsafe global::InvestBuff GetBuffType()
   {
@@ -114,6 +124,18 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : global::Invest
   [global::System.Serializable]
   public sealed partial class __c : global::Il2CppSystem.Object
   {
+    private static readonly IntPtr NativeFieldInfoPtr___9;
+
+    private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr___9__3_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__OnBoardLateStart_b__3_0_Internal_Int32_Plant_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__OnBoardLateStart_b__3_1_Internal_Boolean_Plant_0;
+
     /// <summary>
     /// Creates the native helper instance that owns the cached delegates.
     /// </summary>

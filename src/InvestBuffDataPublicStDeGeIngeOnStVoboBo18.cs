@@ -9,6 +9,16 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("Invest_打通上下游")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo18 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo18()
     {
         // The native class is looked up by assembly and name in the global namespace. Every method

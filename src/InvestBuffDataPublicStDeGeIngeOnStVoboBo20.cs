@@ -9,6 +9,16 @@ using Il2CppSystem.Collections.Generic;
 [ObfuscatedName("Invest_固定理财")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : InvestBuffData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static InvestBuffDataPublicStDeGeIngeOnStVoboBo20()
 	{
 		// Resolve the native class first. Every method lookup below needs this pointer, so these

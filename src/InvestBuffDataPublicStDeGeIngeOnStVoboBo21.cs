@@ -8,6 +8,16 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("Invest_星变")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static InvestBuffDataPublicStDeGeIngeOnStVoboBo21()
 	{
 		Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_星变");
@@ -96,6 +106,14 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 	[ObfuscatedName("Invest_星变+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, "<>c");

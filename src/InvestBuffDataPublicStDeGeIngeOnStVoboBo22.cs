@@ -12,6 +12,16 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("Invest_\u6C99\u91CC\u6DD8\u91D1")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo22 : InvestBuffData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override InvestBuff GetBuffType()
 	{
@@ -103,6 +113,14 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo22 : InvestBuffData
 	[ObfuscatedName("Invest_\u6C99\u91CC\u6DD8\u91D1+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_Object_0;
+
 		[CachedScanResults(RefRangeStart = 0x74, RefRangeEnd = 0x861, XrefRangeStart = 0x74, XrefRangeEnd = 0x861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(2029)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))

@@ -8,6 +8,16 @@ using System;
 [ObfuscatedName("Invest_幸运闪避")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo24 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo24()
     {
         // Resolves the native class by assembly and class name with an empty namespace. Every

@@ -9,6 +9,14 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 [ObfuscatedName("Invest_野蛮成长")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo26 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     public override unsafe InvestBuff GetBuffType()
     {

@@ -10,6 +10,16 @@ using UnityEngine;
 [ObfuscatedName("Invest_鲜血阶梯")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo27 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     public unsafe override InvestBuff GetBuffType()
     {
@@ -104,6 +114,14 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo27 : InvestBuffData
     [ObfuscatedName("Invest_鲜血阶梯+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_Object_0;
+
         static __c()
         {
             // The nested type is looked up from the outer class pointer, so the outer static

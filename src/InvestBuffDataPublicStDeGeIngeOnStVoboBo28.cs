@@ -7,6 +7,16 @@ using Il2CppInterop.Runtime.Runtime;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_超光速提拔")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::InvestBuffData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static InvestBuffDataPublicStDeGeIngeOnStVoboBo28()
 	{
         Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo28>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_超光速提拔");
@@ -104,6 +114,14 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Invest
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_超光速提拔+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
             // The nested type is found through the outer class's pointer, so that pointer must

@@ -9,10 +9,30 @@ using System;
 [ObfuscatedName("Invest_当头一棒")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo6 : InvestBuffData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("Invest_当头一棒+<>c")]
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_1_Internal_Int64_Zombie_0;
+
 		static __c()
 		{
 			// The nested type can only be found through the outer class pointer, so touching this

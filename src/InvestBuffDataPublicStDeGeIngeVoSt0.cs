@@ -16,6 +16,12 @@ using Type = Il2CppSystem.Type;
 [ObfuscatedName("Invest_简单模式")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt0 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 18302, RefRangeEnd = 18303, XrefRangeStart = 18302, XrefRangeEnd = 18303, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe InvestBuff GetBuffType()

@@ -16,6 +16,12 @@ using Type = Il2CppSystem.Type;
 [ObfuscatedName("Invest_难度修改器")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt1 : InvestBuffData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     public override unsafe InvestBuff GetBuffType()
     {

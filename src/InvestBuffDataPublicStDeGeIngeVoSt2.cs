@@ -9,6 +9,12 @@ using System;
 [ObfuscatedName("Invest_榜样的力量")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt2 : InvestBuffData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// This mirrors the first bonus class. There is no board-start hook here, so only the buff
 	/// type, the description and the constructor are resolved.

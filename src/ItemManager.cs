@@ -8,6 +8,14 @@ using UnityEngine;
 
 public partial class ItemManager : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_bucketPrefabs;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetBucket_Public_Bucket_Board_BucketType_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LoadBuckets_Private_Void_0;
+
     public unsafe Dictionary<BucketType, GameObject> bucketPrefabs
     {
         get

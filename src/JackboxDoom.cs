@@ -6,6 +6,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class JackboxDoom : global::DoomShroom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ExplodeAction_Private_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Dispatches to the native AnimExplode on the object's actual runtime class, so a native
 	/// override in a further subclass runs instead of this class's body.

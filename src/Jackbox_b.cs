@@ -9,6 +9,26 @@ using UnityEngine.UI;
 
 public partial class Jackbox_b : Jackbox_a
 {
+    private static readonly IntPtr NativeFieldInfoPtr_waitTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_jumped;
+
+    private static readonly IntPtr NativeFieldInfoPtr_loseJumper;
+
+    private static readonly IntPtr NativeFieldInfoPtr_jumpX;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BigJump_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The value lives in the native object, not in a managed field. Each access adds the field's
     /// offset, looked up at run time, to the native object's address, so the compiled game code

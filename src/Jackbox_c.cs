@@ -9,6 +9,12 @@ using UnityEngine.UI;
 
 public partial class Jackbox_c : Jackbox_b
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Jackbox_c reuses Jackbox_b's state fields and overrides only Start and LoseHeadEvent, each
     /// resolved from its own method info.

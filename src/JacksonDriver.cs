@@ -9,6 +9,18 @@ using UnityEngine.UI;
 
 public partial class JacksonDriver : SuperDriverZombie
 {
+    private static readonly IntPtr NativeFieldInfoPtr_setDancer;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// setDancer is read and written directly in the native JacksonDriver object, at the offset
     /// resolved in the static constructor.

@@ -6,6 +6,14 @@ using UnityEngine;
 
 public partial class Jackson_c : Jackson_b
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSummon_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckLose_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 126135, XrefRangeEnd = 126148, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Awake()

@@ -15,6 +15,12 @@ using UnityEngine;
 
 public partial class JalaTorch : TorchWood
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static JalaTorch()
     {
         // Class binding and initialisation must come before the token lookups that read the

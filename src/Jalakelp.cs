@@ -6,6 +6,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Jalakelp : global::Tanglekelp
 {
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 71132, RefRangeEnd = 71135, XrefRangeStart = 71131, XrefRangeEnd = 71132, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Jalakelp()

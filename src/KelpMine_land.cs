@@ -7,6 +7,18 @@ using UnityEngine.Rendering;
 
 public partial class KelpMine_land : global::PotatoMine
 {
+	private static readonly IntPtr NativeFieldInfoPtr_grab;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GrabUpdate_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimKill_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 71146, XrefRangeEnd = 71160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void FixedUpdate()

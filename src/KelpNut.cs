@@ -15,6 +15,20 @@ using UnityEngine;
 
 public partial class KelpNut : Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_crack;
+
+    private static readonly IntPtr NativeFieldInfoPtr_arm1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_arm2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Fields are looked up by name and methods by metadata token. Both need the class pointer set
     /// and initialised first.

@@ -5,6 +5,40 @@ using UnityEngine;
 
 public abstract partial class KeyCodeManager : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Shovel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Glove;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SlowTrigger;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Hammer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Wheel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ShowPlantHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ShowZombieHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UseGoldBean;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CheckPlantAlmanac;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ShowBulletDamage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ZombieGlove;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LookPlantData;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FullScreen;
+
+	private static readonly IntPtr NativeFieldInfoPtr_NormalScreen;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Ra2Sound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DevalopMode;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HideUI;
+
 	/// <summary>
 	/// Every native field pointer is resolved once, when the type is first used. The getters below
 	/// depend on all of these having been set.

@@ -10,6 +10,24 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class KirovBomb : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_existTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_explode;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bombRow;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bombDamage;
+
+    private static readonly IntPtr NativeFieldInfoPtr_fromHypno;
+
+    private static readonly IntPtr NativeFieldInfoPtr_damageType;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class is initialised before the six field offsets and three methods are looked up; each
     /// token must match the loaded Assembly-CSharp.dll.

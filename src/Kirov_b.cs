@@ -5,6 +5,16 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class Kirov_b : Kirov_a
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// This is still resolved through virtual lookup, so the most derived native override runs for
     /// the actual object.

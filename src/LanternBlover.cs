@@ -15,6 +15,10 @@ using UnityEngine;
 
 public partial class LanternBlover : Blover
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds and initialises the native class before the method tokens are resolved against it.
     /// </summary>

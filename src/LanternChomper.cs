@@ -15,6 +15,12 @@ using UnityEngine;
 
 public partial class LanternChomper : Chomper
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SwallowEvent_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native LanternChomper class. Every method lookup below reads this
     /// pointer, so it has to be set first.

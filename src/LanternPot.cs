@@ -9,6 +9,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class LanternPot : Pot
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The native LanternPot is allocated, then its native constructor runs. An exception from that
 	/// constructor is rethrown here.

@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public unsafe partial class Lichen : Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_weapon;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SummonWeapon_Private_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps a native object that already exists; the pointer must refer to a live Lichen instance,
     /// since no native constructor runs here.

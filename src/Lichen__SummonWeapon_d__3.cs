@@ -9,6 +9,15 @@ public unsafe partial class Lichen
     [ObfuscatedName("Lichen+<SummonWeapon>d__3")]
     public sealed partial class _SummonWeapon_d__3 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_zombie;
+        private static readonly IntPtr NativeFieldInfoPtr__copy_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         /// <summary>
         /// Resume point of the native async routine; changing it while the routine is suspended
         /// changes where MoveNext continues.

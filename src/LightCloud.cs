@@ -10,6 +10,30 @@ using UnityEngine.UI;
 
 public partial class LightCloud : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_lightPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_particle;
+
+	private static readonly IntPtr NativeFieldInfoPtr_main;
+
+	private static readonly IntPtr NativeFieldInfoPtr_during;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lifeTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_zombieLayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_threads;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Public_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCloud_Public_Static_LightCloud_Board_Int32_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public unsafe void Awake()
 	{

@@ -13,6 +13,14 @@ public partial class LightCloud : MonoBehaviour
 {
     public partial class Thread : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_interval;
+
+        private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_LightCloud_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public unsafe void OnUpdate(LightCloud cloud)
         {
@@ -89,6 +97,26 @@ public partial class LightCloud : MonoBehaviour
         [ObfuscatedName("LightCloud+Thread+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_0_Internal_Boolean_Zombie_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_1_Internal_Single_Zombie_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_2_Internal___f__AnonymousType0_2_Zombie_Int32_Zombie_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_3_Internal_Zombie___f__AnonymousType0_2_Zombie_Int32_0;
+
             static __c()
             {
                 // This helper type is nested under Thread, so Thread's class pointer must already
@@ -305,6 +333,12 @@ public partial class LightCloud : MonoBehaviour
         [ObfuscatedName("LightCloud+Thread+<>c__DisplayClass2_0")]
         public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_sortedZombies;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__4_Internal_Int32___f__AnonymousType0_2_Zombie_Int32_0;
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             public unsafe __c__DisplayClass2_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LightCloud.Thread.__c__DisplayClass2_0>.NativeClassPtr))
             {

@@ -7,6 +7,16 @@ using UnityEngine;
 
 public partial class LightShadowManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchWorld_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Used when an existing native pointer is wrapped, and runs no native constructor.
 	/// </summary>

@@ -7,6 +7,12 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class LoonManager : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_LoonNutDic;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetLoon_Public_Static_LoonNut_Board_Int32_Int32_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object and runs no native constructor.
 	/// </summary>

@@ -7,6 +7,24 @@ using UnityEngine;
 
 public partial class LoseMenuBtn : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+
+	private static readonly IntPtr NativeFieldInfoPtr_originPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rectTransform;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseEnter_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseExit_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseDown_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUp_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps a native object that already exists; no native constructor runs here.
 	/// </summary>

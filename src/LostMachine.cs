@@ -13,6 +13,34 @@ using TMPro;
 
 public partial class LostMachine : global::Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_iceUpper;
+
+	private static readonly IntPtr NativeFieldInfoPtr_iceInner;
+
+	private static readonly IntPtr NativeFieldInfoPtr_outterIce;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBigSnow_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
+
 	static LostMachine()
 	{
 		// The class pointer must be set before any field or method lookup below, because every one
@@ -210,6 +238,18 @@ public partial class LostMachine : global::Zombie
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("LostMachine+<SecondArmorFall>d__7")]
 	public sealed partial class _SecondArmorFall_d__7 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// This advances the state machine one step inside native code. It must be called on a
 		/// wrapper that holds a live boxed instance.

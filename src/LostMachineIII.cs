@@ -11,6 +11,22 @@ using UnityEngine;
 
 public partial class LostMachineIII : LostMachine
 {
+    private static readonly IntPtr NativeFieldInfoPtr_h1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_h2;
+
+    private static readonly IntPtr NativeFieldInfoPtr__IsBroken_k__BackingField;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_IsBroken_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBreakDown_Public_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static LostMachineIII()
     {
         // Every field and method pointer below is resolved against this class pointer, so it must
@@ -163,6 +179,18 @@ public partial class LostMachineIII : LostMachine
     [ObfuscatedName("LostMachineIII+<OnBreakDown>d__7")]
     public sealed partial class _OnBreakDown_d__7 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _OnBreakDown_d__7()
         {
             // The nested type is found through the outer class pointer, so the outer static

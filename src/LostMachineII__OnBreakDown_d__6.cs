@@ -3,6 +3,18 @@ public partial class LostMachineII : global::LostMachine
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("LostMachineII+<OnBreakDown>d__6")]
     public sealed class _OnBreakDown_d__6 : global::Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         public _OnBreakDown_d__6(System.IntPtr pointer) : base(pointer)
         {
         }

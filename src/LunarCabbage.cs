@@ -3,6 +3,26 @@ using Il2CppInterop.Runtime;
 
 public partial class LunarCabbage : global::SolarCabbage
 {
+    private static readonly IntPtr NativeFieldInfoPtr_lightLevel;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_God_Private_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UniqueEffect_Protected_Virtual_Void_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CreateLunar_Public_Static_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static LunarCabbage()
     {
         // The class pointer must be stored first, because the runtime init and every field and

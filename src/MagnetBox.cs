@@ -10,6 +10,34 @@ using UnityEngine.UI;
 #nullable enable
 public partial class MagnetBox : Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_value;
+
+	private static readonly IntPtr NativeFieldInfoPtr_outPutCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_valueText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_interfaces;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitValueText_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_Boolean_BucketType_Bucket_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AddMagnet_Public_Void_BucketType_Bucket_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateMagnetCount_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InterfaceUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object. The native constructor is not run here, so the fields keep
 	/// whatever the engine already holds.

@@ -5,6 +5,17 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class MagnetNut : WallNut
 {
+	private static readonly IntPtr NativeFieldInfoPtr_bullets;
+	private static readonly IntPtr NativeFieldInfoPtr_R;
+	private static readonly IntPtr NativeFieldInfoPtr_V;
+	private static readonly IntPtr NativeFieldInfoPtr_maxBulletCount;
+	private static readonly IntPtr NativeFieldInfoPtr_gets;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Full_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchBullet_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds this wrapper to the runtime MagnetNut class once per process. Every member below uses
 	/// the class, field and method handles stored here.

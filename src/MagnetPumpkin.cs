@@ -4,6 +4,9 @@ using Il2CppInterop.Runtime;
 
 public partial class MagnetPumpkin : Pumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds the runtime MagnetPumpkin class and its three method handles. This wrapper exposes no
 	/// fields.

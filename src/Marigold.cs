@@ -10,6 +10,18 @@ using UnityEngine;
 
 public partial class Marigold : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MarigoldUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SunBright_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Produce_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 99835, XrefRangeEnd = 99853, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Update()

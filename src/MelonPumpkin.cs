@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class MelonPumpkin : Pumpkin
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(41)]
     [CachedScanResults(RefRangeStart = 70765, RefRangeEnd = 70806, XrefRangeStart = 70765, XrefRangeEnd = 70806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe MelonPumpkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MelonPumpkin>.NativeClassPtr))

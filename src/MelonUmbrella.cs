@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class MelonUmbrella : CornUmbrella
 {
+    private static readonly IntPtr NativeFieldInfoPtr_storgedDamage;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BlockZombies_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads and writes the int in place at the field's offset inside the native object. Being a
     /// value type, it needs no GC write barrier.

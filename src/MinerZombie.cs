@@ -10,6 +10,34 @@ using UnityEngine;
 
 public partial class MinerZombie : Zombie
 {
+    private static readonly IntPtr NativeFieldInfoPtr_audioSource;
+
+    private static readonly IntPtr NativeFieldInfoPtr_audioSourcePlaying;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AvaliableToPlay_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MinerUpdate_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Surprised_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeStatus_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Rise_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127929, XrefRangeEnd = 127949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Start()

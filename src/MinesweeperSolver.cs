@@ -4,8 +4,38 @@ using Il2CppInterop.Runtime.Runtime;
 
 public abstract partial class MinesweeperSolver : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_IsSolvable_Public_Static_Boolean_Il2CppObjectBase_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OpenCell_Private_Static_Boolean_Int32_Int32_GameState_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CascadeOpenZeroCells_Private_Static_Void_Int32_Int32_GameState_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BuildConstraintsFromRevealed_Private_Static_List_1_Constraint_GameState_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyConstraintPropagation_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyAdvancedInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyOverlapInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyTrueProbabilityInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CountSurroundingMines_Private_Static_Int32_Il2CppObjectBase_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsSubset_Private_Static_Boolean_List_1_Vector2Int_List_1_Vector2Int_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Difference_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Intersection_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0;
+
 	public partial class Constraint : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_variables;
+
+		private static readonly IntPtr NativeFieldInfoPtr_sum;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_Vector2Int_Int32_0;
+
 		/// <summary>
 		/// The field stores a reference to a managed list of cells; a zero pointer comes back as
 		/// null rather than a wrapper.
@@ -84,6 +114,24 @@ public abstract partial class MinesweeperSolver : Il2CppSystem.Object
 
 	public partial class GameState : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_revealed;
+
+		private static readonly IntPtr NativeFieldInfoPtr_flagged;
+
+		private static readonly IntPtr NativeFieldInfoPtr_revealedNumbers;
+
+		private static readonly IntPtr NativeFieldInfoPtr_rows;
+
+		private static readonly IntPtr NativeFieldInfoPtr_cols;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsAllSafeCellsRevealed_Public_Boolean_Il2CppObjectBase_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetUnrevealedSafeCount_Public_Int32_Il2CppObjectBase_0;
+
 		/// <summary>
 		/// Typed only as a generic object wrapper, so callers must cast it to the real grid type
 		/// themselves; null when the native field is unset.

@@ -7,6 +7,14 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class MixBomb : Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Recipe;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// This is a static field of the native class, shared by all instances. Reads return null when
     /// the native field holds no dictionary.
@@ -90,6 +98,14 @@ public partial class MixBomb : Plant
     [ObfuscatedName("MixBomb+<>c__DisplayClass1_0")]
     public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_plant;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__0_Internal_Boolean_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0;
+
         /// <summary>
         /// Holds the captured plant shared by the two predicates below. It is stored as a reference
         /// field of the native object.

@@ -8,9 +8,61 @@ using UnityEngine;
 
 public partial class MixedPlant : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateAnim_Public_Void_Board_Int32_Int32_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FusionAnimation_Private_IEnumerator_List_1_GameObject_Vector2_PlantType_Board_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("MixedPlant+<FusionAnimation>d__4")]
 	public sealed partial class _FusionAnimation_d__4 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr_materials;
+
+		private static readonly IntPtr NativeFieldInfoPtr_centerPos;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_column;
+
+		private static readonly IntPtr NativeFieldInfoPtr_row;
+
+		private static readonly IntPtr NativeFieldInfoPtr_resultPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr__duration_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__elapsedTime_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__materialCount_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__startAngles_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr__startRadius_5__6;
+
+		private static readonly IntPtr NativeFieldInfoPtr__rotateSpeed_5__7;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Plain value field, read and written directly with no write barrier.
 		/// </summary>

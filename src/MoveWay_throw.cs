@@ -4,6 +4,12 @@ using System;
 
 public partial class MoveWay_throw : BulletMovement
 {
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static MoveWay_throw()
 	{
 		// The name string must match the native class, or every handle below resolves against

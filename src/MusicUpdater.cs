@@ -8,6 +8,28 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class MusicUpdater : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_musicVolume;
+
+	private static readonly IntPtr NativeFieldInfoPtr_drumVolume;
+
+	private static readonly IntPtr NativeFieldInfoPtr_music;
+
+	private static readonly IntPtr NativeFieldInfoPtr_musicDrum;
+
+	private static readonly IntPtr NativeFieldInfoPtr_needPlayDrum;
+
+	private static readonly IntPtr NativeFieldInfoPtr_keepDrumingTime;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_AudioSource_AudioSource_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopDrum_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MusicUpdate_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DayMusicUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NightMusicUpdate_Private_Void_0;
+
 	static MusicUpdater()
 	{
 		// The class must be resolved and its static initializer run before any field or method

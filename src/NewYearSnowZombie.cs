@@ -9,6 +9,12 @@ using UnityEngine;
 
 public partial class NewYearSnowZombie : ConeZombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static NewYearSnowZombie()
 	{
 		// The tokens below are resolved inside this class, not ConeZombie, so each pointer names

@@ -5,6 +5,28 @@ using System;
 
 public partial class NormalZombie : Zombie
 {
+    private static readonly IntPtr NativeFieldInfoPtr_duck;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hash_inWater;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MoveWaterUpdate_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EnterWater_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ExitWater_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object at this address and never allocates one. Instances that the
     /// runtime hands back come through here.

@@ -8,6 +8,16 @@ using System;
 
 public partial class NuclearDoomCherry : global::Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_radiationPrefab;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static NuclearDoomCherry()
 	{
 		// The field and method handles below depend on this class pointer, so it has to be

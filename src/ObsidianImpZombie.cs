@@ -5,6 +5,18 @@ using System;
 
 public partial class ObsidianImpZombie : Zombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SetParticle_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BeSmall_Public_Virtual_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public ObsidianImpZombie(IntPtr pointer) : base(pointer)
     {
     }

@@ -8,6 +8,18 @@ using UnityEngine;
 
 public partial class ObsidianTallNutZombie : WallNutZombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and then each method by metadata token, once per type; the class
     /// pointer must be set before the lookups, and the class is initialised natively before any of

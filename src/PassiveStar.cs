@@ -5,6 +5,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PassiveStar : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_mask;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rectTransform;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the class, field and method handles used by every member below. The class is
     /// initialized natively before the lookups.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class PeaBlover : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateInterval_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native PeaBlover class once per process. Every member below reads the pointers
     /// cached here, so this must finish before any call.
@@ -75,6 +81,14 @@ public partial class PeaBlover : Shooter
     [ObfuscatedName("PeaBlover+<>c__DisplayClass1_0")]
     public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_min;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__UpdateInterval_b__0_Internal_Boolean_Plant_0;
+
         static __c__DisplayClass1_0()
         {
             // Found as a type nested inside PeaBlover's class, so that class pointer must already

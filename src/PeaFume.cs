@@ -9,6 +9,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PeaFume : Shooter
 {
+    private static readonly IntPtr NativeFieldInfoPtr_fume;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StartShooting_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndShooting_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AddDamage_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once per type. Every field and method pointer below is looked up
     /// from it, so this must run first.

@@ -6,6 +6,14 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class PeaPot : Pot
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPlantShoot_Protected_Virtual_New_Void_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves PeaPot and its method pointers once. All members below depend on them.
     /// </summary>

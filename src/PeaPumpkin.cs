@@ -8,6 +8,16 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class PeaPumpkin : Pumpkin
 {
+    private static readonly IntPtr NativeFieldInfoPtr_PeaPlant;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static PeaPumpkin()
     {
         Il2CppClassPointerStore<PeaPumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeaPumpkin");

@@ -9,6 +9,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PeaScaredy : ScaredyShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves and initialises the native class before any method token lookup uses its pointer.
     /// </summary>

@@ -11,6 +11,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PeaShooter : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves Shoot1 on the native object's runtime class, so a native subclass's override runs
 	/// rather than this class's entry.

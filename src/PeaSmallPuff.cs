@@ -11,6 +11,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PeaSmallPuff : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 105614L, XrefRangeEnd = 105631L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe Bullet Shoot1()

@@ -6,6 +6,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class PeaSquash : Squash
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static PeaSquash()
     {
         // Resolves PeaSquash and its method pointers once. Members below depend on them.

@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.Runtime;
     [Serializable]
 public partial class PeriodTimerManager : global::Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_timers;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs the native per-frame update of the manager. Any exception thrown inside it is raised
     /// again here as a managed exception.
@@ -96,6 +102,26 @@ public partial class PeriodTimerManager : global::Il2CppSystem.Object
     [Serializable]
     public partial class Timer : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Interval;
+
+        private static readonly IntPtr NativeFieldInfoPtr_RemainingTime;
+
+        private static readonly IntPtr NativeFieldInfoPtr_action;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cycle;
+
+        private static readonly IntPtr NativeFieldInfoPtr_end;
+
+        private static readonly IntPtr NativeFieldInfoPtr_disposed;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Action_Public_get_Action_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_Action_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
         /// <summary>
         /// Goes through the native getter method, so any logic in it runs. The lower-case action
         /// property instead reads the raw field directly.

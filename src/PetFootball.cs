@@ -2,6 +2,14 @@ using System;
 
 public partial class PetFootball : global::MiniPet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, then runs its static initializer before any method lookup. The
 	/// tokens below only resolve once the class pointer is set, so this order must hold.
@@ -63,6 +71,14 @@ public partial class PetFootball : global::MiniPet
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("PetFootball+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__SetTarget_b__2_0_Internal_Single_Plant_0;
+
 		static __c()
 		{
 			// Looked up as a nested type of PetFootball, so the outer class pointer must already

@@ -10,6 +10,16 @@ using UnityEngine;
 
 public partial class PetImp : MiniPet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 
     [CallerCount(11)]
     [CachedScanResults(RefRangeStart = 59209, RefRangeEnd = 59220, XrefRangeStart = 59209, XrefRangeEnd = 59209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -75,6 +85,14 @@ public partial class PetImp : MiniPet
     [ObfuscatedName("PetImp+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AnimAttack_b__3_0_Internal_Boolean_Zombie_0;
+
         [CallerCount(2029)]
         [CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PetImp.__c>.NativeClassPtr))

@@ -7,6 +7,20 @@ using UnityEngine;
 
 public partial class PetJackbox : MiniPet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack2_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack3_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(11)]
     [CachedScanResults(RefRangeStart = 59209, RefRangeEnd = 59220, XrefRangeStart = 59209, XrefRangeEnd = 59220, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()

@@ -10,6 +10,34 @@ using UnityEngine;
 
 public partial class PickaxeZombie : ConeZombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_pickaxe;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hat;
+
+	private static readonly IntPtr NativeFieldInfoPtr_progressText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_textGroup;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pickaxeType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_digSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_progress;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ZombieUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetLevelSpeed_Private_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CancelAttack_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, then forces its static initialisation before any field or method
 	/// is looked up. Every lookup below depends on the class pointer set here.

@@ -9,6 +9,168 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_isConnected;
+
+	private static readonly IntPtr NativeFieldInfoPtr_keepShooting;
+
+	private static readonly IntPtr NativeFieldInfoPtr_waitingDestory;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hid;
+
+	private static readonly IntPtr NativeFieldInfoPtr_uncrashable;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isFlashing;
+
+	private static readonly IntPtr NativeFieldInfoPtr_undead;
+
+	private static readonly IntPtr NativeFieldInfoPtr_garlic;
+
+	private static readonly IntPtr NativeFieldInfoPtr_freeMoving;
+
+	private static readonly IntPtr NativeFieldInfoPtr_starUp;
+
+	private static readonly IntPtr NativeFieldInfoPtr_damageAdder;
+
+	private static readonly IntPtr NativeFieldInfoPtr_healthAdder;
+
+	private static readonly IntPtr NativeFieldInfoPtr_speedAdder;
+
+	private static readonly IntPtr NativeFieldInfoPtr_melsarenRenderer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cols;
+
+	private static readonly IntPtr NativeFieldInfoPtr_onDestroy;
+
+	private static readonly IntPtr NativeFieldInfoPtr__timers;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jalapuff;
+
+	private static readonly IntPtr NativeFieldInfoPtr_skinType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantMaxHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_theShieldHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attackDamage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantColumn;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantRow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_magnetCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_theLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_wheatType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_disableCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attributeCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shootingLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shootingCurse;
+
+	private static readonly IntPtr NativeFieldInfoPtr_killCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_puffPlace;
+
+	private static readonly IntPtr NativeFieldInfoPtr_baseLayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentLightLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_butterP;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantStage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_freezeLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_defence;
+
+	private static readonly IntPtr NativeFieldInfoPtr_moveSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantAttackInterval;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantProduceInterval;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_brightness;
+
+	private static readonly IntPtr NativeFieldInfoPtr_moveTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attackSpeedAdder;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attributeSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attributeFloat;
+
+	private static readonly IntPtr NativeFieldInfoPtr_theOriginSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_vision;
+
+	private static readonly IntPtr NativeFieldInfoPtr_startPos;
+
+	static Plant()
+	{
+		Il2CppClassPointerStore<Plant>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Plant>.NativeClassPtr);
+		NativeFieldInfoPtr_isConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "isConnected");
+		NativeFieldInfoPtr_keepShooting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "keepShooting");
+		NativeFieldInfoPtr_waitingDestory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "waitingDestory");
+		NativeFieldInfoPtr_hid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "hid");
+		NativeFieldInfoPtr_uncrashable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "uncrashable");
+		NativeFieldInfoPtr_isFlashing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "isFlashing");
+		NativeFieldInfoPtr_undead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "undead");
+		NativeFieldInfoPtr_garlic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "garlic");
+		NativeFieldInfoPtr_freeMoving = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "freeMoving");
+		NativeFieldInfoPtr_starUp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "starUp");
+		NativeFieldInfoPtr_damageAdder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damageAdder");
+		NativeFieldInfoPtr_healthAdder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "healthAdder");
+		NativeFieldInfoPtr_speedAdder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "speedAdder");
+		NativeFieldInfoPtr_melsarenRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "melsarenRenderer");
+		NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "cols");
+		NativeFieldInfoPtr_onDestroy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "onDestroy");
+		NativeFieldInfoPtr__timers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "_timers");
+		NativeFieldInfoPtr_jalapuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "jalapuff");
+		NativeFieldInfoPtr_skinType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "skinType");
+		NativeFieldInfoPtr_thePlantMaxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantMaxHealth");
+		NativeFieldInfoPtr_thePlantHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantHealth");
+		NativeFieldInfoPtr_theShieldHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theShieldHealth");
+		NativeFieldInfoPtr_attackDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attackDamage");
+		NativeFieldInfoPtr_thePlantColumn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantColumn");
+		NativeFieldInfoPtr_thePlantRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantRow");
+		NativeFieldInfoPtr_magnetCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "magnetCount");
+		NativeFieldInfoPtr_theLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theLevel");
+		NativeFieldInfoPtr_wheatType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "wheatType");
+		NativeFieldInfoPtr_disableCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "disableCount");
+		NativeFieldInfoPtr_attributeCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attributeCount");
+		NativeFieldInfoPtr_shootingLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "shootingLevel");
+		NativeFieldInfoPtr_shootingCurse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "shootingCurse");
+		NativeFieldInfoPtr_killCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "killCount");
+		NativeFieldInfoPtr_puffPlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "puffPlace");
+		NativeFieldInfoPtr_baseLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "baseLayer");
+		NativeFieldInfoPtr_currentLightLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "currentLightLevel");
+		NativeFieldInfoPtr_butterP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "butterP");
+		NativeFieldInfoPtr_thePlantStage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantStage");
+		NativeFieldInfoPtr_freezeLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "freezeLevel");
+		NativeFieldInfoPtr_defence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "defence");
+		NativeFieldInfoPtr_moveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "moveSpeed");
+		NativeFieldInfoPtr_thePlantAttackInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantAttackInterval");
+		NativeFieldInfoPtr_thePlantProduceInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantProduceInterval");
+		NativeFieldInfoPtr_thePlantSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantSpeed");
+		NativeFieldInfoPtr_brightness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "brightness");
+		NativeFieldInfoPtr_moveTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "moveTime");
+		NativeFieldInfoPtr_attackSpeedAdder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attackSpeedAdder");
+		NativeFieldInfoPtr_attributeSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attributeSpeed");
+		NativeFieldInfoPtr_attributeFloat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attributeFloat");
+		NativeFieldInfoPtr_theOriginSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theOriginSpeed");
+		NativeFieldInfoPtr_vision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "vision");
+		NativeFieldInfoPtr_startPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "startPos");
+	}
+
 	/// <summary>
 	/// The "this" pointer must be live. Il2CppObjectBaseToPtrNotNull throws instead of
 	/// dereferencing a zero pointer when the wrapper has no native object.
@@ -314,6 +476,12 @@ public partial class Plant : Entity
 
 	public sealed partial class PlantHealthChangeData : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_value;
+
+		private static readonly IntPtr NativeFieldInfoPtr_real;
+
 		/// <summary>
 		/// Although the type is a value type, the wrapper points at a boxed native object, so field
 		/// offsets are taken from that object pointer. It is not a copy of the fields.
@@ -406,6 +574,44 @@ public partial class Plant : Entity
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct PlantTag
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_flyingPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hardLandPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_waterPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_snowPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_pumpkinPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_lanternPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_smallLanternPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_puffPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_nutPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_tallNutPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_potatoPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_caltropPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_tanglekelpPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_magnetPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_potPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_doubleBoxPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_spickRockPlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_icePlant;
+
+		private static readonly IntPtr NativeFieldInfoPtr_firePlant;
+
 		static PlantTag()
 		{
 			// The same order as in PlantHealthChangeData: resolve the nested type through Plant's

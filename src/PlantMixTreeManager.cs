@@ -14,9 +14,85 @@ using Object = UnityEngine.Object;
 
 public partial class PlantMixTreeManager : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__PlantMixTrees_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__ChildToParents_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__IsInitialized_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Statistics_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantMixTrees_Public_Static_get_Dictionary_2_PlantType_PlantMixTreeNode_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_PlantMixTrees_Private_Static_set_Void_Dictionary_2_PlantType_PlantMixTreeNode_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ChildToParents_Public_Static_get_Dictionary_2_PlantType_List_1_MixParentInfo_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_ChildToParents_Private_Static_set_Void_Dictionary_2_PlantType_List_1_MixParentInfo_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsInitialized_Public_Static_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsInitialized_Private_Static_set_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Statistics_Public_Static_get_MixTreeStatistics_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Statistics_Private_Static_set_Void_MixTreeStatistics_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BuildMixRelations_Private_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EnsureNodeExists_Private_Static_Void_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BuildAllTrees_Private_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BuildTreeIterative_Private_Static_Void_PlantMixTreeNode_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AddDescendantIfNeeded_Private_Static_Void_PlantMixTreeNode_PlantMixTreeNode_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CalculateStatistics_Private_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetTree_Public_Static_PlantMixTreeNode_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDirectMixablePlants_Public_Static_List_1_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetAllMixablePlants_Public_Static_List_1_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetAllMixablePlantsCombined_Public_Static_List_1_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetAllMixablePlantsCombined_Public_Static_List_1_PlantType_List_1_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanMixInto_Public_Static_Boolean_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetMixResult_Public_Static_Boolean_PlantType_PlantType_byref_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetParents_Public_Static_List_1_MixParentInfo_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetRecipes_Public_Static_Dictionary_2_PlantType_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PrintTree_Public_Static_Void_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PrintAllStatistics_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ExportthistFormat_Public_Static_String_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ExportNodethist_Private_Static_Void_PlantMixTreeNode_StringBuilder_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetMixPaths_Public_Static_List_1_List_1_PlantType_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct MixParentInfo
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_ParentA;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ParentB;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Result;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_PlantType_PlantType_0;
+
 		static MixParentInfo()
 		{
 			// The nested type is found through the outer class, so PlantMixTreeManager's class
@@ -34,6 +110,22 @@ public partial class PlantMixTreeManager : Il2CppSystem.Object
 
 	public partial class MixTreeStatistics : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_TotalPlantTypes;
+
+		private static readonly IntPtr NativeFieldInfoPtr_TotalMixRecipes;
+
+		private static readonly IntPtr NativeFieldInfoPtr_MaxTreeDepth;
+
+		private static readonly IntPtr NativeFieldInfoPtr_PlantWithMostChildren;
+
+		private static readonly IntPtr NativeFieldInfoPtr_MaxChildrenCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BasicPlantCount;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe int TotalPlantTypes
 		{
 			get

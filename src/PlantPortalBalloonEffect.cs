@@ -8,6 +8,18 @@ using UnityEngine;
 [Serializable]
 public partial class PlantPortalBalloonEffect : PlantEffect
 {
+	private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
 	/// <summary>
 	/// The kind is read from the native object through its virtual slot, so a native subclass's
 	/// override is the one that runs.

@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PlantRecoverEffect : PlantEffect
 {
+    private static readonly IntPtr NativeFieldInfoPtr_during;
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+    private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
     /// <summary>
     /// Wraps an existing native object at this pointer; no native constructor runs.
     /// </summary>

@@ -9,6 +9,48 @@ using UnityEngine;
 
 public partial class Plantwalker : Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_zombies;
+
+	private static readonly IntPtr NativeFieldInfoPtr_towards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animDie;
+
+	private static readonly IntPtr NativeFieldInfoPtr_startMove;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Reverse_Protected_Virtual_New_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetRotation_Private_Void_Quaternion_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RotationUpdate_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateGetTargetZombie_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TrySearchZombie_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WalkerCanAttack_Protected_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerExit2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_New_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_Int32_Int32_Int32_Int32_0;
+
 	static Plantwalker()
 	{
 		// The class pointer must be resolved first, because every field and method lookup below is
@@ -281,6 +323,26 @@ public partial class Plantwalker : Plant
 	[ObfuscatedName("Plantwalker+<OnMove>d__8")]
 	public sealed partial class _OnMove_d__8 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_originalColumn;
+
+		private static readonly IntPtr NativeFieldInfoPtr_originalRow;
+
+		private static readonly IntPtr NativeFieldInfoPtr_newColumn;
+
+		private static readonly IntPtr NativeFieldInfoPtr_newRow;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The nested type is resolved through the parent class pointer, so the Plantwalker class
 		/// pointer must already be set when this runs.

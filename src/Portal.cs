@@ -10,6 +10,28 @@ using UnityEngine;
 
 public partial class Portal : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_thePortalRow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_next;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pre;
+
+	private static readonly IntPtr NativeFieldInfoPtr_axis;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Towards;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreatePortal_Public_Static_Portal_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The row is stored in the native object, not in this wrapper, so every read and write goes
 	/// through the field offset.

@@ -12,6 +12,10 @@ using UnityEngine;
 
 public partial class PortalMelon : Melonpult
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// BulletType is a value type, so the result comes back boxed and is copied out by unboxing
 	/// rather than wrapped through the object pool.

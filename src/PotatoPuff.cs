@@ -9,6 +9,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PotatoPuff : SmallPuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static PotatoPuff() {
         // The class pointer must be set and the class initialized before the lookups below, which
         // resolve methods against it by metadata token.

@@ -7,6 +7,10 @@ using UnityEngine;
 
 public partial class PotatoSquash : Squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe Vector2 Range
 	{
 		[CallerCount(0)]

@@ -9,6 +9,10 @@ using UnityEngine.UI;
 
 public partial class PotatoSquashBody : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Rise_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 87344, XrefRangeEnd = 87389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void FixedUpdate()
@@ -68,6 +72,10 @@ public partial class PotatoSquashBody : Plant
 	[ObfuscatedName("PotatoSquashBody+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__FixedUpdate_b__0_0_Internal_Boolean_Plant_0;
 		static __c()
 		{
 			// Reads the outer class pointer, so PotatoSquashBody's static constructor must have

@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class ProtalPea : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ProtalPea() {
         // Must run before the lookups below, which resolve by metadata token against this class
         // pointer.

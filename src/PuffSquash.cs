@@ -10,6 +10,38 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PuffSquash : Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shadow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_status;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_back;
+
+	private static readonly IntPtr NativeFieldInfoPtr_speed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jumpTargetPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_col;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NextStatus_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimJump_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Private_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCrash_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, its fields and its methods once, before any member of this
 	/// wrapper can run.

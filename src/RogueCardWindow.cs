@@ -9,6 +9,14 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class RogueCardWindow : BaseWindow
 {
+    private static readonly IntPtr NativeFieldInfoPtr_plants;
+
+    private static readonly IntPtr NativeMethodInfoPtr_InitCard_Public_Void_PlantType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe Dictionary<PlantType, int> plants
     {
         get

@@ -9,6 +9,20 @@ using UnityEngine;
 
 public unsafe partial class RogueStartMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_currentSelected;
+
+    private static readonly IntPtr NativeFieldInfoPtr_leaderDescription;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LeaderDescriptionDic;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LeaderNameDic;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EnterGame_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetLeader_Public_Void_RogueLeaderCard_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public RogueStartMenu(IntPtr pointer) : base(pointer) { }
 
     static RogueStartMenu()

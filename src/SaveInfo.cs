@@ -8,6 +8,38 @@ using UnityEngine;
 
 public partial class SaveInfo : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LAST_SAVE_KEY;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_FilePath_Private_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadLastSelectedSave_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SaveLastSelectedSave_Public_Static_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDataPath_Public_Static_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadPlayerData_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyShootingLegacyCompensation_Private_Void_PlatyerSettings_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SavePlayerData_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SaveSurvivalData_Public_SurvivalData_Int32_Boolean_Int32_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SaveSurvivalData_Public_Void_SurvivalData_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetMaxRound_Public_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPath_Private_String_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetSurvivalData_Public_SurvivalData_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe string FilePath
 	{
 		[CallerCount(0)]

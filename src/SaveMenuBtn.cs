@@ -12,6 +12,16 @@ using UnityEngine;
 
 public partial class SaveMenuBtn : UIBtn
 {
+	private static readonly IntPtr NativeFieldInfoPtr_theName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_id;
+
+	private static readonly IntPtr NativeFieldInfoPtr_buttonNumber;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 182143, XrefRangeEnd = 182149, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnMouseUpAsButton()

@@ -9,6 +9,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class ScaredyHypno : global::ScaredyShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ScaredyHypno()
     {
         Il2CppClassPointerStore<ScaredyHypno>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ScaredyHypno");

@@ -8,6 +8,26 @@ using UnityEngine;
 
 public partial class ScaredyNut : Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_head;
+
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_timer2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Action_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Exposes the native head field; reads and writes work on the native object directly, so
     /// changes are seen by native code at once.

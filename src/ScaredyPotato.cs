@@ -7,6 +7,18 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class ScaredyPotato : ScaredyShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106119, XrefRangeEnd = 106121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Start()

@@ -7,6 +7,24 @@ using UnityEngine;
 
 public partial class ScreenShake : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_originalPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shakeDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shakeMagnitude;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isShaking;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckShake_Private_Static_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TriggerShake_Public_Static_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static ScreenShake()
 	{
 		// The class pointer must be stored before the field and method lookups below, which all

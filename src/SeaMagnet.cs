@@ -7,6 +7,16 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class SeaMagnet : Magnetshroom
 {
+    private static readonly IntPtr NativeFieldInfoPtr_attractTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isGrown;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Grow_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static unsafe SeaMagnet()
     {
         // Resolve the class first, because the field and method lookups below depend on it.

@@ -10,6 +10,18 @@ using UnityEngine;
 
 public partial class ShieldLichen : Lichen
 {
+    private static readonly IntPtr NativeFieldInfoPtr_zhanhou;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonWeapon_Private_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once, then the field and method handles, by metadata token. Every
     /// member below depends on these handles, so the class must be initialised before any of them
@@ -110,6 +122,18 @@ public partial class ShieldLichen : Lichen
     [Il2CppInterop.Common.Attributes.ObfuscatedName("ShieldLichen+<AnimShoot>d__4")]
     public sealed partial class _AnimShoot_d__4 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _AnimShoot_d__4() {
             // The nested type is found under the outer class, so the outer static constructor has
             // to resolve ShieldLichen's class first.
@@ -219,6 +243,24 @@ public partial class ShieldLichen : Lichen
     [Il2CppInterop.Common.Attributes.ObfuscatedName("ShieldLichen+<SummonWeapon>d__3")]
     public sealed partial class _SummonWeapon_d__3 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zombie;
+
+        private static readonly IntPtr NativeFieldInfoPtr__copy_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _SummonWeapon_d__3() {
             // Resolved the same way as the other routine, under the outer class, so that class
             // pointer must already be set.

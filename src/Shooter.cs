@@ -7,6 +7,36 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Shooter : Attacker
 {
+	private static readonly IntPtr NativeFieldInfoPtr_dreamTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_onShootTimes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fastShootTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fastShoot;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PublicShoot1_Public_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_New_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_New_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_New_BulletMoveWay_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before first use of Shooter, and resolves every native handle that the members
 	/// below depend on.

@@ -9,6 +9,40 @@ using Il2CppInterop.Runtime.Runtime;
 
 public abstract partial class ShootingData : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute_8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeCost_8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeCost_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeCost_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute_Chess;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UpgradeCost_Chess;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_Static_List_1_PlantType_ChallengeLevel_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Chess_Public_Static_Boolean_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shooting6_Public_Static_Boolean_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shooting8_Public_Static_Boolean_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shooting7_Public_Static_Boolean_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TurnPlantsToNewPlants_Private_Static_List_1_Plant_CardUI_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeCost_Public_Static_Void_PlantType_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResurrectionPlant_Private_Static_Void_CardUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeCardSprite_Private_Static_Void_PlantType_CardUI_0;
+
 	/// <summary>
 	/// Every pointer below depends on the class pointer, so it is resolved first. The class is
 	/// initialised before its fields and methods are looked up, so its static data, such as the
@@ -309,6 +343,14 @@ public abstract partial class ShootingData : Il2CppSystem.Object
 	[ObfuscatedName("ShootingData+<>c__DisplayClass10_0")]
 	public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shooting6_b__0_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Nested type lookup needs the outer class pointer. Reaching
 		/// Il2CppClassPointerStore&lt;ShootingData&gt; runs the outer static constructor first, so
@@ -404,6 +446,14 @@ public abstract partial class ShootingData : Il2CppSystem.Object
 	[ObfuscatedName("ShootingData+<>c__DisplayClass11_0")]
 	public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shooting8_b__0_Internal_Boolean_Plant_0;
+
 		static __c__DisplayClass11_0()
 		{
 			// This is the same setup as the nested class above, bound to the Shooting8 predicate.
@@ -486,6 +536,14 @@ public abstract partial class ShootingData : Il2CppSystem.Object
 	[ObfuscatedName("ShootingData+<>c__DisplayClass12_0")]
 	public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shooting7_b__0_Internal_Boolean_Plant_0;
+
 		static __c__DisplayClass12_0()
 		{
 			// This is the same setup again, bound to the Shooting7 predicate.

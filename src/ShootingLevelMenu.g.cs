@@ -7,6 +7,14 @@ using UnityEngine;
 
 public unsafe partial class ShootingLevelMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_cardsHead;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_InitPlants_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public ShootingLevelMenu(IntPtr pointer) : base(pointer) { }
 
     static ShootingLevelMenu()

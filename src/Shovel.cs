@@ -14,6 +14,22 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class Shovel : InGameTool
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnClick_Public_Virtual_Boolean_Mouse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Use_Public_Virtual_Void_Mouse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PayBackSun_Private_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReturnPlantToGarden_Public_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Shovel()
 	{
 		// The class pointer must be resolved and initialised first, because every field and method
@@ -165,6 +181,18 @@ public partial class Shovel : InGameTool
 	[ObfuscatedName("Shovel+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__4_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Use_b__4_0_Internal_Boolean_Plant_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Use_b__4_1_Internal_Boolean_Plant_0;
+
 		[CallerCount(2029)]
 		[CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shovel.__c>.NativeClassPtr))

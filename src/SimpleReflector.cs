@@ -5,6 +5,16 @@ using UnityEngine;
 
 public partial class SimpleReflector : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_count;
+
+	private static readonly IntPtr NativeFieldInfoPtr_count2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Test_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Test2_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves handles once per type. SimpleReflector must exist in the empty namespace of
 	/// Assembly-CSharp.dll.

@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime;
 
 public partial class SmallIceShroom : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(145)]
     [CachedScanResults(RefRangeStart = 59893, RefRangeEnd = 60038, XrefRangeStart = 59893, XrefRangeEnd = 60038)]
     public unsafe SmallIceShroom() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SmallIceShroom>.NativeClassPtr))

@@ -8,6 +8,16 @@ using Il2CppInterop.Runtime;
 
 public partial class SmallUmbrella : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimBlock_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(145)]
     [CachedScanResults(RefRangeStart = 59893, RefRangeEnd = 60038, XrefRangeStart = 59893, XrefRangeEnd = 60038)]
     public unsafe SmallUmbrella() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SmallUmbrella>.NativeClassPtr))

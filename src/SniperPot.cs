@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime;
 
 public partial class SniperPot : PeaPot
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnPlantShoot_Protected_Virtual_Void_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89296, XrefRangeEnd = 89299)]
     public override unsafe void OnPlantShoot(Il2CppSystem.Object obj)

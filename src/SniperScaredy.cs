@@ -6,6 +6,14 @@ using UnityEngine;
 
 public partial class SniperScaredy : global::SniperPea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer must be resolved and initialised before the method handles below are
 	/// looked up from it.

@@ -6,6 +6,12 @@ using UnityEngine;
 
 public partial class SnowGatlingPuff : global::IcePuff
 {
+	private static readonly IntPtr NativeFieldInfoPtr_skin;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe bool skin
 	{
 		get

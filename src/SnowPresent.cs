@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SnowPresent : Present
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimEvent_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, runs its class initializer, then looks up methods by metadata
     /// token. The tokens must match the loaded game assembly, or the method pointers will not point
@@ -55,6 +59,18 @@ public partial class SnowPresent : Present
     [ObfuscatedName("SnowPresent+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AnimEvent_b__0_0_Internal_Boolean_PlantType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AnimEvent_b__0_1_Internal_Boolean_PlantType_0;
+
         static __c() {
             // The nested type is found through the outer class pointer, so that pointer must
             // already be resolved.

@@ -8,6 +8,36 @@ using UnityEngine;
 
 public partial class SnowShieldZombie : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_bulletLayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bounding;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReboundUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetCollider2Ds_Private_Il2CppReferenceArray_1_Collider2D_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetReboundCenter_Private_Vector2_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimRebound_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps a native object that already exists. No native constructor runs.
 	/// </summary>

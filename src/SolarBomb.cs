@@ -6,6 +6,26 @@ using UnityEngine;
 
 public partial class SolarBomb : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+
+	private static readonly IntPtr NativeFieldInfoPtr_row;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dmg;
+
+	private static readonly IntPtr NativeFieldInfoPtr_count;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetStartPosition_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Update_b__7_0_Private_Void_Zombie_0;
+
 	public unsafe Board board
 	{
 		get
@@ -172,6 +192,14 @@ public partial class SolarBomb : MonoBehaviour
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Update_b__7_1_Internal_Boolean_Zombie_0;
+
 		public unsafe static SolarBomb.__c __9
 		{
 			get

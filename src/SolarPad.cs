@@ -5,6 +5,13 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class SolarPad : LilyPad
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Produce_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Bright_Protected_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MixUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Wraps a native object that already exists; the native constructor is not run again here.
 	/// </summary>

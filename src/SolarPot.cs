@@ -12,6 +12,14 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class SolarPot : MoneyPot
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Produce_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MarigoldUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SolarPot()
 	{
 		Il2CppClassPointerStore<SolarPot>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SolarPot");

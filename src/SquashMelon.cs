@@ -13,6 +13,10 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils;
 
 public partial class SquashMelon : global::Melonpult
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once per type; every call below reads the pointers stored here, so
     /// this must finish before any instance is made.

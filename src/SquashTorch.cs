@@ -8,6 +8,14 @@ using Object = UnityEngine.Object;
 
 public partial class SquashTorch : TorchWood
 {
+    private static readonly IntPtr NativeFieldInfoPtr_fireTimes;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Protected_Virtual_New_Boolean_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SquashTorch()
     {
         Il2CppClassPointerStore<SquashTorch>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SquashTorch");

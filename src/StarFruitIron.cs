@@ -13,6 +13,10 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils;
 
 public partial class StarFruitIron : global::StarFruit
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this variant's own native class and tokens, which differ from those of the base class
     /// whose wrappers it inherits.

@@ -6,9 +6,21 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class StarHypno : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("StarHypno+<>c__DisplayClass0_0")]
 	public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_zombie;
+
+		private static readonly IntPtr NativeFieldInfoPtr_pt;
+
+		private static readonly IntPtr NativeFieldInfoPtr_at;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe Zombie zombie
 		{
 			get
@@ -91,6 +103,14 @@ public partial class StarHypno : Plant
 	[ObfuscatedName("StarHypno+<>c__DisplayClass0_1")]
 	public sealed partial class __c__DisplayClass0_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_k;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnEat_b__0_Internal_Void_0;
+
 		public unsafe int k
 		{
 			get

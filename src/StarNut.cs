@@ -13,6 +13,12 @@ using UnityEngine.Tilemaps;
 
 public partial class StarNut : WallNut
 {
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Private_Void_BulletMoveWay_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static StarNut()
 	{
 		// The class pointer must be stored and the class initialised before any method lookup,
@@ -47,6 +53,12 @@ public partial class StarNut : WallNut
 
 public partial class StarSquash : Squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static StarSquash()
 	{
 		Il2CppClassPointerStore<StarSquash>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StarSquash");
@@ -97,6 +109,12 @@ public partial class StarSquash : Squash
 
 public partial class SunBlover : Blover
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Blowing_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SunBlover()
 	{
 		Il2CppClassPointerStore<SunBlover>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SunBlover");
@@ -155,6 +173,28 @@ public partial class SunBlover : Blover
 	[ObfuscatedName("SunBlover+<Blowing>d__1")]
 	public sealed partial class _Blowing_d__1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__angle_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__round_5__3;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _Blowing_d__1()
 		{
 			// The nested type is found by its name inside SunBlover's native class, so SunBlover's

@@ -13,6 +13,10 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils;
 
 public partial class StarfruitJackbox : global::StarFruit
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds the native class and tokens for this variant; the inherited wrappers still use the
     /// base class's pointers.

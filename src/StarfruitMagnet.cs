@@ -13,6 +13,10 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils;
 
 public partial class StarfruitMagnet : global::StarFruit
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Looks up the native class and its own method tokens; these are separate from the base
     /// class's entries.

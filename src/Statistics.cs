@@ -10,6 +10,8 @@ using UnityEngine;
 
 public partial class Statistics : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(114)]
 	[CachedScanResults(RefRangeStart = 2315, RefRangeEnd = 2429, XrefRangeStart = 2315, XrefRangeEnd = 2429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Statistics()

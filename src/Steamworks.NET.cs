@@ -10,6 +10,14 @@ using UnityEngine;
 #nullable enable
 public partial class MoveWay_sin : BaseBulletMovement
 {
+  private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42285, XrefRangeEnd = 42286, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void PositionUpdate()

@@ -17,6 +17,16 @@ using TMPro;
 
 public partial class Submarine_b : Submarine_a
 {
+    private static readonly IntPtr NativeFieldInfoPtr_bulletPrefab;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(
             RefRangeStart = 0,

@@ -17,6 +17,10 @@ using TMPro;
 
 public partial class Submarine_b2 : Submarine_a
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(
             RefRangeStart = 0,

@@ -8,6 +8,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SunCabbage : Cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class by assembly, empty namespace and name, then binds each method by
 	/// metadata token. The tokens must match the game assembly that is actually loaded.

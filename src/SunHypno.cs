@@ -7,6 +7,12 @@ using UnityEngine;
 
 public partial class SunHypno : Producer
 {
+	private static readonly IntPtr NativeFieldInfoPtr_jumpSunPrefab;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(145)]
 	[CachedScanResults(RefRangeStart = 59893, RefRangeEnd = 60038, XrefRangeStart = 59893, XrefRangeEnd = 60038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe SunHypno() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SunHypno>.NativeClassPtr))

@@ -8,6 +8,12 @@ using UnityEngine;
 
 public partial class SunSquash : Squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SunSquash()
 	{
 		// The class pointer must be set and the class initialised before the token lookups below,

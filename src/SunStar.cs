@@ -8,6 +8,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SunStar : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_New_Void_Transform_BulletMoveWay_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the class, runs its static initialiser first, then binds the five methods by token.
 	/// </summary>

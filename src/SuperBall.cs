@@ -10,6 +10,16 @@ using UnityEngine;
 
 public partial class SuperBall : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_velocity;
+
+	private static readonly IntPtr NativeFieldInfoPtr_theRow;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Returns a copy of the struct. To change one component, read the Vector2, modify it and
 	/// assign the whole value back.

@@ -10,6 +10,14 @@ using UnityEngine;
 
 public partial class SuperBlackHorse : SuperHorse
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimFlagUp_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CrashEntity_Protected_Virtual_Plant_Collider2D_Boolean_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReviveZombie_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131196, XrefRangeEnd = 131202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AnimFlagUp()

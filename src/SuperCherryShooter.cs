@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperCherryShooter : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the class by name, runs its static initialiser, then binds methods by token. The
 	/// tokens must match the loaded assembly.

@@ -3,6 +3,18 @@ using Il2CppInterop.Runtime;
 
 public partial class SuperDoorZombie : DoorZombie
 {
+    private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Methods
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131234, XrefRangeEnd = 131235, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

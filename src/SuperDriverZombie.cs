@@ -3,6 +3,16 @@ using Il2CppInterop.Runtime;
 
 public partial class SuperDriverZombie : DriverZombie
 {
+    private static readonly nint NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Methods
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131418, XrefRangeEnd = 131436, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -17,6 +17,28 @@ using Il2CppSystem;
 
 public partial class SuperFurnace : AdvancedFurnuce
 {
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Near_Protected_Virtual_New_Void_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetShield_Public_Virtual_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MixUpdate_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShootUpdate_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Each override here resolves its target through the object's own native class before
     /// invoking, so calling it from managed code runs whichever native override the instance's real
@@ -156,6 +178,14 @@ public partial class SuperFurnace : AdvancedFurnuce
     [System.Serializable]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__MixUpdate_b__6_0_Internal_Boolean_Plant_0;
+
     
         /// <summary>
         /// Caller count equals the ref range width: 2145 - 116 = 2029.

@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperGatling : SuperSnowGatling
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the class by name and runs its static initialiser before the token lookups.
 	/// </summary>

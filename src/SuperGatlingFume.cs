@@ -7,6 +7,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperGatlingFume : PeaFume
 {
+    private static readonly IntPtr NativeFieldInfoPtr_super;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StartShooting_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndShooting_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AddDamage_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_BulletMoveWay_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public SuperGatlingFume(IntPtr pointer) : base(pointer)
     {
     }

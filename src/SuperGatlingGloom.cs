@@ -7,6 +7,26 @@ using UnityEngine;
 
 public partial class SuperGatlingGloom : GloomShroom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Range_Protected_Virtual_set_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxRow_Protected_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_MaxRow_Protected_Virtual_set_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KeepOneShooting_Private_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OneShoot_Private_Void_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Vector2_PDM_0;
+
 	/// <summary>
 	/// Looks up the override through the object's own vtable so that a native subclass's override
 	/// of Range is the one that runs, not this class's body.
@@ -154,6 +174,20 @@ public partial class SuperGatlingGloom : GloomShroom
 	[ObfuscatedName("SuperGatlingGloom+<BulletUpdate>d__9")]
 	public sealed partial class _BulletUpdate_d__9 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_bullet;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _BulletUpdate_d__9()
 		{
 			// Nested types are looked up through the enclosing class. That is why
@@ -310,6 +344,22 @@ public partial class SuperGatlingGloom : GloomShroom
 	[ObfuscatedName("SuperGatlingGloom+<KeepOneShooting>d__7")]
 	public sealed partial class _KeepOneShooting_d__7 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_count;
+
+		private static readonly IntPtr NativeFieldInfoPtr__pos_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _KeepOneShooting_d__7()
 		{
 			Il2CppClassPointerStore<SuperGatlingGloom._KeepOneShooting_d__7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SuperGatlingGloom>.NativeClassPtr, "<KeepOneShooting>d__7");

@@ -8,6 +8,20 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class SuperHurricaneBlover : global::HurricaneBlover
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimStartBlow_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BlowUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__AnimStartBlow_b__2_0_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__BlowUpdate_b__3_0_Private_Boolean_Zombie_0;
+
     static SuperHurricaneBlover()
     {
         // The class pointer must be stored before any method lookup below, since every lookup
@@ -127,6 +141,26 @@ public partial class SuperHurricaneBlover : global::HurricaneBlover
     [ObfuscatedName("SuperHurricaneBlover+<>c")]
     public sealed partial class __c : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__3_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__3_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AnimStartBlow_b__2_1_Internal_Boolean_Zombie_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AnimStartBlow_b__2_2_Internal_Single_Zombie_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__BlowUpdate_b__3_1_Internal_Boolean_Zombie_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__BlowUpdate_b__3_2_Internal_Single_Zombie_0;
+
         static __c()
         {
             // The nested type is found by name under the outer class, so the outer static

@@ -10,6 +10,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperHypno : PeaShooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native SuperHypno class. The tokens here cover only Shoot1 and the
     /// constructor.

@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperHypnoDoom : DoomShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer must be stored first, because the runtime init and every token lookup
     /// below read it.

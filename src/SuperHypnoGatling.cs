@@ -10,6 +10,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperHypnoGatling : SuperSnowGatling
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native SuperHypnoGatling class. The tokens here cover only
     /// GetBulletType and the constructor.

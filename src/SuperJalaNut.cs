@@ -8,6 +8,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperJalaNut : WallNut
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LimHealth_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Recover_Public_Virtual_Void_Single_DamageType_Boolean_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonAndRecover_Public_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Methods are found by metadata token, so these numbers must match the game assembly that is
     /// loaded.

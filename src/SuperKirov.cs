@@ -11,6 +11,14 @@ using UnityEngine;
 
 public partial class SuperKirov : KirovAirship
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateBomb_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BombUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Read-only. The native getter is resolved virtually, so the runtime type's override decides
 	/// the value.

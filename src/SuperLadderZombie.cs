@@ -11,6 +11,14 @@ using UnityEngine;
 
 public partial class SuperLadderZombie : LadderZombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_redLadder;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ladder;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSetLadder_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Backed by the native field redLadder. Every access reads or writes native memory directly,
 	/// and no managed copy is kept.

@@ -8,6 +8,22 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class SuperMachineNut : WallNut
 {
+    private static readonly IntPtr NativeFieldInfoPtr_landSubmarine;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Summon_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LimHealth_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_Boolean_BucketType_Bucket_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SuperMachineNut()
     {
         Il2CppClassPointerStore<SuperMachineNut>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperMachineNut");

@@ -9,6 +9,22 @@ using UnityEngine;
 
 public partial class SuperThreePeater_sp : SuperThreePeater
 {
+	private static readonly nint NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly nint NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly nint NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+
+	private static readonly nint NativeMethodInfoPtr_Shoot_Private_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 108516, XrefRangeEnd = 108517, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start()
@@ -136,6 +152,28 @@ public partial class SuperThreePeater_sp : SuperThreePeater
 	[ObfuscatedName("SuperThreePeater_sp+<DieEvent>d__2")]
 	public sealed partial class _DieEvent_d__2 : Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr__x_5__2;
+
+		private static readonly nint NativeFieldInfoPtr__damage_5__3;
+
+		private static readonly nint NativeFieldInfoPtr__plantType_5__4;
+
+		private static readonly nint NativeFieldInfoPtr__board_5__5;
+
+		private static readonly nint NativeFieldInfoPtr__cnt_5__6;
+
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get
@@ -333,6 +371,22 @@ public partial class SuperThreePeater_sp : SuperThreePeater
 	[ObfuscatedName("SuperThreePeater_sp+<Shoot>d__5")]
 	public sealed partial class _Shoot_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr_row;
+
+		private static readonly nint NativeFieldInfoPtr__i_5__2;
+
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get
@@ -465,6 +519,20 @@ public partial class SuperThreePeater_sp : SuperThreePeater
 	[ObfuscatedName("SuperThreePeater_sp+<Zhnahou8>d__1")]
 	public sealed partial class _Zhnahou8_d__1 : Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr__i_5__2;
+
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

@@ -7,6 +7,18 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class SuperTorch : Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_fireCountDown;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadyToFire_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SuperTorch()
     {
         Il2CppClassPointerStore<SuperTorch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperTorch");

@@ -9,6 +9,18 @@ using Cysharp.Threading.Tasks;
 
 public partial class SwordLichen : Lichen
 {
+    private static readonly IntPtr NativeFieldInfoPtr_zhanhou;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonWeapon_Private_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// This wraps an existing native object. No native constructor runs, so the pointer must
     /// already refer to a SwordLichen instance.
@@ -125,6 +137,18 @@ public partial class SwordLichen : Lichen
     [ObfuscatedName("SwordLichen+<AnimShoot>d__4")]
     public sealed partial class _AnimShoot_d__4 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _AnimShoot_d__4()
         {
             // The nested type name must match the native name exactly, angle brackets included, or
@@ -258,6 +282,24 @@ public partial class SwordLichen : Lichen
     [ObfuscatedName("SwordLichen+<SummonWeapon>d__3")]
     public sealed partial class _SummonWeapon_d__3 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zombie;
+
+        private static readonly IntPtr NativeFieldInfoPtr__copy_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _SummonWeapon_d__3()
         {
             Il2CppClassPointerStore<_SummonWeapon_d__3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SwordLichen>.NativeClassPtr, "<SummonWeapon>d__3");

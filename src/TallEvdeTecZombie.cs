@@ -4,6 +4,14 @@ using Il2CppInterop.Runtime;
 
 public partial class TallEvdeTecZombie : WallNutZombie
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Every wrapper below depends on the pointers set here. The class pointer must be stored and
 	/// initialised before any method token is resolved against it.

@@ -5,6 +5,22 @@ using UnityEngine;
 
 public partial class Test : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
+
+	private static readonly IntPtr NativeFieldInfoPtr__accumulatedRootMotionDelta;
+
+	private static readonly IntPtr NativeFieldInfoPtr__rb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_copy;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and its field and method handles once per type. Every member below
 	/// reads these handles, so none of them works until this has run.

@@ -9,6 +9,16 @@ using UnityEngine;
 
 public partial class TestScenario_211_101_311 : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_TestScenario_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PrintGrid_Private_Void_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PrintCenterNumbers_Private_Void_Il2CppObjectBase_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CountMines_Private_Int32_Il2CppObjectBase_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs the scripted test round in native code. It takes no arguments, so the argument array
 	/// passed to the invoke is null.

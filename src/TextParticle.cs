@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class TextParticle : Particle
 {
+    private static readonly IntPtr NativeFieldInfoPtr_text;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and runs its class initializer, then caches the field and method
     /// handles. Every member below reads these handles, so they must be set before any other member

@@ -9,6 +9,20 @@ using UnityEngine;
 
 public partial class ThreeCorn : Cornpult
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LowerShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__0_0_Private_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Shoot2_b__2_0_Private_Boolean_Zombie_0;
+
 	static ThreeCorn()
 	{
 		// The native class must be found and initialised before the method lookups below, because

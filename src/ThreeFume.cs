@@ -6,6 +6,20 @@ using UnityEngine.Rendering;
 
 public partial class ThreeFume : ThreePeater
 {
+    private static readonly IntPtr NativeFieldInfoPtr_mid;
+
+    private static readonly IntPtr NativeFieldInfoPtr_upper;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lower;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DelayShoot_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__DelayShoot_b__4_0_Private_Boolean_Zombie_0;
+
     public unsafe SortingGroup mid
     {
         get

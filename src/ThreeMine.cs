@@ -5,6 +5,40 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class ThreeMine : ThreePeater
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shooting;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shootingTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shootingCD;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateShootingCD_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateShootingTimer_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 108961, XrefRangeEnd = 108963, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Awake()
@@ -202,6 +236,14 @@ public partial class ThreeMine : ThreePeater
 	[ObfuscatedName("ThreeMine+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Explode_b__14_0_Internal_Void_Zombie_0;
+
 		static __c()
 		{
 			// The nested type is found through the outer class pointer, so that pointer must

@@ -8,6 +8,11 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class ThreeSquash : ThreePeater
 {
+private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+private static readonly IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 /// <summary>
 /// Wraps an existing native object; no native constructor runs.
 /// </summary>

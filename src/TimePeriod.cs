@@ -12,6 +12,8 @@ using Il2CppSystem.Threading;
 
 public abstract partial class TimePeriod : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_StartPeriod_Public_Static_Void_Single_CancellationToken_Action_Action_Action_Boolean_Int32_0;
+
 	/// <summary>
 	/// Runs once before first use. The class must be found and initialized before its method handle
 	/// is taken by token, so keep these three steps in this order.
@@ -33,6 +35,32 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 	[ObfuscatedName("TimePeriod+<StartPeriod>d__0")]
 	public sealed partial class _StartPeriod_d__0 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_interval;
+
+		private static readonly IntPtr NativeFieldInfoPtr_cycleCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnStart;
+
+		private static readonly IntPtr NativeFieldInfoPtr_immediately;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnCycle;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnEnd;
+
+		private static readonly IntPtr NativeFieldInfoPtr_cancellationToken;
+
+		private static readonly IntPtr NativeFieldInfoPtr__executedCount_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The nested type is found through the outer class pointer, so TimePeriod must be resolved
 		/// first. Every field handle is looked up once here and reused by each accessor below.

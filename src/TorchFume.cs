@@ -11,9 +11,27 @@ using UnityEngine;
 
 public partial class TorchFume : TorchWood
 {
+	private static readonly nint NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("TorchFume+<AnimShoot>d__1")]
 	public sealed partial class _AnimShoot_d__1 : ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Fields live in native memory. Each accessor adds the offset looked up in the static
 		/// constructor to the object's pointer, then reads or writes there.

@@ -9,6 +9,16 @@ using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 public partial class TorchMine : TorchWood
 {
+    private static readonly IntPtr NativeFieldInfoPtr_count;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SummonMine_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Looks the method up through the object's native virtual table, so a native subclass override
     /// runs instead of TorchMine's own. A native exception is rethrown here as a managed one.

@@ -9,10 +9,26 @@ using UnityEngine;
 
 public partial class TorchSeaShroom : TorchWood
 {
+	private static readonly nint NativeFieldInfoPtr_count;
+
+	private static readonly nint NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+
+	private static readonly nint NativeMethodInfoPtr_Summon_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[System.Serializable]
 	[ObfuscatedName("TorchSeaShroom+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9;
+
+		private static readonly nint NativeFieldInfoPtr___9__2_0;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__Summon_b__2_0_Internal_Boolean_Plant_0;
+
 		public static unsafe TorchSeaShroom.__c __9
 		{
 			get

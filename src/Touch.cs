@@ -12,6 +12,10 @@ using Il2CppSystem.Collections;
 
 public partial class Touch : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_CheckTouchUp_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class is resolved and initialized before its two method handles are taken.
 	/// </summary>

@@ -5,6 +5,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class TowerProducer : TowerPlant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SunBright_Protected_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Forwards every member to the native TowerProducer class. This runs once, before first use,
 	/// and fills the pointers that every member below reads.
@@ -105,6 +115,26 @@ public partial class TowerProducer : TowerPlant
 	[ObfuscatedName("TowerProducer+<SunBright>d__3")]
 	public sealed partial class _SunBright_d__3 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Wraps the native enumerator behind SunBright. Its class is reached as a nested type of
 		/// TowerProducer, so TowerProducer's class pointer has to be set before this runs.

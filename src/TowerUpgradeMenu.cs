@@ -15,6 +15,44 @@ using UnityEngine.SceneManagement;
 
 public partial class TowerUpgradeMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_plant;
+
+    private static readonly IntPtr NativeFieldInfoPtr_upgrade1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_upgrade2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_upgrade3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_des;
+
+    private static readonly IntPtr NativeFieldInfoPtr_des2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_shootButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr_basicCost;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetText_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Select1_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Select2_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Select3_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Quit_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Creates a new native object and then runs its native constructor on it. Allocation alone
     /// would leave the native fields unset.

@@ -1,5 +1,23 @@
 public partial class Tower_BigSunShroom : global::TowerProducer
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_amplifier;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Virtual_Final_New_Void_CoinSun_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SunAction_Private_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__6_0_Private_String_0;
+
 
 	static Tower_BigSunShroom()
 	{

@@ -9,6 +9,22 @@ using UnityEngine;
 
 public partial class Tower_iceGloom : TowerPlant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_slowTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_freezeLevel2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes go straight to native object memory at this field's offset, so the engine
 	/// sees every change and no managed copy needs syncing.

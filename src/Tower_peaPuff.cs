@@ -6,6 +6,14 @@ using Il2CppInterop.Runtime;
 
 public partial class Tower_peaPuff : TowerPlant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Private_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 113856, XrefRangeEnd = 113870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AnimShoot()

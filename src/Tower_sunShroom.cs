@@ -2,6 +2,18 @@ using Il2CppInterop.Runtime;
 
 public partial class Tower_sunShroom : global::TowerProducer
 {
+    private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Grow_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Tower_sunShroom()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Tower_sunShroom>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Tower_sunShroom");

@@ -1,5 +1,47 @@
 public partial class Tower_sunmine : global::TowerPlant
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_isAready;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_nearestZombie;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_flashInterval;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_flashTime;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_isActive;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_explode;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_explodeRange;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_PotatoSearchZombie_Protected_Virtual_New_Boolean_Zombie_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayDie_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimStartRise_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimRiseOver_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Explode_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_BombEffect_Protected_Virtual_New_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFlash_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_GameObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Tower_sunmine()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Tower_sunmine>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Tower_sunmine");

@@ -13,6 +13,16 @@ using System.Reflection;
 
 public partial class Transition : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_center;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FadeCenter_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FadeOver_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Set_Public_Static_Transition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object and does not run the native constructor.
     /// </summary>

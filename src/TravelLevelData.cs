@@ -8,10 +8,56 @@ using UnityEngine.Events;
 
 public partial class TravelLevelData : SurvivalLevelData
 {
+	private static readonly IntPtr NativeFieldInfoPtr_LandScenes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LandSpawns;
+
+	private static readonly IntPtr NativeFieldInfoPtr_WaterScenes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_WaterSpawns;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_SurvivalLevel_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Name_Public_Virtual_set_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_SceneType_Public_Virtual_set_Void_SceneType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_SpawnZombies_Public_Virtual_set_Void_List_1_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("TravelLevelData+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__12_0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__12_1_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__12_3_Internal_Void_0;
+
 		public unsafe static TravelLevelData.__c __9
 		{
 			get
@@ -155,6 +201,12 @@ public partial class TravelLevelData : SurvivalLevelData
 	[ObfuscatedName("TravelLevelData+<>c__DisplayClass12_0")]
 	public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__2_Internal_Void_0;
+
 		public unsafe Board board
 		{
 			get

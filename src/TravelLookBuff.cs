@@ -4,6 +4,18 @@ using Il2CppInterop.Runtime;
 
 public partial class TravelLookBuff : TravelBuffOptionButton
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetBuff_Public_Virtual_Void_Object_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetText_Private_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetText_Private_Void_Boolean_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117133, XrefRangeEnd = 117190, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnMouseUpAsButton()

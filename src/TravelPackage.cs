@@ -4,6 +4,28 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class TravelPackage : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_UniversalDebuffs;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__RouteBossType_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__LandRoute_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__Spawns_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__Debuffs_k__BackingField;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_New_get_ZombieType_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LandRoute_Public_Virtual_New_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Spawns_Public_Virtual_New_get_Dictionary_2_Int32_List_1_ZombieType_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Debuffs_Public_Virtual_New_get_List_1_TravelDebuff_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// Boss type for the route, read through the native virtual getter.
 	/// </summary>

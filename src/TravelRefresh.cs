@@ -9,6 +9,24 @@ using TMPro;
 
 public partial class TravelRefresh : UIButton
 {
+    private static readonly IntPtr NativeFieldInfoPtr_refreshTimes;
+
+    private static readonly IntPtr NativeFieldInfoPtr_text;
+
+    private static readonly IntPtr NativeFieldInfoPtr_text_shadow;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetRefrashTimes_Public_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ModifyRefrashTimes_Public_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe int refreshTimes
 	{
 		get => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TravelRefresh.NativeFieldInfoPtr_refreshTimes));

@@ -11,6 +11,28 @@ using UnityEngine.SceneManagement;
 using Il2CppSystem.Collections.Generic;
 public partial class TreasureMine : Plant
 {
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_flashTimer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_restPlant;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimGive_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DropResources_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DropCard_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DropZombie_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads and writes the native field directly at its offset. Any float, including negative or
     /// NaN, is stored as given with no clamping.
@@ -170,6 +192,14 @@ public partial class TreasureMine : Plant
     [ObfuscatedName("TreasureMine+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__7_0_Internal_Boolean_PlantType_0;
+
         /// <summary>
         /// Returns null when the native static field holds a zero pointer. Otherwise it returns a
         /// wrapper from Il2CppObjectPool.

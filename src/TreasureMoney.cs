@@ -8,6 +8,14 @@ using UnityEngine;
  
 public partial class TreasureMoney : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_text;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 119045, XrefRangeEnd = 119049, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()

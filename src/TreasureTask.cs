@@ -7,6 +7,18 @@ using Il2CppInterop.Runtime.Injection;
  
 public partial class TreasureTask : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_a;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_taskType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_manager;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TreasureManager_TaskType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Boolean_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 119044, XrefRangeEnd = 119045, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool Check()

@@ -13,6 +13,94 @@ using UnityEngine.Rendering;
 
 public partial class UltimateBigSniper : Shooter
 {
+    private static readonly IntPtr NativeFieldInfoPtr_ExtraLaserAngleOffset;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LaserRangeMultiplier;
+
+    private static readonly IntPtr NativeFieldInfoPtr_headPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_laserPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_laserStart;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lasershoot2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_laser2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_allLasers;
+
+    private static readonly IntPtr NativeFieldInfoPtr_angle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_maxAngle;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BerzerkerThreshold_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BerzerkerImmuneThreshold_Private_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetAttackDamage_Private_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CalculateBaseDamage_Private_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyLowHealthBonus_Private_Single_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyUltimateBuffs_Private_Single_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ConsumeHealthIfHigh_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DrawLines_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DrawLine_Private_Void_Vector2_Vector2_Boolean_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FadeLine_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KillLine_Private_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RestShoots_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2ing_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombies_Private_Void_Vector2_Single_PlantType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LookAtTargetPlant_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CalculateAngle_Private_Single_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ClampAngle_Private_Single_Single_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CanHitZombie_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_Void_Mouse_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ValidateTargetPlant_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_Int32_Int32_Int32_Int32_0;
+
     /// <summary>
     /// Managed face of the native UltimateBigSniper. Every member forwards to the game's own code,
     /// and the wrapper holds no state of its own besides the object pointer. This static
@@ -560,6 +648,26 @@ public partial class UltimateBigSniper : Shooter
     [ObfuscatedName("UltimateBigSniper+<KillLine>d__29")]
     public sealed partial class _KillLine_d__29 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_quick;
+
+        private static readonly IntPtr NativeFieldInfoPtr__lasersToDestroy_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__color_5__4;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// The nested type holds the state of the async KillLine. The native type is a struct, so
         /// this wrapper refers to a boxed copy of it. Resumes the async body one step.
@@ -755,6 +863,26 @@ public partial class UltimateBigSniper : Shooter
     [ObfuscatedName("UltimateBigSniper+<OnMove>d__16")]
     public sealed partial class _OnMove_d__16 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_originalColumn;
+
+        private static readonly IntPtr NativeFieldInfoPtr_originalRow;
+
+        private static readonly IntPtr NativeFieldInfoPtr_newColumn;
+
+        private static readonly IntPtr NativeFieldInfoPtr_newRow;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// The nested type holds the state of the async OnMove; it is boxed like _KillLine_d__29.
         /// Resumes the async body one step.

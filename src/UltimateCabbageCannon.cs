@@ -9,6 +9,14 @@ using UnityEngine;
 
 public partial class UltimateCabbageCannon : CabbageCannon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static UltimateCabbageCannon()
 	{
 		// Every lookup below needs this class pointer, so it must be set first, and the class must
@@ -83,6 +91,26 @@ public partial class UltimateCabbageCannon : CabbageCannon
 	[ObfuscatedName("UltimateCabbageCannon+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__2_0_Internal_Single_Zombie_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__2_1_Internal_Single_Zombie_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__2_2_Internal_Int32_KeyValuePair_2_Zombie_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__2_3_Internal_Int32_KeyValuePair_2_Zombie_Int32_0;
+
 		static __c()
 		{
 			// The nested type is found through the outer class pointer, so that pointer must

@@ -8,6 +8,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class UltimateCannon : CobCannon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstLoad_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SubShootUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSubShoot_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// This wraps an existing native object and does not run the native constructor.
 	/// </summary>

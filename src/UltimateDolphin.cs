@@ -7,6 +7,44 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class UltimateDolphin : global::Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_angrySprites;
+
+	private static readonly IntPtr NativeFieldInfoPtr_normalSprites;
+
+	private static readonly IntPtr NativeFieldInfoPtr_nextStageTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jumping;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Private_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Landing_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Angry_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Peace_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 132792, XrefRangeEnd = 132793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Awake()

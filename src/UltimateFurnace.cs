@@ -13,6 +13,34 @@ using UnityEngine;
 
 public partial class UltimateFurnace : SuperFurnace
 {
+	private static readonly IntPtr NativeFieldInfoPtr_es1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_es2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_es3;
+
+	private static readonly IntPtr NativeFieldInfoPtr__essenceCount;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_EssenceCount_Private_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_EssenceCount_Private_set_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Near_Protected_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EssenceUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DropEssence_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe int EssenceCount
 	{
 		[CallerCount(0)]

@@ -5,6 +5,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class UltimateGargantuar : SuperGargantuar
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetImps_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCrash_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static UltimateGargantuar()
 	{
 		// The class pointer must be resolved and the class initialised before any method lookup,
@@ -99,6 +113,14 @@ public partial class UltimateGargantuar : SuperGargantuar
 	[ObfuscatedName("UltimateGargantuar+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__5_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__AnimCrash_b__5_1_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// This nested type is found by name under the outer class pointer, so the outer class
 		/// pointer must already be set.
@@ -183,6 +205,14 @@ public partial class UltimateGargantuar : SuperGargantuar
 	[ObfuscatedName("UltimateGargantuar+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_damage;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__AnimCrash_b__0_Internal_Void_Zombie_0;
+
 		/// <summary>
 		/// Holds a damage value and a back-reference to the owning gargantuar. The per-target crash
 		/// step reads both.

@@ -9,6 +9,20 @@ using UnityEngine;
 
 public partial class UltimateGatling : SuperCherryShooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheatShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shooting_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CurseShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110863, XrefRangeEnd = 110866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start()
@@ -139,6 +153,28 @@ public partial class UltimateGatling : SuperCherryShooter
 	[ObfuscatedName("UltimateGatling+<Shooting>d__3")]
 	public sealed partial class _Shooting_d__3 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__pos_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__3;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		public unsafe int __1__state
 		{
 			get

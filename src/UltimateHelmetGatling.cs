@@ -8,6 +8,12 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class UltimateHelmetGatling : SuperGatling
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public override unsafe BulletType GetBulletType()
 	{

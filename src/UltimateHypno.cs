@@ -16,6 +16,26 @@ using Cysharp.Threading.Tasks;
 
     public partial class UltimateHypno : Shooter
     {
+        private static readonly IntPtr NativeFieldInfoPtr_mag1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_mag2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_mag3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cherrySubmarine;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_Boolean_BucketType_Bucket_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe GameObject mag1
         {
             get

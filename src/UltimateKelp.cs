@@ -11,6 +11,20 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable disable
 public partial class UltimateKelp : SuperKelp
 {
+  private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_GrabUpdate_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Moving_Protected_Virtual_IEnumerator_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__4_0_Private_String_0;
+
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 111252, XrefRangeEnd = 111262, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void Start()
@@ -119,6 +133,26 @@ public partial class UltimateKelp : SuperKelp
   [ObfuscatedName("UltimateKelp+<Moving>d__3")]
   public sealed partial class _Moving_d__3 : Il2CppSystem.Object
   {
+    private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+    private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+    private static readonly IntPtr NativeFieldInfoPtr__timer_5__2;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
     [CallerCount(13814)]
     [CachedScanResults(RefRangeStart = 2429, RefRangeEnd = 16243, XrefRangeStart = 2429, XrefRangeEnd = 16243, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void System_IDisposable_Dispose()

@@ -4,6 +4,22 @@ using Il2CppInterop.Runtime;
 
 public partial class UltimateMelon : SuperMelon
 {
+	private static readonly IntPtr NativeFieldInfoPtr_skin;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UniqueEffect_Protected_Virtual_Void_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class once per process. Every wrapper call below depends on these cached
 	/// pointers.

@@ -8,6 +8,9 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class UltimateMelonCannon : global::MelonCannon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static UltimateMelonCannon()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UltimateMelonCannon>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateMelonCannon");

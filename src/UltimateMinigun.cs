@@ -5,6 +5,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class UltimateMinigun : Shooter
 {
+	private static readonly IntPtr NativeFieldInfoPtr_damageMultiplier;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Same setup as the melon wrapper: first the class, then its initialization, then the field
 	/// and method handles by token.

@@ -10,6 +10,72 @@ using UnityEngine;
 
 public partial class UltimatePaperZombie : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shoot2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_paperCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_restCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_turnZombie;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetTargetPlant_Private_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Revive_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TurnZombie_Private_Void_Zombie_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanTurn_Private_Boolean_Zombie_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Every wrapper in this class forwards to the native method on the object at base.Pointer. exc
 	/// starts at zero and is set only when the native side throws. RaiseExceptionIfNecessary then
@@ -340,6 +406,14 @@ public partial class UltimatePaperZombie : Zombie
 	[ObfuscatedName("UltimatePaperZombie+<>c__DisplayClass12_0")]
 	public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_target;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// Native nested type holding __4__this and target. _SecondArmorFall_b__0 tests one Zombie
 		/// against it. The constructor allocates the object and then runs the native constructor on
@@ -427,6 +501,18 @@ public partial class UltimatePaperZombie : Zombie
 	[ObfuscatedName("UltimatePaperZombie+<SecondArmorFall>d__12")]
 	public sealed partial class _SecondArmorFall_d__12 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// This wraps a native value type, and base.Pointer refers to a boxed instance of it. Field
 		/// offsets below are applied to that box pointer.

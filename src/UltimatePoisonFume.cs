@@ -5,6 +5,30 @@ using UnityEngine;
 
 public partial class UltimatePoisonFume : Shooter
 {
+	private static readonly IntPtr NativeFieldInfoPtr_particle;
+
+	private static readonly IntPtr NativeFieldInfoPtr_emission;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EnableParticle_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DisableParticle_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Attack2_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Attack3_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Bullet_Vector2_BulletMoveWay_0;
+
 	/// <summary>
 	/// Dispatches through the object's vtable, so a native override in a subclass runs instead of
 	/// this class's Awake.

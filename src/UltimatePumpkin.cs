@@ -10,6 +10,22 @@ using Object = Il2CppSystem.Object;
 
 public partial class UltimatePumpkin : SuperPumpkin
 {
+	private static readonly IntPtr NativeFieldInfoPtr_fly;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Samer_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateFly_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Supplement_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetFly_Protected_Virtual_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe GameObject fly
 	{
 		get
@@ -153,6 +169,14 @@ public partial class UltimatePumpkin : SuperPumpkin
 	[ObfuscatedName("UltimatePumpkin+<>c")]
 	public sealed partial class __c : Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Samer_b__1_0_Internal_Boolean_Plant_0;
+
 		[CallerCount(0)]
 		public unsafe bool _Samer_b__1_0(Plant p)
 		{

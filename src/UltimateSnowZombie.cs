@@ -14,6 +14,56 @@ using UnityEngine;
 
 public partial class UltimateSnowZombie : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shoots;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bigSnowBall;
+
+	private static readonly IntPtr NativeFieldInfoPtr_boss;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bossTimer;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchPlant_Private_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimGetSword_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot3_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__SearchPlant_b__8_0_Private_Boolean_Plant_0;
+
 	static UltimateSnowZombie()
 	{
 		// Every lookup below takes this class pointer, so it must be set first. Running the native
@@ -280,6 +330,26 @@ public partial class UltimateSnowZombie : Zombie
 	[ObfuscatedName("UltimateSnowZombie+<AnimShoot3>d__12")]
 	public sealed partial class _AnimShoot3_d__12 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__x_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__round_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__count_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _AnimShoot3_d__12()
 		{
 			// The nested type is found through the outer class pointer. It can only resolve after

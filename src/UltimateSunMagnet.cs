@@ -7,6 +7,12 @@ using Object = Il2CppSystem.Object;
 
 public partial class UltimateSunMagnet : SunMagnetShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimProduce_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SunRepair_Private_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__SunRepair_b__3_0_Private_Boolean_Plant_0;
     /// <summary>
     /// Wraps an existing native object and never runs its native constructor. The pointer must
     /// already refer to an UltimateSunMagnet instance.
@@ -114,6 +120,19 @@ public partial class UltimateSunMagnet : SunMagnetShroom
     [ObfuscatedName("UltimateSunMagnet+<SunRepair>d__3")]
     public sealed partial class _SunRepair_d__3 : Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr__health_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__count_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr___7__wrap3;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
         /// <summary>
         /// Holds the SunRepair routine's state between steps. Its fields live in native memory and
         /// are read and written there directly.
@@ -298,6 +317,9 @@ public partial class UltimateSunMagnet : SunMagnetShroom
     [ObfuscatedName("UltimateSunMagnet+<>c__DisplayClass3_0")]
     public sealed partial class __c__DisplayClass3_0 : Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_item;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__SunRepair_b__1_Internal_Void_0;
         /// <summary>
         /// Holds the Plant kept in item for _SunRepair_b__1. This constructor only wraps an
         /// existing pointer.

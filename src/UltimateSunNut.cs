@@ -1,5 +1,15 @@
 public partial class UltimateSunNut : global::SuperSunNut
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetEnergy_Public_Void_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SummonAndRecover_Public_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0;
+
     static UltimateSunNut()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UltimateSunNut>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateSunNut");

@@ -6,10 +6,44 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class UltimateTallNut : TallNutFootball
 {
+	private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly nint NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetUltimateTallNuts_Private_List_1_Plant_0;
+
+	private static readonly nint NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("UltimateTallNut+<>c")]
 	[System.Serializable]
 	public sealed partial class __c : Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9;
+
+		private static readonly nint NativeFieldInfoPtr___9__5_0;
+
+		private static readonly nint NativeFieldInfoPtr___9__7_0;
+
+		private static readonly nint NativeFieldInfoPtr___9__7_1;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__TakeDamage_b__5_0_Internal_Boolean_Plant_0;
+
+		private static readonly nint NativeMethodInfoPtr__GetUltimateTallNuts_b__7_0_Internal_Boolean_Plant_0;
+
+		private static readonly nint NativeMethodInfoPtr__GetUltimateTallNuts_b__7_1_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// The outer class pointer must already be set, because "<>c" is looked up as a type

@@ -5,6 +5,42 @@ using UnityEngine;
 
 public partial class UltimateWinterMelon : Shooter
 {
+    private static readonly IntPtr NativeFieldInfoPtr_stage2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_stage3_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_stage3_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_summoning;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TrySummon_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimSummon_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateStage_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ExtraShoot_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FindUmbrella_Private_ValueTuple_2_Il2CppStructArray_1_Single_Plant_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__15_0_Private_String_0;
+
     /// <summary>
     /// This wraps an existing native object. Nothing native is allocated or constructed.
     /// </summary>
@@ -248,6 +284,14 @@ public partial class UltimateWinterMelon : Shooter
     [ObfuscatedName("UltimateWinterMelon+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__11_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ExtraShoot_b__11_0_Internal_Boolean_Zombie_0;
+
         public __c(IntPtr pointer) : base(pointer)
         {
         }

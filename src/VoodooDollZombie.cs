@@ -8,6 +8,36 @@ using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
 
 public partial class VoodooDollZombie : Zombie {
+  private static readonly IntPtr NativeFieldInfoPtr__v;
+
+  private static readonly IntPtr NativeFieldInfoPtr_preview;
+
+  private static readonly IntPtr NativeFieldInfoPtr_rate;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_VoodooZombieType_Public_get_ZombieType_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_set_VoodooZombieType_Public_set_Void_ZombieType_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_UpdateColor_Public_Virtual_Void_ZombieColor_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
+
   /// <summary>
   /// Resolves the native class first, because every later field and method lookup in this
   /// constructor is keyed on the stored class pointer.
@@ -236,6 +266,14 @@ public partial class VoodooDollZombie : Zombie {
   [Serializable]
   [ObfuscatedName("VoodooDollZombie+<>c")]
   public sealed partial class __c : Il2CppSystem.Object {
+    private static readonly IntPtr NativeFieldInfoPtr___9;
+
+    private static readonly IntPtr NativeFieldInfoPtr___9__8_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__8_0_Internal_Boolean_Zombie_0;
+
     /// <summary>
     /// Found as a nested type of VoodooDollZombie under its native name, so the outer class must be
     /// resolved first.
@@ -337,6 +375,18 @@ public partial class VoodooDollZombie : Zombie {
 
   [ObfuscatedName("VoodooDollZombie+<Start>d__7")]
   public sealed partial class _Start_d__7 : Il2CppSystem.ValueType {
+    private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+    private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+    private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
     /// <summary>
     /// Nested type found by its native name under VoodooDollZombie. This requires the outer class
     /// pointer to be set first.

@@ -6,6 +6,18 @@ using UnityEngine;
 
 public partial class WarningMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_tutor;
+
+    private static readonly IntPtr NativeFieldInfoPtr_challenge;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EnableChallengeMode_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Cancel_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs the native Start on this menu. The null argument pointer fits a method with no
     /// parameters.

@@ -5,6 +5,32 @@ using UnityEngine;
 
 public partial class WaterShieldshroom : Shieldshroom
 {
+    private static readonly IntPtr NativeFieldInfoPtr_iceR;
+
+    private static readonly IntPtr NativeFieldInfoPtr_waterR;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Charge_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeEnergy_Protected_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShield_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__10_0_Private_String_0;
+
     /// <summary>
     /// Resolves the native class, its two fields and every method token once, before any member is
     /// used; each wrapper below depends on these pointers.

@@ -4,6 +4,10 @@ using Il2CppInterop.Runtime;
 
 public partial class WaterSplashCtrl : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the class, Die and constructor handles that every member below depends on.
     /// </summary>

@@ -13,6 +13,32 @@ using Il2CppInterop.Runtime.Injection;
 #nullable enable
 public partial class Weapon_laser : PlayerWeapon
 {
+    private static readonly IntPtr NativeFieldInfoPtr_targetZombies;
+
+    private static readonly IntPtr NativeFieldInfoPtr_weapon_Laser_Lights;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateLaser_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetFreeWeapon_Private_Weapon_laser_light_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckLightTarget_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AddZombie_Private_Boolean_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__SearchZombie_b__8_0_Private_Single_Zombie_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 161470, XrefRangeEnd = 161473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnUpdate()

@@ -6,6 +6,24 @@ using UnityEngine;
 
 public partial class Weapon_laser2 : PlayerWeapon
 {
+	private static readonly IntPtr NativeFieldInfoPtr_r;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reflectionCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reflectionMaxY;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reflectionMinY;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLaserPath_Private_Void_Vector2_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 161702, XrefRangeEnd = 161722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Awake()

@@ -4,6 +4,12 @@ using Il2CppInterop.Runtime;
 
 public partial class Weapon_pea : PlayerWeapon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override BulletType GetBulletType()
 	{

@@ -9,6 +9,12 @@ using UnityEngine;
 
 public partial class Weapon_puff : PlayerWeapon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolve the native class first; every method token below is looked up on it.
 	/// </summary>

@@ -9,6 +9,10 @@ using UnityEngine;
 
 public partial class Weapon_squash : PlayerWeapon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Weapon_squash()
 	{
 		// The class pointer must be set before the method tokens below are resolved against it.

@@ -9,6 +9,14 @@ using UnityEngine;
 
 public partial class Weapon_star : PlayerWeapon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Weapon_star()
 	{
 		// Resolve and initialize the native class before looking up its four methods by token.

@@ -89,6 +89,34 @@ public partial class Zombie : Entity
     [ObfuscatedName("Zombie+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__138_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__142_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__180_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__193_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__194_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__211_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__211_0_Internal_Boolean_PlantType_0;
+
         /// <summary>
         /// The managed instance is constructed by having il2cpp_object_new allocate the native
         /// object first, after which the native constructor is run on it; if the native call
@@ -355,6 +383,30 @@ public partial class Zombie : Entity
     [ObfuscatedName("Zombie+<DeLayGarliced>d__235")]
     public sealed partial class _DeLayGarliced_d__235 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr_during;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_playSound;
+
+        private static readonly IntPtr NativeFieldInfoPtr_certainRow;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         /// <summary>
         /// Disposes the native iterator through its explicit IDisposable implementation. Any
         /// exception it throws is re-raised in managed code.

@@ -6,6 +6,10 @@ using UnityEngine;
 
 public partial class ZombieCardInstantiater : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_example;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Allocates a native ZombieCardInstantiater and runs its native constructor. Any native
     /// exception is rethrown.

@@ -11,6 +11,30 @@ using UnityEngine;
 [Serializable]
 public partial class ZombieEffect : BaseEffect
 {
+	private static readonly IntPtr NativeFieldInfoPtr_zombie;
+
+	private static readonly IntPtr NativeFieldInfoPtr__SoftControl_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__HardControl_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rwkr;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_New_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_HardControl_Public_Virtual_New_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RwkrActive_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InheritFields_Protected_Void_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	public virtual unsafe bool SoftControl
 	{
 		[CallerCount(0)]

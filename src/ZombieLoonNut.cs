@@ -6,6 +6,12 @@ using UnityEngine;
 
 public partial class ZombieLoonNut : MachineNutZombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_InitType_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once before the type is first used, so every native handle below is set before any
     /// wrapper member calls through it.

@@ -6,6 +6,12 @@ using UnityEngine;
 
 public partial class ZombieObstacle : Obstacle
 {
+    private static readonly IntPtr NativeFieldInfoPtr_theHealth;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ZombieObstacle()
     {
         Il2CppClassPointerStore<ZombieObstacle>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ZombieObstacle");

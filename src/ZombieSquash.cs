@@ -12,6 +12,40 @@ using UnityEngine;
 
 public partial class ZombieSquash : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_targetRow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_targetColumn;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isMindControl;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ZombieType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_upperPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lowerPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_moveSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_progress;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jala;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Team_Public_Virtual_Final_New_get_Team_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Team_Public_Virtual_Final_New_set_Void_Team_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Progress1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DelayProgress_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Final_New_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads go through the native getter rather than a field offset, so any logic the game keeps
 	/// in get_Team runs, and a native exception surfaces here as a managed one.

@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_squash_bigDoom : Bullet_squash_doom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Forwards the hit to the native override resolved from the object's runtime class, so a
     /// native subclass override still wins over this class's own method.

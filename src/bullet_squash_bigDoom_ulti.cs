@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_squash_bigDoom_ulti : Bullet_squash_doom_ulti
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same virtual dispatch as the non-ultimate form: the native method is looked up on the
     /// instance's actual class before invoking.

@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class Bullet_squash_doom : Bullet_squash
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The attack resolves the virtual override on the native object, so subclasses such as the
     /// larger form dispatch correctly.

@@ -9,6 +9,22 @@ using UnityEngine;
 [ObfuscatedName("<>f__AnonymousType0`2")]
 public sealed partial class __f__AnonymousType0<_zombie_j__TPar, _index_j__TPar> : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__zombie_i__Field;
+
+	private static readonly IntPtr NativeFieldInfoPtr__index_i__Field;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_zombie_Public_get__zombie_j__TPar_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_index_Public_get__index_j__TPar_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void__zombie_j__TPar__index_j__TPar_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
 	/// <summary>
 	/// Calls the native getter rather than reading the field, so a native exception surfaces here
 	/// as a managed one.

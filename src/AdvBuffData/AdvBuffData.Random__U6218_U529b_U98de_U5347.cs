@@ -6,6 +6,16 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Random_战力飙升")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__4_1_Private_Void_Plant_0;
+
 	public override unsafe AdvBuff BuffType
 	{
 		[CallerCount(0)]

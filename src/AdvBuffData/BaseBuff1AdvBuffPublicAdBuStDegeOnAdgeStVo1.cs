@@ -3,10 +3,34 @@ namespace AdvBuffData;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_鱼丸护体")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_鱼丸护体+<>c")]
     [System.Serializable]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4_1;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Void_Plant_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_2_Internal_Void_Plant_0;
+
         [Il2CppInterop.Common.Attributes.CachedScanResults(
             RefRangeStart = 116,
             RefRangeEnd = 2145,

@@ -12,9 +12,37 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.电力相生")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Checking_Private_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("AdvBuffData.电力相生+<Checking>d__5")]
 	public sealed partial class _Checking_d__5 : global::Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeFieldInfoPtr__token_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Every field accessor adds the runtime-reported field offset to the object pointer, so
 		/// the layout is read from the native class at run time and not fixed here.

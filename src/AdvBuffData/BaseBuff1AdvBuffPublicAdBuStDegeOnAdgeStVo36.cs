@@ -11,6 +11,14 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_全能1")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo36 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Unlike the other three cards, this one also resolves OnSelect, so the table holds four
 	/// tokens in a row.

@@ -8,6 +8,14 @@ namespace AdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_全能2")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo37 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once before first use of the type; every native method pointer below must be resolved
 	/// here, because each member call passes its pointer straight to the runtime.

@@ -15,10 +15,26 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Random_应有尽有")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : BaseBuff<AdvBuff>
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [System.Serializable]
     [ObfuscatedName("AdvBuffData.Random_应有尽有+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0;
+
         /// <summary>
         /// Cached delegate for the lambda passed to plants on select. It stays null until the
         /// native side first builds it; the setter writes the raw pointer, so assigning null clears

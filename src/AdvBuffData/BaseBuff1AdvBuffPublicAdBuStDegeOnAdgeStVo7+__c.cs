@@ -11,6 +11,14 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7
 	[ObfuscatedName("AdvBuffData.Random_战力飙升+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Boolean_KeyValuePair_2_PlantType_ValueTuple_4_Nullable_1_PlantType_Object_Object_Boolean_0;
+
 		public static unsafe __c __9
 		{
 			get
@@ -114,6 +122,12 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7
 	[ObfuscatedName("AdvBuffData.Random_战力飙升+<>c__DisplayClass4_0")]
 	public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_p;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__2_Internal_Void_0;
+
 		public unsafe Plant p
 		{
 			get

@@ -11,6 +11,14 @@ namespace AdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_终极时刻")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9 : BaseBuff<AdvBuff>
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public override unsafe AdvBuff BuffType
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

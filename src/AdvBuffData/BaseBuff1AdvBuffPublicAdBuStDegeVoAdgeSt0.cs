@@ -15,6 +15,12 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Random_不死图腾")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0 : BaseBuff<AdvBuff>
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The getter asks the native object for its own override instead of calling a fixed method, so
     /// a native subclass's value is returned.

@@ -11,6 +11,12 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Random_力挽狂澜")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt1(IntPtr pointer) : BaseBuff<AdvBuff>(pointer)
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the game's native class and resolves each method by its metadata token
     /// once, before any instance or member use; a token that does not match the loaded game leaves

@@ -7,6 +7,12 @@ namespace AdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_光棱2")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt21 : BaseBuff<AdvBuff>
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the handles for the second level; it has no fields, so only method handles are
         /// looked up.

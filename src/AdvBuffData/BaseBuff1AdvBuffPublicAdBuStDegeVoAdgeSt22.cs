@@ -7,6 +7,12 @@ namespace AdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_光棱3")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt22 : BaseBuff<AdvBuff>
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the handles for the third level; like the second, only method handles are
         /// needed.

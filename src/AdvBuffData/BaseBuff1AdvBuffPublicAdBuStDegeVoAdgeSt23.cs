@@ -7,6 +7,12 @@ namespace AdvBuffData
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("AdvBuffData.Shooting_光棱Max")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23 : BaseBuff<global::AdvBuff>
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before first use; resolves the native class and its method handles so every
         /// member below can call into the game's runtime.

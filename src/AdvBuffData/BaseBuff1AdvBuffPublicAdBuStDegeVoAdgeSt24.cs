@@ -11,6 +11,12 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_天罚2")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt24 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before first use of this type. It binds the wrapper to the native class and
 	/// resolves each method by its metadata token, so the tokens must match the game assembly the

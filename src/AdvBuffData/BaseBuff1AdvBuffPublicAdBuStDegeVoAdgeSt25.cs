@@ -11,6 +11,12 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_天罚3")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt25 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Same binding as the other cards, but with its own tokens; reusing another card's tokens
 	/// would call the wrong native methods.

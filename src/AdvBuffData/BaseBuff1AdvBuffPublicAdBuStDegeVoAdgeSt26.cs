@@ -11,6 +11,12 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_天罚Max")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt26 : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds to the top tier of this card and resolves its methods by token; the tokens must match
 	/// the loaded game assembly.

@@ -3,6 +3,18 @@ namespace AdvBuffData;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_护盾保护")]
 public partial class BaseBuff1AdvBuffPublicCa_cAdBuStDeUnique : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__cts;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndRuntime_Public_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseBuff1AdvBuffPublicCa_cAdBuStDeUnique()
     {
         // The class pointer must be stored before any field or method lookup below, since each of
@@ -130,6 +142,18 @@ public partial class BaseBuff1AdvBuffPublicCa_cAdBuStDeUnique : BaseBuff<AdvBuff
     [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_护盾保护+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__5_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_Plant_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__5_1_Internal_Void_Plant_0;
+
         static __c()
         {
             // Looked up as a nested type of the outer class, so the outer class pointer has to be
@@ -248,6 +272,20 @@ public partial class BaseBuff1AdvBuffPublicCa_cAdBuStDeUnique : BaseBuff<AdvBuff
     [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_护盾保护+<OnSelect>d__5")]
     public sealed partial class _OnSelect_d__5 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr__token_5__2;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _OnSelect_d__5()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<_OnSelect_d__5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCa_cAdBuStDeUnique>.NativeClassPtr, "<OnSelect>d__5");

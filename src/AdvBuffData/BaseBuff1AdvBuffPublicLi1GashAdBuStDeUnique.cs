@@ -9,6 +9,18 @@ namespace AdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_光棱1")]
     public partial class BaseBuff1AdvBuffPublicLi1GashAdBuStDeUnique : BaseBuff<AdvBuff>
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ships;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and its field and method handles once per type, before any
         /// instance or member use; every member below depends on these handles being set.

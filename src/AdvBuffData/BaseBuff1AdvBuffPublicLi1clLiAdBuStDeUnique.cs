@@ -13,10 +13,32 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_天罚1")]
 public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeFieldInfoPtr_clouds;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_Board_0;
+
 	[Serializable]
 	[ObfuscatedName("AdvBuffData.Shooting_天罚1+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0;
+
 		/// <summary>
 		/// The one shared instance of the nested helper class; reads and writes go straight to the
 		/// native static field, so a zero pointer there comes back as null and is never cached on
@@ -127,6 +149,24 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 	[ObfuscatedName("AdvBuffData.Shooting_天罚1+<OnSelect>d__5")]
 	public sealed partial class _OnSelect_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeFieldInfoPtr__cloud_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__token_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

@@ -9,6 +9,144 @@ namespace AutoChess;
 
 public partial class EconomyManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_initialGold;
+
+	private static readonly IntPtr NativeFieldInfoPtr_baseIncome;
+
+	private static readonly IntPtr NativeFieldInfoPtr_winReward;
+
+	private static readonly IntPtr NativeFieldInfoPtr_refreshCost;
+
+	private static readonly IntPtr NativeFieldInfoPtr_expCost;
+
+	private static readonly IntPtr NativeFieldInfoPtr_maxInterest;
+
+	private static readonly IntPtr NativeFieldInfoPtr_initialLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_initialExp;
+
+	private static readonly IntPtr NativeFieldInfoPtr_maxLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_initialHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_maxHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentLevel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentExp;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentHealth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_winStreak;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentRound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnGoldChanged;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnIncomeReceived;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnLevelChanged;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnExpChanged;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnHealthChanged;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnRoundChanged;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnGameOver;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_EconomyManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_EconomyManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentGold_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentLevel_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentExp_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentHealth_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_WinStreak_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentRound_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_RefreshCost_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ExpCost_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ExpToNextLevel_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxPlantCount_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnGoldChanged_Public_add_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnGoldChanged_Public_rem_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnIncomeReceived_Public_add_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnIncomeReceived_Public_rem_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnLevelChanged_Public_add_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnLevelChanged_Public_rem_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnExpChanged_Public_add_Void_Action_2_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnExpChanged_Public_rem_Void_Action_2_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnHealthChanged_Public_add_Void_Action_2_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnHealthChanged_Public_rem_Void_Action_2_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnRoundChanged_Public_add_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnRoundChanged_Public_rem_Void_Action_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnGameOver_Public_add_Void_Action_1_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnGameOver_Public_rem_Void_Action_1_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitializeGameData_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetGameData_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpendGold_Public_Boolean_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EarnGold_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SellPlant_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CalculateIncome_Public_Int32_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CalculateInterest_Private_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRoundStart_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetRequiredExp_Private_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AddExp_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BuyExp_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetUpgradeCost_Public_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BuyLevelUp_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Heal_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBattleLose_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnBattleWin_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps the native static Instance property; the getter is public and the setter private on
 	/// the native side, but this wrapper exposes both.

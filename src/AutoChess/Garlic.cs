@@ -1,6 +1,18 @@
 namespace AutoChess;
 
 public partial class Garlic : global::AutoChess.PlantData {
+    private static readonly nint NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Cost_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Synergy_Public_Virtual_get_List_1_SynergyType_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Garlic() {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AutoChess.Garlic>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AutoChess", "Garlic");
         // The class must be initialised before any of the methods resolved below are invoked.

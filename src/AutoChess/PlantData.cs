@@ -14,6 +14,22 @@ namespace AutoChess
 {
 	public partial class PlantData : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__Cost_k__BackingField;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Abstract_Virtual_New_get_PlantType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Abstract_Virtual_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Synergy_Public_Abstract_Virtual_New_get_List_1_SynergyType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Cost_Public_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Cost_Public_Virtual_New_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 		/// <summary>
 		/// Virtual getters resolve the method on the native object's actual class before invoking,
 		/// so a subclass override in the game is called rather than the base slot.

@@ -12,6 +12,44 @@ namespace AutoChess;
 
 public partial class RoundManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rounds;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentRound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentPhase;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isGameOver;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lastRoundWon;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_RoundManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_RoundManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RoundGroup_Public_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DamageWhenLose_Public_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RoundTime_Public_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitializeGame_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartRound_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeStatus_Public_Void_RoundPhase_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessBattleResult_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GameOver_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static RoundManager()
 	{
 		// Resolves the native class by assembly, namespace and name. Every field and method

@@ -13,6 +13,8 @@ namespace AutoChess
 {
 	public partial class SynergyData : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 		/// <summary>
 		/// The class pointer is set before the constructor lookup because the token is resolved
 		/// against that class.

@@ -9,6 +9,32 @@ namespace GameLevel;
 
 public partial class BoardVictory : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__VictoryType_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Victiory_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__CheckCount_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_VictoryType_Public_Virtual_New_set_Void_VictoryType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Victiory_Public_get_Action_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Victiory_Public_set_Void_Action_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CheckCount_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_CheckCount_Public_set_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Protected_Virtual_New_Boolean_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Win_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// Runs once, before any member is used. The class pointer must be resolved and the native
 	/// class initialized first, because every field and method lookup below is made against that

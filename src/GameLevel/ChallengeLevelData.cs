@@ -5,6 +5,14 @@ namespace GameLevel;
 
 public partial class ChallengeLevelData : global::GameLevel.LevelData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_ChallengeLevel_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// Same order as in MinesweeperLevelData: store the class pointer, initialise the class, then
     /// resolve methods by token against that pointer.

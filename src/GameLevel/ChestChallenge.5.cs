@@ -13,6 +13,26 @@ public partial class ChestChallenge : ChallengeLevelData
     [ObfuscatedName("GameLevel.ChestChallenge+<>c")]
     public sealed partial class __c : Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__28_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__28_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__28_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__33_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ProcessGamblingResult_b__28_0_Internal_PlantType_PlantType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ProcessGamblingResult_b__28_1_Internal___f__AnonymousType1_2_PlantType_Int32_IGrouping_2_PlantType_PlantType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ProcessGamblingResult_b__28_2_Internal_Int32___f__AnonymousType1_2_PlantType_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CheckPositionAvailable_b__33_0_Internal_Boolean_Plant_0;
+
         static __c()
         {
             // Resolves the nested "<>c" type through the outer class pointer, so ChestChallenge's

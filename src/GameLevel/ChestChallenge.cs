@@ -11,6 +11,76 @@ namespace GameLevel
 {
     public partial class ChestChallenge : ChallengeLevelData
     {
+        private static readonly IntPtr NativeFieldInfoPtr_MAX_LUCKY_LEVEL;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lucky;
+
+        private static readonly IntPtr NativeFieldInfoPtr_luckyInfoCard;
+
+        private static readonly IntPtr NativeFieldInfoPtr_upgradeLuckyCard;
+
+        private static readonly IntPtr NativeFieldInfoPtr_BasicGamblingPool;
+
+        private static readonly IntPtr NativeFieldInfoPtr_SuperGamblingPool;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UltimateGamblingPool;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetupCardUnlockSystem_Private_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UnlockCard_Private_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_HideCard_Private_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateChestBuyingCards_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateGamblingCards_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateCommissionCards_Private_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetupGamblingChest_Private_Void_SpecialCard_GamblingConfig_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ProcessGamblingResult_Private_Void_PumpinerChestMenu_GamblingConfig_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnItemsAsync_Private_UniTask_Int32_Int32_Int32_Int32_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ExecuteCommission_Private_Void_SpecialCard_Board_CommissionConfig_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BuyChest_Private_Void_SpecialCard_TreasureDifficulty_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpgradeLucky_Private_Void_SpecialCard_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CheckPositionAvailable_Private_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateInfoCard_Private_SpecialCard_String_Int32_Action_1_SpecialCard_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateCoolCard_Private_SpecialCard_String_Int32_Action_1_SpecialCard_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateChestBuyingCards_b__24_0_Private_Void_SpecialCard_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateChestBuyingCards_b__24_1_Private_Void_SpecialCard_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateChestBuyingCards_b__24_2_Private_Void_SpecialCard_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateChestBuyingCards_b__24_3_Private_Void_SpecialCard_0;
+
         static ChestChallenge()
         {
             // Resolves the native class by assembly, namespace and name once per process; every

@@ -8,6 +8,12 @@ namespace GameLevel;
 
 public partial class DefaultVictory : BoardVictory
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_VictoryType_Public_Virtual_get_VictoryType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Protected_Virtual_Boolean_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves DefaultVictory's own native class. BoardVictory's static setup resolves the base
 	/// class separately.

@@ -8,6 +8,18 @@ namespace GameLevel;
 
 public partial class LevelLoader : global::Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_registry;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_LevelRegistry_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadAllLevels_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadPredefinedLevels_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadDynamicLevels_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadLevelFromFile_Private_Void_String_0;
+
 	/// <summary>
 	/// Resolves the native class, initializes it, then looks up the field and methods; the lookups
 	/// depend on the class pointer, so it must be stored first. Methods are found by metadata
@@ -122,6 +134,14 @@ public partial class LevelLoader : global::Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.LevelLoader+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__LoadPredefinedLevels_b__3_0_Internal_Boolean_Type_0;
+
 		/// <summary>
 		/// Static field read and written through the runtime, not through an instance pointer; a
 		/// zero value reads back as null.

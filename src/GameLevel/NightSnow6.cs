@@ -6,6 +6,22 @@ namespace GameLevel;
 
 public partial class NightSnow6 : NightSnowLevelData
 {
+    private static readonly nint NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_BirdCount_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_get_List_1_PlantType_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Calls the native override found through the object's vtable, so the level number always
     /// comes from the runtime. The returned value is boxed and is unboxed into an int.

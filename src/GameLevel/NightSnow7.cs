@@ -6,6 +6,22 @@ namespace GameLevel;
 
 public partial class NightSnow7 : NightSnowLevelData
 {
+    private static readonly nint NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_BirdCount_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_PlantUnlockedIfPassedThisLevel_Public_Virtual_get_PlantType_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Works the same way as the other level getters: a virtual lookup, then a native invoke, then
     /// an unboxed int.

@@ -10,6 +10,28 @@ namespace GameLevel;
 
 public partial class ScratchOffLevelData : ChallengeLevelData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SunMachine_Private_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetCard_Private_Void_Int32_Int32_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowMenu_Private_Void_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public override unsafe ChallengeLevel Level
     {
         [CallerCount(0)]
@@ -177,6 +199,16 @@ public partial class ScratchOffLevelData : ChallengeLevelData
     [ObfuscatedName("GameLevel.ScratchOffLevelData+<>c__DisplayClass11_0")]
     public sealed partial class __c__DisplayClass11_0 : Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_cost;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_level;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__SetCard_b__0_Internal_Void_0;
+
         public unsafe int cost
         {
             get
@@ -273,6 +305,18 @@ public partial class ScratchOffLevelData : ChallengeLevelData
     [ObfuscatedName("GameLevel.ScratchOffLevelData+<SunMachine>d__10")]
     public sealed partial class _SunMachine_d__10 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 236810, XrefRangeEnd = 236837, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()

@@ -11,6 +11,24 @@ namespace GameLevel;
 
 public partial class TreasureFateLevel : ChallengeLevelData
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetBuffs_Protected_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe override ChallengeLevel Level
     {
         [CallerCount(0)]
@@ -160,6 +178,14 @@ public partial class TreasureFateLevel : ChallengeLevelData
     [ObfuscatedName("GameLevel.TreasureFateLevel+<>c__DisplayClass11_0")]
     public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0;
+
         public unsafe TreasureFateLevel __4__this
         {
             get

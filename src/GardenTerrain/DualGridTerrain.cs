@@ -10,6 +10,52 @@ namespace GardenTerrain;
 
 public sealed partial class DualGridTerrain : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_logicMap;
+
+	private static readonly IntPtr NativeFieldInfoPtr_renderMap;
+
+	private static readonly IntPtr NativeFieldInfoPtr_grass;
+
+	private static readonly IntPtr NativeFieldInfoPtr_soil;
+
+	private static readonly IntPtr NativeFieldInfoPtr_renderTiles;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pending;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rebuilding;
+
+	private static readonly IntPtr NativeFieldInfoPtr_appliedCellSize;
+
+	private static readonly IntPtr NativeFieldInfoPtr_appliedCellGap;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCellSize_Public_Void_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_QueueCell_Private_Void_Vector3Int_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetMask_Public_Int32_Vector3Int_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HasData_Private_Boolean_Vector3Int_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Flush_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Rebuild_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetTerrain_Public_Void_Vector3Int_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Each read of this property invokes the native getter. Nothing is cached on the managed side.
 	/// </summary>

@@ -8,6 +8,24 @@ namespace NativeWebSocket;
 
 public partial class IWebSocket : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnOpen_Public_Abstract_Virtual_New_add_Void_WebSocketOpenEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnOpen_Public_Abstract_Virtual_New_rem_Void_WebSocketOpenEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnMessage_Public_Abstract_Virtual_New_add_Void_WebSocketMessageEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnMessage_Public_Abstract_Virtual_New_rem_Void_WebSocketMessageEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnError_Public_Abstract_Virtual_New_add_Void_WebSocketErrorEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnError_Public_Abstract_Virtual_New_rem_Void_WebSocketErrorEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnClose_Public_Abstract_Virtual_New_add_Void_WebSocketCloseEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnClose_Public_Abstract_Virtual_New_rem_Void_WebSocketCloseEventHandler_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_WebSocketState_0;
+
 	/// <summary>
 	/// Resolves the native class and every method pointer once, before any member runs. The tokens
 	/// must match the loaded Assembly-CSharp.dll, or the lookups find the wrong method or none.
@@ -163,6 +181,10 @@ public partial class IWebSocket : Il2CppObjectBase
 }
 public abstract partial class WebSocketHelpers : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ParseCloseCodeEnum_Public_Static_WebSocketCloseCode_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetErrorMessageFromCode_Public_Static_WebSocketException_Int32_Exception_0;
+
 	/// <summary>
 	/// Resolves only the class and its two static helpers. No managed wrappers for those helpers
 	/// are declared in this part.
@@ -184,6 +206,12 @@ public abstract partial class WebSocketHelpers : Il2CppSystem.Object
 }
 public partial class WebSocketException : Il2CppSystem.Exception
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
 	/// <summary>
 	/// Class initialisation runs before the constructor tokens are resolved, so any static state
 	/// exists before the first construction.

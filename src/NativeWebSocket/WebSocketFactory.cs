@@ -9,6 +9,8 @@ using Il2CppInterop.Runtime.Runtime;
 namespace NativeWebSocket {
     // Namespace: NativeWebSocket
     public abstract partial class WebSocketFactory : Il2CppSystem.Object {
+        private static readonly IntPtr NativeMethodInfoPtr_CreateInstance_Public_Static_WebSocket_String_0;
+
         public WebSocketFactory(System.IntPtr pointer) : base(pointer) {
         }
 

@@ -7,6 +7,36 @@ namespace PlaceRule;
 
 public unsafe partial class PlaceManager : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_iceRoadRule;
+    private static readonly IntPtr NativeFieldInfoPtr_puffLevelRule;
+    private static readonly IntPtr NativeFieldInfoPtr_stoneRule;
+    private static readonly IntPtr NativeFieldInfoPtr_gridItemRule;
+    private static readonly IntPtr NativeFieldInfoPtr_doubleBoxOverlapRule;
+    private static readonly IntPtr NativeFieldInfoPtr_bigPumpkinRule;
+    private static readonly IntPtr NativeFieldInfoPtr_potTerrainRule;
+    private static readonly IntPtr NativeFieldInfoPtr_roofRule;
+    private static readonly IntPtr NativeFieldInfoPtr_presentRule;
+    private static readonly IntPtr NativeFieldInfoPtr_mixBombRule;
+    private static readonly IntPtr NativeFieldInfoPtr_purplePlantRule;
+    private static readonly IntPtr NativeFieldInfoPtr_doubleBoxRule;
+    private static readonly IntPtr NativeFieldInfoPtr_pumpkinSpaceRule;
+    private static readonly IntPtr NativeFieldInfoPtr_waterPumpkinSupportRule;
+    private static readonly IntPtr NativeFieldInfoPtr_puffTerrainRule;
+    private static readonly IntPtr NativeFieldInfoPtr_puffCountRule;
+    private static readonly IntPtr NativeFieldInfoPtr_ordinaryTerrainRule;
+    private static readonly IntPtr NativeFieldInfoPtr_waterPlantSpaceRule;
+    private static readonly IntPtr NativeFieldInfoPtr_lilySupportRule;
+    private static readonly IntPtr NativeFieldInfoPtr_emptyDefaultRule;
+    private static readonly IntPtr NativeFieldInfoPtr_emptyPotRule;
+    private static readonly IntPtr NativeFieldInfoPtr_emptyPumpkinRule;
+    private static readonly IntPtr NativeFieldInfoPtr_emptyFlyRule;
+    private static readonly IntPtr NativeFieldInfoPtr_rulesByPlant;
+    private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRules_Public_Static_IReadOnlyList_1_IPlantPlaceRule_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CanPlace_Public_Static_Boolean_Int32_Int32_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetLayer_Public_Static_Layer_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateRules_Private_Static_List_1_IPlantPlaceRule_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps an existing native object without running any game constructor; the caller must pass a
     /// live pointer to a PlaceManager.

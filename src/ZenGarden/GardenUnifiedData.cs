@@ -11,6 +11,28 @@ namespace ZenGarden;
 [Serializable]
 public partial class GardenUnifiedData : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_totalPages;
+
+	private static readonly IntPtr NativeFieldInfoPtr_coinCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_inventory;
+
+	private static readonly IntPtr NativeFieldInfoPtr_allPlants;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_List_1_GardenPlantData_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreatePlantObject_Public_GardenPlant_PlantType_Int32_Int32_Int32_GardenUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreatePlantData_Public_GardenPlantData_PlantType_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryAddPlantData_Public_Boolean_byref_GardenPlantData_Nullable_1_PlantType_Nullable_1_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadPlants_Public_Void_GardenUI_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Save_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// This is stored as a raw 32-bit int at the native field offset, with no range check on either
 	/// read or write.

@@ -13,6 +13,12 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass4_0")]
 	public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_page;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__GetPlants_b__0_Internal_Boolean_GardenPlantData_0;
+
 		/// <summary>
 		/// This holds the page number captured for the GetPlants predicate. The predicate reads it
 		/// on each call, so changing it after the predicate is built changes which plants match.
@@ -85,6 +91,12 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_targetPage;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryAddPlantData_b__0_Internal_Boolean_GardenPlantData_0;
+
 		/// <summary>
 		/// This is the page that TryAddPlantData is trying to place a plant on. It is captured once
 		/// and shared by the predicate below.
@@ -146,6 +158,10 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_1")]
 	public sealed partial class __c__DisplayClass7_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_i;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// This holds one grid coordinate captured for the spot search. It is kept in its own
 		/// object so inner predicates can share it while a second coordinate varies.
@@ -190,6 +206,14 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_2")]
 	public sealed partial class __c__DisplayClass7_2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_j;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass7_1_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryAddPlantData_b__1_Internal_Boolean_GardenPlantData_0;
+
 		/// <summary>
 		/// This is the second coordinate of a candidate spot. It is paired with i, which is reached
 		/// through the linked outer object below.
@@ -276,6 +300,12 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_3")]
 	public sealed partial class __c__DisplayClass7_3 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_page;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryAddPlantData_b__2_Internal_Boolean_GardenPlantData_0;
+
 		/// <summary>
 		/// This is a page value for a second pass in TryAddPlantData, separate from targetPage. It
 		/// is used when the search runs over pages other than a fixed target.
@@ -337,6 +367,10 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_4")]
 	public sealed partial class __c__DisplayClass7_4 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_i;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// This is a coordinate for the second spot search, shared the same way as the first
 		/// search's i.
@@ -381,6 +415,14 @@ public partial class GardenUnifiedData
 	[ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_5")]
 	public sealed partial class __c__DisplayClass7_5 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_j;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass7_4_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryAddPlantData_b__3_Internal_Boolean_GardenPlantData_0;
+
 		public unsafe int j
 		{
 			get

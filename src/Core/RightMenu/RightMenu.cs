@@ -19,10 +19,68 @@ namespace Core.RightMenu;
 
 public partial class RightMenu : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_selectionPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_splitLinePrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_layout;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentDisplay;
+
+	private static readonly IntPtr NativeFieldInfoPtr_on;
+
+	private static readonly IntPtr NativeFieldInfoPtr_width;
+
+	private static readonly IntPtr NativeFieldInfoPtr_height;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mouseUsed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mouse;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowMenu_Private_Void_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreatePlantButtons_Private_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearOptions_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CloseMenu_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CloseToMain_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterButton_Public_TheButton_String_UnityAction_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterGroupButton_Public_TheButton_String_Dictionary_2_String_UnityAction_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OpenSubMenu_Private_Void_TheButton_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterButton_b__16_0_Private_Void_0;
+
 	[global::System.Serializable]
 	[ObfuscatedName("Core.RightMenu.RightMenu+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__12_0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__12_1_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__12_2_Internal_Void_0;
+
 		static __c()
 		{
 			// The nested type is found by name under RightMenu, so the outer static constructor
@@ -190,9 +248,55 @@ public partial class RightMenu : MonoBehaviour
 	[ObfuscatedName("Core.RightMenu.RightMenu+<>c__DisplayClass12_0")]
 	public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__3_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__4_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__5_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__6_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__7_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__8_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__9_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__10_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__11_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__12_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__13_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__14_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__15_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CreatePlantButtons_b__16_Internal_Void_0;
+
 		[ObfuscatedName("Core.RightMenu.RightMenu+<>c__DisplayClass12_0+<<CreatePlantButtons>b__15>d")]
 		public sealed partial class __CreatePlantButtons_b__15_d : Il2CppSystem.ValueType
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			static __CreatePlantButtons_b__15_d()
 			{
 				Il2CppClassPointerStore<__CreatePlantButtons_b__15_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "<<CreatePlantButtons>b__15>d");
@@ -315,6 +419,18 @@ public partial class RightMenu : MonoBehaviour
 		[ObfuscatedName("Core.RightMenu.RightMenu+<>c__DisplayClass12_0+<<CreatePlantButtons>b__16>d")]
 		public sealed partial class __CreatePlantButtons_b__16_d : Il2CppSystem.ValueType
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			static __CreatePlantButtons_b__16_d()
 			{
 				Il2CppClassPointerStore<__CreatePlantButtons_b__16_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "<<CreatePlantButtons>b__16>d");
@@ -653,6 +769,16 @@ public partial class RightMenu : MonoBehaviour
 	[ObfuscatedName("Core.RightMenu.RightMenu+<>c__DisplayClass17_0")]
 	public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_button;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGroupButton_b__0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGroupButton_b__1_Internal_Void_0;
+
 		static __c__DisplayClass17_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Core.RightMenu.RightMenu>.NativeClassPtr, "<>c__DisplayClass17_0");
@@ -752,6 +878,22 @@ public partial class RightMenu : MonoBehaviour
 	[ObfuscatedName("Core.RightMenu.RightMenu+<OpenSubMenu>d__18")]
 	public sealed partial class _OpenSubMenu_d__18 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_parent;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__subMenu_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _OpenSubMenu_d__18()
 		{
 			Il2CppClassPointerStore<_OpenSubMenu_d__18>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Core.RightMenu.RightMenu>.NativeClassPtr, "<OpenSubMenu>d__18");

@@ -21,9 +21,33 @@ namespace GameLevel.Abyss;
 
 public partial class AbyssMenu : BaseMenu
 {
+	private static readonly IntPtr NativeFieldInfoPtr_firstLevelEntrance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_resetAbyss;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rukous;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LookZombieBuff_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitEntrance_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Awake_b__3_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Awake_b__3_1_Private_Void_0;
+
 	[ObfuscatedName("GameLevel.Abyss.AbyssMenu+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_number;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__InitEntrance_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// This is the only field of the nested type, read and written at its native offset.
 		/// </summary>

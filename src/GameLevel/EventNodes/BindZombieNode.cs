@@ -9,6 +9,20 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class BindZombieNode : EventNodeBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_bindingName;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0;
+
 	public unsafe string bindingName
 	{
 		get

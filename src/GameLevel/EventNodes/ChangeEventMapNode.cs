@@ -8,6 +8,28 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class ChangeEventMapNode : EventSuggestedNode
 {
+	private static readonly IntPtr NativeFieldInfoPtr_scene;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reason;
+
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__8_0_Private_Void_SceneType_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261995, XrefRangeEnd = 261999, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Il2CppReferenceArray<PortDefinition> GetInputPorts()

@@ -20,6 +20,18 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class CompareToolTypeNode : EventSuggestedNode
 {
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public static unsafe Il2CppReferenceArray<PortDefinition> inputs
 	{
 		get

@@ -14,6 +14,18 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class CopyListValuesNode : EventSuggestedNode
 {
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Static port list shared by every CopyListValuesNode; the value lives in the native class's
 	/// static field, not in a managed field.

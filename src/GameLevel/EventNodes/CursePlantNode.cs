@@ -7,6 +7,18 @@ namespace GameLevel.EventNodes;
 [global::System.Serializable]
 public partial class CursePlantNode : global::GameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly nint NativeFieldInfoPtr_inputs;
+
+    private static readonly nint NativeFieldInfoPtr_outputs;
+
+    private static readonly nint NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The native class pointer must be stored and the class initialized before any field or method
     /// lookup below, because every later lookup takes that pointer as its argument.

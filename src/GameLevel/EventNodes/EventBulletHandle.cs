@@ -7,6 +7,14 @@ namespace GameLevel.EventNodes
 {
     public sealed partial class EventBulletHandle : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_bullet;
+
+        private static readonly IntPtr NativeFieldInfoPtr_generation;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Bullet_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_Bullet_0;
+
         /// <summary>
         /// Allocates the native object first through the chained pointer constructor, then runs the
         /// native constructor on it, so the wrapper and the native instance share one pointer.

@@ -7,6 +7,16 @@ namespace GameLevel.EventNodes
 {
     public abstract partial class EventCardOperations : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ActiveManager_Public_Static_CardSlotManager_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetCards_Public_Static_List_1_CardUI_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Delete_Public_Static_Boolean_CardUI_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeletePlantCards_Public_Static_Int32_PlantType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_CardUI_byref___c__DisplayClass1_0_0;
+
         /// <summary>
         /// Static call, so the instance argument is zero. Returns null when the native side reports
         /// no manager.
@@ -97,6 +107,10 @@ namespace GameLevel.EventNodes
         [ObfuscatedName("GameLevel.EventNodes.EventCardOperations+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_seen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cards;
+
             /// <summary>
             /// Holds the cards already visited by the closure method, shared with cards below
             /// through the same closure object.

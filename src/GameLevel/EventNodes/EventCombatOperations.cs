@@ -5,6 +5,18 @@ namespace GameLevel.EventNodes
 {
     public abstract partial class EventCombatOperations : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ColumnX_Public_Static_Single_Single_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FractionalColumn_Public_Static_Single_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStatus_Public_Static_Boolean_Zombie_EventZombieStatus_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetStatus_Public_Static_Single_Zombie_EventZombieStatus_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStat_Public_Static_Boolean_Zombie_EventZombieStat_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetStat_Public_Static_Single_Zombie_EventZombieStat_0;
+
         /// <summary>
         /// Wraps an existing native object; the class is abstract and only holds static helpers.
         /// </summary>

@@ -7,6 +7,60 @@ namespace GameLevel.EventNodes;
 
 public partial class EventDataEditorWindow : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_current;
+
+    private static readonly IntPtr NativeFieldInfoPtr_style;
+
+    private static readonly IntPtr NativeFieldInfoPtr_asset;
+
+    private static readonly IntPtr NativeFieldInfoPtr_changed;
+
+    private static readonly IntPtr NativeFieldInfoPtr_content;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rows;
+
+    private static readonly IntPtr NativeFieldInfoPtr_status;
+
+    private static readonly IntPtr NativeFieldInfoPtr_types;
+
+    private static readonly IntPtr NativeFieldInfoPtr_page;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pageSize;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsOpen_Public_Static_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowList_Public_Static_Void_Transform_RuntimeNodeUI_ListVariableAsset_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Place_Private_Static_Void_RectTransform_Single_Single_Single_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Label_Private_TextMeshProUGUI_Transform_String_Single_Single_Single_Single_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Button_Private_TheButton_Transform_String_Single_Single_Single_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Build_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshRows_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Close_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowNumbers_Public_Static_Void_Transform_RuntimeNodeUI_String_List_1_NumberField_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BuildNumbers_Private_Void_String_List_1_NumberField_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TryNumber_Public_Static_Boolean_String_NumberField_byref_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__Build_b__16_0_Private_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__Build_b__16_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__Build_b__16_2_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__Build_b__16_3_Private_Void_0;
+
     static EventDataEditorWindow()
     {
         // Resolve the native class first, because every field and method lookup below takes this
@@ -425,6 +479,20 @@ public partial class EventDataEditorWindow : UnityEngine.MonoBehaviour
 
     public sealed partial class NumberField : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Name;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Value;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Integer;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Minimum;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Maximum;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Set;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static NumberField()
         {
             // A nested type is resolved through its outer class pointer, so the outer static
@@ -556,6 +624,12 @@ public partial class EventDataEditorWindow : UnityEngine.MonoBehaviour
     [ObfuscatedName("GameLevel.EventNodes.EventDataEditorWindow+<>c__DisplayClass15_0")]
     public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_action;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Button_b__0_Internal_Void_0;
+
         static __c__DisplayClass15_0()
         {
             Il2CppClassPointerStore<EventDataEditorWindow.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventDataEditorWindow>.NativeClassPtr, "<>c__DisplayClass15_0");
@@ -611,6 +685,16 @@ public partial class EventDataEditorWindow : UnityEngine.MonoBehaviour
     [ObfuscatedName("GameLevel.EventNodes.EventDataEditorWindow+<>c__DisplayClass17_0")]
     public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_index;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RefreshRows_b__0_Internal_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RefreshRows_b__1_Internal_Void_0;
+
         static __c__DisplayClass17_0()
         {
             Il2CppClassPointerStore<EventDataEditorWindow.__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventDataEditorWindow>.NativeClassPtr, "<>c__DisplayClass17_0");
@@ -698,6 +782,14 @@ public partial class EventDataEditorWindow : UnityEngine.MonoBehaviour
     [ObfuscatedName("GameLevel.EventNodes.EventDataEditorWindow+<>c__DisplayClass22_0")]
     public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__BuildNumbers_b__0_Internal_Void_String_0;
+
         static __c__DisplayClass22_0()
         {
             Il2CppClassPointerStore<EventDataEditorWindow.__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventDataEditorWindow>.NativeClassPtr, "<>c__DisplayClass22_0");

@@ -9,6 +9,18 @@ namespace GameLevel.EventNodes;
 
 public partial class EventDropdownListLayout : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_rect;
+
+	private static readonly IntPtr NativeFieldInfoPtr_canvas;
+
+	private static readonly IntPtr NativeFieldInfoPtr_corners;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// OnEnable runs in the native object; any native exception comes back through the out pointer
 	/// and is rethrown here as a managed exception.

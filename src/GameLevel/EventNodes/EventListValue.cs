@@ -9,6 +9,30 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class EventListValue : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_integer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_number;
+
+	private static readonly IntPtr NativeFieldInfoPtr_boolean;
+
+	private static readonly IntPtr NativeFieldInfoPtr_text;
+
+	private static readonly IntPtr NativeFieldInfoPtr_entity;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hasEntity;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetValue_Public_Object_EventListValueType_EventNodeRuntime_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_EventListValue_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryCreate_Public_Static_Boolean_EventListValueType_Object_byref_EventListValue_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToEditorText_Public_String_EventListValueType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryParse_Public_Static_Boolean_EventListValueType_String_byref_EventListValue_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Copy returns null when the native method returns a zero pointer.
 	/// </summary>

@@ -5,6 +5,10 @@ namespace GameLevel.EventNodes;
 
 public abstract partial class EventMapOperations : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Family_Public_Static_Int32_SceneType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryChange_Public_Static_Boolean_Board_SceneType_byref_String_0;
+
 	/// <summary>
 	/// Static methods are resolved once here; the class is abstract and has no instance methods
 	/// shown.

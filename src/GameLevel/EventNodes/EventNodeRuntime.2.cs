@@ -297,6 +297,22 @@ namespace GameLevel.EventNodes
         
         public sealed partial class Context : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_values;
+
+            private static readonly IntPtr NativeFieldInfoPtr_stack;
+
+            private static readonly IntPtr NativeFieldInfoPtr_steps;
+
+            private static readonly IntPtr NativeFieldInfoPtr_eventRow;
+
+            private static readonly IntPtr NativeFieldInfoPtr_eventColumn;
+
+            private static readonly IntPtr NativeFieldInfoPtr_hasPosition;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Context_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// The nested class is resolved through its parent's native class pointer, so the
             /// static constructor of EventNodeRuntime must already have set that pointer. Running

@@ -277,6 +277,27 @@ namespace GameLevel.EventNodes
 		[ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass56_0")]
 		public sealed partial class __c__DisplayClass56_0 : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_targets;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr_nodeId;
+
+			private static readonly IntPtr NativeFieldInfoPtr_port;
+
+			private static readonly IntPtr NativeFieldInfoPtr___9__0;
+
+			static __c__DisplayClass56_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "<>c__DisplayClass56_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr);
+				NativeFieldInfoPtr_targets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "targets");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_nodeId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "nodeId");
+				NativeFieldInfoPtr_port = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "port");
+				NativeFieldInfoPtr___9__0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "<>9__0");
+			}
+
 			/// <summary>
 			/// This is a separate native object from the state machine. Its targets, nodeId and
 			/// port have their own storage, so writing one side does not update the other.

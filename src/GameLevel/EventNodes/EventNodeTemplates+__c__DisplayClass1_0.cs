@@ -13,6 +13,12 @@ namespace GameLevel.EventNodes
         [ObfuscatedName("GameLevel.EventNodes.EventNodeTemplates+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_port;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__SetInput_b__0_Internal_Boolean_NodeInputDefault_0;
+
             /// <summary>
             /// Binds this wrapper to the native nested closure class, which must be resolved
             /// through the outer class pointer before any field or method handle below can be

@@ -13,6 +13,18 @@ namespace GameLevel.EventNodes
         [ObfuscatedName("GameLevel.EventNodes.EventNodeTemplates+<>c__DisplayClass4_0")]
         public sealed partial class __c__DisplayClass4_0 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ids;
+
+            private static readonly IntPtr NativeFieldInfoPtr_used;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__Extract_b__0_Internal_Boolean_EventNodeBase_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__Extract_b__1_Internal_Boolean_NodeConnection_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__Extract_b__2_Internal_Boolean_VariableAsset_0;
+
             /// <summary>
             /// Resolves the nested closure used by Extract, which captures the selected id set and
             /// the set of used variables.

@@ -10,6 +10,18 @@ namespace GameLevel.EventNodes;
 
 public abstract partial class EventNodeTemplates : global::Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Names;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetInput_Public_Static_Void_EventNodeBase_String_PortType_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_EventNodeGraph_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Insert_Public_Static_List_1_String_EventNodeGraph_EventNodeGraph_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Extract_Public_Static_EventNodeGraph_EventNodeGraph_HashSet_1_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_WriteFile_Public_Static_Void_String_String_0;
+
     /// <summary>
     /// The class is resolved by assembly, namespace and name, and is then initialized before its
     /// static field and methods are used.

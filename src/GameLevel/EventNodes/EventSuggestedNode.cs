@@ -14,6 +14,20 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class EventSuggestedNode : EventNodeBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_InitializeConnections_Public_Virtual_Void_EventNodeGraph_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Input_Protected_T_String_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Result_Protected_T_Object_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Complete_Protected_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Reject_Protected_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Finite_Protected_Static_Boolean_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// Resolves the native class once and looks up each method by its metadata token. Every wrapper
     /// below uses these pointers, so this must finish before any member is called.

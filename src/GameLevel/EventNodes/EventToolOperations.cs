@@ -11,6 +11,10 @@ namespace GameLevel.EventNodes;
 
 public abstract partial class EventToolOperations : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetTool_Public_Static_InGameTool_EventToolType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HeldType_Public_Static_EventToolType_0;
+
     /// <summary>
     /// Resolves the native class, runs its static initializer and fetches the method pointers by
     /// token before first use.

@@ -10,6 +10,22 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class FeedGoldenBeanNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_applied;
+
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static FeedGoldenBeanNode()
     {
         // Every other pointer lookup below uses this class handle, so it must be resolved first;

@@ -10,6 +10,18 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class FindBoolListValueNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static FindBoolListValueNode()
     {
         // Resolves this class's native handle before any field or method lookup below, and runs

@@ -3,6 +3,24 @@ namespace GameLevel.EventNodes;
 [global::System.Serializable]
 public partial class ForEachAllZombiesNode : global::GameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly nint NativeFieldInfoPtr_current;
+
+    private static readonly nint NativeFieldInfoPtr_index;
+
+    private static readonly nint NativeFieldInfoPtr_inputs;
+
+    private static readonly nint NativeFieldInfoPtr_outputs;
+
+    private static readonly nint NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Shared by every node of this type. The port array lives in a native static field, not on the
     /// instance.

@@ -3,6 +3,18 @@ namespace GameLevel.EventNodes;
 [global::System.Serializable]
 public partial class SetPlantAttackIntervalNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The static port list lives in the runtime's own static field, so reads and writes go through
     /// the field handle rather than a managed backing field; `new` hides the base class's list with

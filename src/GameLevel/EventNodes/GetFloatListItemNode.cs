@@ -12,6 +12,18 @@ namespace GameLevel.EventNodes
 	[Serializable]
 	public partial class GetFloatListItemNode : EventSuggestedNode
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Runs once before first use of the type; every native pointer below is resolved here, so
 		/// a wrong assembly, namespace or class name leaves them all zero and later calls fail

@@ -12,6 +12,18 @@ namespace GameLevel.EventNodes
     [Serializable]
     public partial class GetHeldToolNode : EventSuggestedNode
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Same setup as the float list node, but with this class's name and tokens; these must
 		/// stay separate, since the two types share no native handles.

@@ -12,6 +12,20 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class GetPlantsOnLayerNode : EventNodeBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_layer;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_Layer_0;
+
 	/// <summary>
 	/// Resolves native class, field and method handles once; the layer field handle is needed by
 	/// the layer property's offset arithmetic.

@@ -3,6 +3,18 @@ namespace GameLevel.EventNodes
     [System.Serializable]
     public partial class IntToStringNode : EventSuggestedNode
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 265627, XrefRangeEnd = 265631, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::GameLevel.EventNodes.PortDefinition> GetInputPorts()

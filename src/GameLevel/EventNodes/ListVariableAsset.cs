@@ -14,6 +14,20 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class ListVariableAsset : VariableAsset
 {
+    private static readonly IntPtr NativeFieldInfoPtr_MaxItems;
+
+    private static readonly IntPtr NativeFieldInfoPtr_valueType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_values;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TryRead_Public_Boolean_Int32_EventNodeRuntime_byref_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Int32_Object_EventNodeRuntime_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Mutate_Public_Boolean_Int32_Int32_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ListVariableAsset()
     {
         Il2CppClassPointerStore<ListVariableAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "ListVariableAsset");

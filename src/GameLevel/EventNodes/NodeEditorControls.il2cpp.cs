@@ -14,9 +14,21 @@ namespace GameLevel.EventNodes
 {
     public abstract partial class NodeEditorControls : Object
     {
+        private static readonly nint NativeMethodInfoPtr_ConfigureDropdown_Public_Static_Void_TMP_Dropdown_0;
+
+        private static readonly nint NativeMethodInfoPtr_Text_Public_Static_Int32_RuntimeNodeUI_String_String_Action_1_String_0;
+
+        private static readonly nint NativeMethodInfoPtr_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0;
+
         [ObfuscatedName("GameLevel.EventNodes.NodeEditorControls+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : Object
         {
+            private static readonly nint NativeFieldInfoPtr_changed;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr__Text_b__0_Internal_Void_String_0;
+
             /// <summary>
             /// Caches native field and method handles once, so the accessors and calls do not look
             /// them up again.
@@ -92,6 +104,14 @@ namespace GameLevel.EventNodes
         public sealed partial class __c__DisplayClass2_0<T> : Object
             where T : System.Enum, new()
         {
+            private static readonly nint NativeFieldInfoPtr_changed;
+
+            private static readonly nint NativeFieldInfoPtr_values;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr__Enum_b__0_Internal_Void_Int32_0;
+
             static __c__DisplayClass2_0()
             {
                 // Closes the open nested generic type over T's native class and stores the

@@ -12,6 +12,18 @@ namespace GameLevel.EventNodes
 	[Serializable]
 	public partial class NodeInputDefault : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_portName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_portType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_value;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Supports_Public_Static_Boolean_PortType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Boolean_byref_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static NodeInputDefault()
 		{
 			Il2CppClassPointerStore<NodeInputDefault>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "NodeInputDefault");
@@ -96,6 +108,16 @@ namespace GameLevel.EventNodes
 
 		public sealed partial class InputSource : EventNodeBase
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_input;
+
+			private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			static InputSource()
 			{
 				// InputSource is looked up as a nested type of NodeInputDefault, so the outer

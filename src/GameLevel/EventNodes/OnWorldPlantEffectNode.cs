@@ -7,6 +7,30 @@ namespace GameLevel.EventNodes
     [Serializable]
     public partial class OnWorldPlantEffectNode : EventSuggestedNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_effect;
+
+        private static readonly IntPtr NativeFieldInfoPtr_row;
+
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetRow_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__9_0_Private_Void_EventWorldEffect_0;
+
         static OnWorldPlantEffectNode()
         {
             // Binds this wrapper to the native class by assembly, namespace and name; if any of

@@ -13,9 +13,31 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class PlantTypeValueNode : EventNodeBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_value;
+
+	private static readonly IntPtr NativeFieldInfoPtr_value_PortName;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("GameLevel.EventNodes.PlantTypeValueNode+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_button;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Holds the button and the owning node shared by the callbacks that ShowEditorUI hands
 		/// out; each property reads or writes the native field directly.
@@ -107,6 +129,14 @@ public partial class PlantTypeValueNode : EventNodeBase
 	[ObfuscatedName("GameLevel.EventNodes.PlantTypeValueNode+<>c__DisplayClass5_1")]
 	public sealed partial class __c__DisplayClass5_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_menu;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__1_Internal_Void_AlmanacCardUI_0;
+
 		/// <summary>
 		/// Holds the catalogue menu for one ShowEditorUI call, plus a link to the state that holds
 		/// the button and node.

@@ -13,6 +13,18 @@ namespace GameLevel.EventNodes
     [Serializable]
     public partial class RemoveListItemNode : EventSuggestedNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 269148L, XrefRangeEnd = 269152L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()

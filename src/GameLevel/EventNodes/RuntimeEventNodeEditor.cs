@@ -10,6 +10,75 @@ namespace GameLevel.EventNodes;
 
 public partial class RuntimeEventNodeEditor : MonoBehaviour
 {
+    private static readonly nint NativeFieldInfoPtr_Instance;
+
+    private static readonly nint NativeFieldInfoPtr_nodeContainer;
+
+    private static readonly nint NativeFieldInfoPtr_connectionContainer;
+
+    private static readonly nint NativeFieldInfoPtr_nodeInfoPanel;
+
+    private static readonly nint NativeFieldInfoPtr_attributePanel;
+
+    private static readonly nint NativeFieldInfoPtr_canvas;
+
+    private static readonly nint NativeFieldInfoPtr_nodeIdSearchInput;
+
+    private static readonly nint NativeFieldInfoPtr_nodePrefab;
+
+    private static readonly nint NativeFieldInfoPtr_portPrefab;
+
+    private static readonly nint NativeFieldInfoPtr_graph;
+
+    private static readonly nint NativeFieldInfoPtr_nodeUIs;
+
+    private static readonly nint NativeFieldInfoPtr_connectionLines;
+
+    private static readonly nint NativeFieldInfoPtr_tempConnectionLine;
+
+    private static readonly nint NativeFieldInfoPtr_draggingPort;
+
+    private static readonly nint NativeFieldInfoPtr_dragOffset;
+
+    private static readonly nint NativeMethodInfoPtr__ShowExecutionMode_b__97_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ShowTrace_b__99_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ShowTrace_b__99_1_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__InsertTemplate_b__103_2_Private_RuntimeNodeUI_String_0;
+
+    private static readonly nint NativeMethodInfoPtr__ShowMoreTools_b__108_0_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ShowMoreTools_b__108_1_Private_Void_0;
+
+    static RuntimeEventNodeEditor()
+    {
+        Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "RuntimeEventNodeEditor");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr);
+        NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "Instance");
+        NativeFieldInfoPtr_nodeContainer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodeContainer");
+        NativeFieldInfoPtr_connectionContainer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "connectionContainer");
+        NativeFieldInfoPtr_nodeInfoPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodeInfoPanel");
+        NativeFieldInfoPtr_attributePanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "attributePanel");
+        NativeFieldInfoPtr_canvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "canvas");
+        NativeFieldInfoPtr_nodeIdSearchInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodeIdSearchInput");
+        NativeFieldInfoPtr_nodePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodePrefab");
+        NativeFieldInfoPtr_portPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "portPrefab");
+        NativeFieldInfoPtr_graph = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "graph");
+        NativeFieldInfoPtr_nodeUIs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodeUIs");
+        NativeFieldInfoPtr_connectionLines = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "connectionLines");
+        NativeFieldInfoPtr_tempConnectionLine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "tempConnectionLine");
+        NativeFieldInfoPtr_draggingPort = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "draggingPort");
+        NativeFieldInfoPtr_dragOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "dragOffset");
+        NativeMethodInfoPtr__ShowExecutionMode_b__97_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "<ShowExecutionMode>b__97_0", "System.Void");
+        NativeMethodInfoPtr__ShowTrace_b__99_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "<ShowTrace>b__99_0", "System.Void");
+        NativeMethodInfoPtr__ShowTrace_b__99_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "<ShowTrace>b__99_1", "System.Void");
+        NativeMethodInfoPtr__InsertTemplate_b__103_2_Private_RuntimeNodeUI_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "<InsertTemplate>b__103_2", "RuntimeNodeUI", "System.String");
+        NativeMethodInfoPtr__ShowMoreTools_b__108_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "<ShowMoreTools>b__108_0", "System.Void");
+        NativeMethodInfoPtr__ShowMoreTools_b__108_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "<ShowMoreTools>b__108_1", "System.Void");
+    }
+
     /// <summary>
     /// Wraps an existing native object through its pointer. This does not create a new editor
     /// component.

@@ -8,6 +8,18 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class SetEventObjectTransformNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Asks the native object for its input port list; the native override chosen for this object's
     /// runtime class decides the contents.

@@ -10,6 +10,18 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class SetPlantAttributeCountdownNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The static constructor resolves the native class, its two static fields and its methods
     /// once, before any member of this wrapper runs; every other member depends on these pointers

@@ -18,6 +18,24 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class SetZombieStatsNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_stat;
+
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__6_0_Private_Void_EventZombieStat_0;
+
     static SetZombieStatsNode()
     {
         // Class and member handles are resolved once here; every member below depends on these

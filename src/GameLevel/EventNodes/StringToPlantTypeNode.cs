@@ -15,6 +15,18 @@ namespace GameLevel.EventNodes
     [Serializable]
     public partial class StringToPlantTypeNode : EventSuggestedNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Looks the method up through the native object's vtable rather than calling the slot
         /// directly, so an override in a runtime subclass is the one that runs.

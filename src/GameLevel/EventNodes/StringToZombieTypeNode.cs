@@ -15,6 +15,18 @@ namespace GameLevel.EventNodes
     [Serializable]
     public partial class StringToZombieTypeNode : EventSuggestedNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Dispatch goes through the native object's vtable, so a runtime subclass override
         /// supplies the ports.

@@ -10,6 +10,18 @@ namespace GameLevel.EventNodes
     [Serializable]
     public partial class StringVariableNode : VariableNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ports;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Class and member pointers must be resolved before any instance or static member is used;
         /// every call below passes these cached pointers to the runtime.

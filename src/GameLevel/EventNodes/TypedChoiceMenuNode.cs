@@ -10,6 +10,8 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class TypedChoiceMenuNode : ShowMultipleChoiceMenuNode
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds this managed wrapper to the native class before any instance or method pointer is
 	/// used. Later lookups depend on the class pointer being set first.

@@ -10,6 +10,9 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class TypedChoiceMergeNode : MergeMultipleChoiceOptionListsNode
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Sets the class pointer and runs native class initialisation before resolving the three
 	/// method tokens. The tokens are looked up against that pointer, so the order must stay as it

@@ -10,6 +10,9 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class TypedChoiceOptionNode : AddMultipleChoiceOptionNode
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The class must be found and initialised before its method tokens can be resolved. If the
 	/// class name is not found, every later call fails.

@@ -12,6 +12,32 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class WaitUntilNode : EventSuggestedNode
 {
+	private static readonly IntPtr NativeFieldInfoPtr_pending;
+
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Cancel_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStageExited_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Execute_b__5_0_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Execute_b__5_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Execute_b__5_2_Private_Void_0;
+
 	/// <summary>
 	/// Wraps the native pending field; reads and writes go straight to the IL2CPP object's memory
 	/// at the offset resolved in the static constructor, so nothing is cached on the managed side.

@@ -9,9 +9,31 @@ namespace GameLevel.EventNodes;
 [Serializable]
 public partial class ZombieTypeValueNode : EventNodeBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_value;
+
+	private static readonly IntPtr NativeFieldInfoPtr_value_PortName;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("GameLevel.EventNodes.ZombieTypeValueNode+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_button;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Binds this wrapper to the native nested class, then its fields and methods. The nested
 		/// lookup needs the outer class pointer, and every field and method lookup below needs the
@@ -103,6 +125,14 @@ public partial class ZombieTypeValueNode : EventNodeBase
 	[ObfuscatedName("GameLevel.EventNodes.ZombieTypeValueNode+<>c__DisplayClass5_1")]
 	public sealed partial class __c__DisplayClass5_1 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_menu;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__1_Internal_Void_ZombieType_0;
+
 		static __c__DisplayClass5_1()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass5_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ZombieTypeValueNode>.NativeClassPtr, "<>c__DisplayClass5_1");

@@ -8,6 +8,24 @@ namespace GameLevel.IZ;
 
 public partial class Day2 : IZLevelData
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Rules_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_IZlevel_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Rules_Public_Virtual_get_List_1_CollapseRule_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Protected in the native class; calls dispatch virtually, so the result depends on the
 	/// object's runtime type.

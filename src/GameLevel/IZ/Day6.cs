@@ -6,6 +6,24 @@ namespace GameLevel.IZ
 {
     public unsafe partial class Day6 : global::GameLevel.IZ.IZLevelData
     {
+        private static readonly IntPtr NativeFieldInfoPtr__Rules_k__BackingField;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_IZlevel_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Rules_Public_Virtual_get_List_1_CollapseRule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static Day6()
         {
             // Resolves the native class by assembly, namespace and name; every method and field
@@ -220,6 +238,14 @@ namespace GameLevel.IZ
         [ObfuscatedName("GameLevel.IZ.Day6+<>c")]
         public sealed partial class __c : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__14_0_Internal_Boolean_Int32_Int32_0;
+
             /// <summary>
             /// Nested type holding a cached delegate; it is found through the outer class, so
             /// Day6's class pointer must be resolved first.

@@ -10,6 +10,24 @@ namespace GameLevel.IZ;
 
 public partial class Day8 : IZLevelData
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Rules_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_IZlevel_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Rules_Public_Virtual_get_List_1_CollapseRule_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe override global::GameLevel.IZ.IZlevel Level
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -206,6 +224,14 @@ public partial class Day8 : IZLevelData
 	[ObfuscatedName("GameLevel.IZ.Day8+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___ctor_b__14_0_Internal_Boolean_Int32_Int32_0;
+
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2029)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::GameLevel.IZ.Day8.__c>.NativeClassPtr))

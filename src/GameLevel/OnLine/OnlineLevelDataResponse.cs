@@ -11,6 +11,9 @@ namespace GameLevel.OnLine;
 [Serializable]
 public partial class OnlineLevelDataResponse : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_levelId;
+    private static readonly IntPtr NativeFieldInfoPtr_levelData;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public unsafe string levelId
     {
         get

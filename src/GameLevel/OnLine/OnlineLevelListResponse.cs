@@ -11,6 +11,10 @@ namespace GameLevel.OnLine;
 [Serializable]
 public partial class OnlineLevelListResponse : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_levels;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The native array this response carries; each read yields a wrapper over the live native
     /// array, not a copy.

@@ -10,6 +10,201 @@ namespace GameLevel.RogueShooting;
 
 public partial class AlmanacShootingMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseTitle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseMessage;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseBalance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseError;
+
+    private static readonly IntPtr NativeFieldInfoPtr_unlocks;
+
+    private static readonly IntPtr NativeFieldInfoPtr_unlockData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_previewUnlockData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_customUnlockData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_customPersist;
+
+    private static readonly IntPtr NativeFieldInfoPtr_useCustomUnlocks;
+
+    private static readonly IntPtr NativeFieldInfoPtr_confirmingPurchase;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pendingPlant;
+
+    private static readonly IntPtr NativeFieldInfoPtr_selectedRoute;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pendingRoute;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pendingTacticId;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pendingData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pendingPrice;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lastDisplayedCoins;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseBodyExpansion;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchasePreviousFontSize;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseTextAdjusted;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchasePreviousAutoSizing;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupDetailScroll;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupSearchInput;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupListTitle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupTitle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupSummary;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupDetailsTitle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_groupDetailsSummary;
+
+    private static readonly IntPtr NativeFieldInfoPtr_tacticGroupButtons;
+
+    private static readonly IntPtr NativeFieldInfoPtr_expertCards;
+
+    private static readonly IntPtr NativeFieldInfoPtr_tacticSelections;
+
+    private static readonly IntPtr NativeFieldInfoPtr_expertSelections;
+
+    private static readonly IntPtr NativeFieldInfoPtr__SelectedTacticGroup_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__SelectedExpertPlant_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__SelectedExpertBuffId_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseLayer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseDialog;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseConfirmButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr_purchaseCancelButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr_coinBalance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_theButton_exit;
+
+    private static readonly IntPtr NativeFieldInfoPtr_exitButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr_searchInput;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cardPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_basicContent;
+
+    private static readonly IntPtr NativeFieldInfoPtr_routesContent;
+
+    private static readonly IntPtr NativeFieldInfoPtr_buffsContent;
+
+    private static readonly IntPtr NativeFieldInfoPtr_routeTemplate;
+
+    private static readonly IntPtr NativeFieldInfoPtr_buffEntryTemplate;
+
+    private static readonly IntPtr NativeFieldInfoPtr_textTemplate;
+
+    private static readonly IntPtr NativeFieldInfoPtr_basicScroll;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RequestTacticPurchase_Private_Void_ShootingAlmanacEntry_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FitTacticPurchaseDialog_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RestorePurchaseDialog_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RouteName_Private_String_IReadOnlyList_1_PlantType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowPurchase_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshCurrency_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ConfirmPurchase_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CancelPurchase_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SameRoute_Private_Static_Boolean_IReadOnlyList_1_PlantType_IReadOnlyList_1_PlantType_0;
+
+    static AlmanacShootingMenu()
+    {
+        Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "AlmanacShootingMenu");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr);
+        NativeFieldInfoPtr_purchaseTitle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseTitle");
+        NativeFieldInfoPtr_purchaseMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseMessage");
+        NativeFieldInfoPtr_purchaseBalance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseBalance");
+        NativeFieldInfoPtr_purchaseError = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseError");
+        NativeFieldInfoPtr_unlocks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "unlocks");
+        NativeFieldInfoPtr_unlockData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "unlockData");
+        NativeFieldInfoPtr_previewUnlockData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "previewUnlockData");
+        NativeFieldInfoPtr_customUnlockData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "customUnlockData");
+        NativeFieldInfoPtr_customPersist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "customPersist");
+        NativeFieldInfoPtr_useCustomUnlocks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "useCustomUnlocks");
+        NativeFieldInfoPtr_confirmingPurchase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "confirmingPurchase");
+        NativeFieldInfoPtr_pendingPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingPlant");
+        NativeFieldInfoPtr_selectedRoute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "selectedRoute");
+        NativeFieldInfoPtr_pendingRoute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingRoute");
+        NativeFieldInfoPtr_pendingTacticId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingTacticId");
+        NativeFieldInfoPtr_pendingData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingData");
+        NativeFieldInfoPtr_pendingPrice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingPrice");
+        NativeFieldInfoPtr_lastDisplayedCoins = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "lastDisplayedCoins");
+        NativeFieldInfoPtr_purchaseBodyExpansion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseBodyExpansion");
+        NativeFieldInfoPtr_purchasePreviousFontSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchasePreviousFontSize");
+        NativeFieldInfoPtr_purchaseTextAdjusted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseTextAdjusted");
+        NativeFieldInfoPtr_purchasePreviousAutoSizing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchasePreviousAutoSizing");
+        NativeFieldInfoPtr_groupDetailScroll = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupDetailScroll");
+        NativeFieldInfoPtr_groupSearchInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupSearchInput");
+        NativeFieldInfoPtr_groupListTitle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupListTitle");
+        NativeFieldInfoPtr_groupCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupCount");
+        NativeFieldInfoPtr_groupTitle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupTitle");
+        NativeFieldInfoPtr_groupSummary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupSummary");
+        NativeFieldInfoPtr_groupDetailsTitle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupDetailsTitle");
+        NativeFieldInfoPtr_groupDetailsSummary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupDetailsSummary");
+        NativeFieldInfoPtr_tacticGroupButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "tacticGroupButtons");
+        NativeFieldInfoPtr_expertCards = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "expertCards");
+        NativeFieldInfoPtr_tacticSelections = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "tacticSelections");
+        NativeFieldInfoPtr_expertSelections = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "expertSelections");
+        NativeFieldInfoPtr__SelectedTacticGroup_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedTacticGroup>k__BackingField");
+        NativeFieldInfoPtr__SelectedExpertPlant_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedExpertPlant>k__BackingField");
+        NativeFieldInfoPtr__SelectedExpertBuffId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedExpertBuffId>k__BackingField");
+        NativeFieldInfoPtr_purchaseLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseLayer");
+        NativeFieldInfoPtr_purchaseDialog = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseDialog");
+        NativeFieldInfoPtr_purchaseConfirmButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseConfirmButton");
+        NativeFieldInfoPtr_purchaseCancelButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseCancelButton");
+        NativeFieldInfoPtr_coinBalance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "coinBalance");
+        NativeFieldInfoPtr_theButton_exit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "theButton_exit");
+        NativeFieldInfoPtr_exitButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "exitButton");
+        NativeFieldInfoPtr_searchInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "searchInput");
+        NativeFieldInfoPtr_cardPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "cardPrefab");
+        NativeFieldInfoPtr_basicContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "basicContent");
+        NativeFieldInfoPtr_routesContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "routesContent");
+        NativeFieldInfoPtr_buffsContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "buffsContent");
+        NativeFieldInfoPtr_routeTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "routeTemplate");
+        NativeFieldInfoPtr_buffEntryTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "buffEntryTemplate");
+        NativeFieldInfoPtr_textTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "textTemplate");
+        NativeFieldInfoPtr_basicScroll = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "basicScroll");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_RequestTacticPurchase_Private_Void_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RequestTacticPurchase", "System.Void", "GameLevel.RogueShooting.ShootingAlmanacEntry");
+        NativeMethodInfoPtr_FitTacticPurchaseDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "FitTacticPurchaseDialog", "System.Void");
+        NativeMethodInfoPtr_RestorePurchaseDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RestorePurchaseDialog", "System.Void");
+        NativeMethodInfoPtr_RouteName_Private_String_IReadOnlyList_1_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RouteName", "System.String", "System.Collections.Generic.IReadOnlyList<PlantType>");
+        NativeMethodInfoPtr_ShowPurchase_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ShowPurchase", "System.Void");
+        NativeMethodInfoPtr_RefreshCurrency_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RefreshCurrency", "System.Void");
+        NativeMethodInfoPtr_ConfirmPurchase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ConfirmPurchase", "System.Void");
+        NativeMethodInfoPtr_CancelPurchase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "CancelPurchase", "System.Void");
+        NativeMethodInfoPtr_SameRoute_Private_Static_Boolean_IReadOnlyList_1_PlantType_IReadOnlyList_1_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "SameRoute", "System.Boolean", "System.Collections.Generic.IReadOnlyList<PlantType>", "System.Collections.Generic.IReadOnlyList<PlantType>");
+    }
+
     /// <summary>
     /// Each property reads or writes a field of the native object in place, at an offset the
     /// runtime reports for that field, so the value lives in native memory and not on this wrapper.

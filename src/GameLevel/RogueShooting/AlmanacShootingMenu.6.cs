@@ -11,6 +11,18 @@ namespace GameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.AlmanacShootingMenu+<>c__DisplayClass116_0")]
         public sealed partial class __c__DisplayClass116_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_name;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static __c__DisplayClass116_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<>c__DisplayClass116_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr);
+                NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "name");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "<>4__this");
+            }
+
             public unsafe string name
             {
                 get

@@ -8,6 +8,11 @@ namespace GameLevel.RogueShooting
 {
     public partial class Bamboo : BaseConfig
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// This wraps an existing native object and does not run its native constructor.
         /// </summary>

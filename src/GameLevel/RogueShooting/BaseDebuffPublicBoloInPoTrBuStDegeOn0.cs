@@ -17,9 +17,27 @@ namespace GameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_成群结队")]
 public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : global::BaseDebuff
 {
+	private static readonly IntPtr NativeFieldInfoPtr_locked;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_成群结队+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
+
 		static __c__DisplayClass7_0()
 		{
 			// The nested class is found inside the outer class pointer. The outer type's static

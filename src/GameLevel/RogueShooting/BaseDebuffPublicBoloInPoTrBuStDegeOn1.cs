@@ -9,9 +9,27 @@ namespace GameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生")]
 public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1 : BaseDebuff
 {
+	private static readonly IntPtr NativeFieldInfoPtr_locked;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
+
 		public unsafe Board board
 		{
 			get

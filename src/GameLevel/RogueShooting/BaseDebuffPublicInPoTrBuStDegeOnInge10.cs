@@ -12,6 +12,16 @@ namespace GameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_舞影重重")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : global::BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BaseDebuffPublicInPoTrBuStDegeOnInge10()
 	{
 		// Every native member lookup below depends on this class pointer, so it must be resolved
@@ -121,6 +131,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : global::BaseDebuff
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_舞影重重+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
 		static __c__DisplayClass6_0()
 		{
 			// The nested class is found through the outer class pointer, so the outer static

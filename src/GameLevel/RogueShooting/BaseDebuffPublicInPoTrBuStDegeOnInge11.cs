@@ -9,9 +9,20 @@ namespace GameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_危机四伏")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge11 : global::BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_危机四伏+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
         static __c__DisplayClass6_0()
         {
             // The nested type is found through the outer class's native pointer, so the outer

@@ -8,6 +8,16 @@ namespace GameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_英雄退场")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicInPoTrBuStDegeOnInge12()
         {
             // The native class must be resolved before any method lookup below, because every
@@ -113,6 +123,18 @@ namespace GameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_英雄退场+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__6_1;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Int32_PlantType_0;
+
             static __c()
             {
                 // The nested "<>c" type can only be found through the outer class pointer, so the

@@ -7,6 +7,16 @@ namespace GameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_人才下沉")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : BaseDebuff
 {
+	private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe int Point
 	{
 		[CallerCount(0)]
@@ -111,6 +121,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : BaseDebuff
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_人才下沉+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_board;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
 		[CallerCount(2029)]
 		[CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass6_0()

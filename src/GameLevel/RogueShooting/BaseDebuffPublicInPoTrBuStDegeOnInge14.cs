@@ -6,6 +6,16 @@ namespace GameLevel.RogueShooting;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_老当益壮")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge14 : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseDebuffPublicInPoTrBuStDegeOnInge14()
     {
         // Binds this wrapper to the native class by assembly, namespace and native name; every
@@ -120,6 +130,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge14 : BaseDebuff
     [Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_老当益壮+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
         static __c__DisplayClass6_0()
         {
             // The nested class is found through the outer class pointer, so the outer static

@@ -3,6 +3,16 @@ namespace GameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_飞来横祸")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : global::BaseDebuff
 {
+    private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseDebuffPublicInPoTrBuStDegeOnInge15()
     {
         // The wrapper resolves the native class by its assembly, namespace and native type name,
@@ -104,6 +114,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : global::BaseDebuff
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_飞来横祸+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_board;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
         /// <summary>
         /// The nested native type for the closure that OnSelect uses is resolved through the outer
         /// class pointer, so the outer static constructor has to run first; reading that outer

@@ -10,6 +10,16 @@ namespace GameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_真实伤害")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicInPoTrBuStDegeOnInge20()
         {
             // Everything below depends on this class pointer; the lookup is by assembly, namespace
@@ -122,6 +132,14 @@ namespace GameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_真实伤害+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+
             static __c()
             {
                 // This is a nested type, so it is looked up under the outer class pointer, which

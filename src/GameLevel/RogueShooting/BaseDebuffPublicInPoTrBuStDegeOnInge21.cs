@@ -8,10 +8,32 @@ namespace GameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_同步治疗")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge21 : BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_同步治疗+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Boolean_Zombie_0;
+
 		static __c()
 		{
 			// The nested class pointer is found through the outer class pointer, so the outer

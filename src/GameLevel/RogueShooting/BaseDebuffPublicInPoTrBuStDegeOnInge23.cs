@@ -14,6 +14,16 @@ namespace GameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_战个痛快")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23 : BaseDebuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs the native getter through il2cpp_object_get_virtual_method on this object, so an
         /// override in a native subclass is the one called. The int result comes back boxed and is
@@ -137,6 +147,14 @@ namespace GameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_战个痛快+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_token;
+
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
             /// <summary>
             /// Holds the board and cancellation token shared by OnSelect and its asynchronous
             /// callback.
@@ -206,6 +224,18 @@ namespace GameLevel.RogueShooting
             [ObfuscatedName("GameLevel.RogueShooting.Shooting_战个痛快+<>c__DisplayClass6_0+<<OnSelect>b__0>d")]
             public sealed partial class __OnSelect_b__0_d : Il2CppSystem.ValueType
             {
+                private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+                private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+                private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+                private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
                 /// <summary>
                 /// Invoked on the unboxed struct data, because the state machine is a value type
                 /// and its method expects a pointer to the fields, not to the box.

@@ -3,9 +3,25 @@ namespace GameLevel.RogueShooting;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : BaseDebuff
 {
+	private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_board;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_DamageInfo_0;
+
 		/// <summary>
 		/// Wraps a native object with one board field and one method that takes a DamageInfo.
 		/// </summary>

@@ -10,6 +10,16 @@ namespace GameLevel.RogueShooting
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_膨胀危机")]
 	public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : BaseDebuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Calls the native override through the object's vtable, so a subclass override on the
 		/// native side is the one that runs.
@@ -125,6 +135,14 @@ namespace GameLevel.RogueShooting
 		[ObfuscatedName("GameLevel.RogueShooting.Shooting_膨胀危机+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+
+			private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+
 			[CallerCount(2029)]
 			[CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c()

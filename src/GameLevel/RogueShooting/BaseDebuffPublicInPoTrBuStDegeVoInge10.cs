@@ -5,6 +5,14 @@ namespace GameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_无理投资")]
 public partial class BaseDebuffPublicInPoTrBuStDegeVoInge10 : global::BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before first use and binds this proxy to its native class and its four native
     /// methods.

@@ -12,6 +12,14 @@ namespace GameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_神魂不稳")]
 public partial class BaseDebuffPublicInPoTrBuStDegeVoInge2 : global::BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe int Point
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]

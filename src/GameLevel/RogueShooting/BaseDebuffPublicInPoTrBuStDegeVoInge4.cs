@@ -9,6 +9,14 @@ namespace GameLevel.RogueShooting
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_廉价审美")]
 	public partial class BaseDebuffPublicInPoTrBuStDegeVoInge4 : BaseDebuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// This card has no OnSelect override here, so picking it runs only the base behaviour.
 		/// </summary>

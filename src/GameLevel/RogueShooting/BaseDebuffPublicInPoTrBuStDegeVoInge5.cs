@@ -10,6 +10,14 @@ namespace GameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_高贵审美")]
 public partial class BaseDebuffPublicInPoTrBuStDegeVoInge5 : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before any member below is used. The class pointer must be stored before
     /// class_init and the token lookups, because both read it from the store.

@@ -10,6 +10,14 @@ namespace GameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_点钻成金")]
 public partial class BaseDebuffPublicInPoTrBuStDegeVoInge6 : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseDebuffPublicInPoTrBuStDegeVoInge6()
     {
         // The class pointer is set first, since class_init and every lookup below read it.

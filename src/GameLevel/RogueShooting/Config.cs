@@ -10,10 +10,18 @@ namespace GameLevel.RogueShooting
 {
 	public abstract partial class Config : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_configs;
+
 		[Serializable]
 		[ObfuscatedName("GameLevel.RogueShooting.Config+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr___cctor_b__1_0_Internal_Boolean_Type_0;
+
 			static __c()
 			{
 				// The nested type is resolved through the outer class pointer, so Config's static

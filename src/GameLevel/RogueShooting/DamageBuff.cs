@@ -14,6 +14,18 @@ namespace GameLevel.RogueShooting;
 
 public partial class DamageBuff : GeneralBuff
 {
+	private static readonly IntPtr NativeFieldInfoPtr_BaseDamage;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_FinalAmount_Private_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
 	static DamageBuff()
 	{
 		// The class pointer is resolved first because every field and method lookup below takes

@@ -7,6 +7,12 @@ namespace GameLevel.RogueShooting;
 [Serializable]
 public partial class DataRecord<T> : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_element;
+
+    private static readonly IntPtr NativeFieldInfoPtr_victoryTimes;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static DataRecord()
     {
         // The native class is the closed generic built from T's own native class, so each T gets

@@ -9,6 +9,16 @@ namespace GameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_抢你小车")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe int Point
 	{
 		[CallerCount(0)]
@@ -109,6 +119,14 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_抢你小车+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Mower_0;
+
 		public static unsafe __c __9
 		{
 			get

@@ -14,6 +14,14 @@ namespace GameLevel.RogueShooting;
 [StructLayout(LayoutKind.Sequential)]
 public partial class BaseDebuffPublicInPoTrBuStDegeVoInge0 : BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds to the native class by name; the method tokens below belong to this class, and an
 	/// unresolved class leaves every call on it unusable.

@@ -14,11 +14,31 @@ namespace GameLevel.RogueShooting;
 [StructLayout(LayoutKind.Sequential)]
 public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 {
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火+<>c")]
 	[StructLayout(LayoutKind.Sequential)]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__7_0_Internal_Void_0;
+
 		/// <summary>
 		/// Returns null when the native static field holds a null pointer; otherwise the wrapper
 		/// comes from the object pool rather than a fresh allocation.

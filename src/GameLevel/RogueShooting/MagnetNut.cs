@@ -18,6 +18,16 @@ namespace GameLevel.RogueShooting;
 
 public partial class MagnetNut : BaseConfig
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wrapper over the native state machine behind the asynchronous ReinforcePlant. Every member
 	/// reads or writes the native struct through this wrapper's Pointer, so the wrapper must stay
@@ -315,6 +325,22 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class SuperBuff : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Static setup for the SuperBuff card, resolved as a nested type of MagnetNut. The class
 		/// pointer must come first, and the tokens must match the loaded assembly.
@@ -475,6 +501,20 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class UniqueUpgrade : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Holder for the cached lambda used by UniqueUpgrade.OnGet. The lambda takes a plant.
 		/// </summary>
@@ -705,6 +745,20 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class BaseUpgrade : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Holder for the cached per-plant lambda used by BaseUpgrade.OnGet.
 		/// </summary>
@@ -931,6 +985,16 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class BulletCurse : CurseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Static setup for the curse card. It binds no rarity, weight or limit, so those come from
 		/// the curse base class.

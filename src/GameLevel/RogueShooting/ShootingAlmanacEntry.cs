@@ -8,6 +8,48 @@ namespace GameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacEntry : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Id_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Category_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Title_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Condition_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Quality_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__RelatedPlantType_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__ShowPlantBuffs_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Group_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Tier_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Category_Public_get_ShootingAlmanacCategory_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Condition_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Quality_Public_get_Quality_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_RelatedPlantType_Public_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ShowPlantBuffs_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Group_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Tier_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_String_ShootingAlmanacCategory_String_String_String_Quality_PlantType_Boolean_String_Int32_0;
+
 	/// <summary>
 	/// Wraps a native game object: every getter in this class reads from the native instance, so a
 	/// wrapper whose pointer is null fails inside Il2CppObjectBaseToPtrNotNull before any native

@@ -12,6 +12,20 @@ namespace GameLevel.RogueShooting
     [Serializable]
     public sealed partial class ShootingAlmanacIndexFile : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_schemaVersion;
+
+        private static readonly IntPtr NativeFieldInfoPtr_sourceHash;
+
+        private static readonly IntPtr NativeFieldInfoPtr_roots;
+
+        private static readonly IntPtr NativeFieldInfoPtr_plants;
+
+        private static readonly IntPtr NativeFieldInfoPtr_portraits;
+
+        private static readonly IntPtr NativeFieldInfoPtr_entries;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ShootingAlmanacIndexFile()
         {
             // Resolves the native class by assembly, namespace and name; every field offset and

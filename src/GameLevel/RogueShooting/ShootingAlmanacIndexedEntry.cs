@@ -9,6 +9,28 @@ namespace GameLevel.RogueShooting;
 [Serializable]
 public sealed partial class ShootingAlmanacIndexedEntry : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_id;
+
+	private static readonly IntPtr NativeFieldInfoPtr_category;
+
+	private static readonly IntPtr NativeFieldInfoPtr_title;
+
+	private static readonly IntPtr NativeFieldInfoPtr_description;
+
+	private static readonly IntPtr NativeFieldInfoPtr_condition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_quality;
+
+	private static readonly IntPtr NativeFieldInfoPtr_relatedPlant;
+
+	private static readonly IntPtr NativeFieldInfoPtr_showPlantBuffs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_group;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tier;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Allocates a new native object, then runs its native parameterless constructor on it.
 	/// </summary>

@@ -8,6 +8,34 @@ namespace GameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__PlantType_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Role_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__IsTerminal_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Buffs_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__PortraitResourcePath_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsTerminal_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_get_IReadOnlyList_1_ShootingAlmanacBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PortraitResourcePath_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_String_0;
+
 	public unsafe PlantType PlantType
 	{
 		[CallerCount(0)]

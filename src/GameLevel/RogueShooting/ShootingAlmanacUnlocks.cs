@@ -12,6 +12,62 @@ namespace GameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_PlantCost;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RouteCost;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TacticMaxCost;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CurrentVersion;
+
+	private static readonly IntPtr NativeFieldInfoPtr_StartingRoutes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_data;
+
+	private static readonly IntPtr NativeFieldInfoPtr_catalog;
+
+	private static readonly IntPtr NativeFieldInfoPtr_upgradeRoutes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tacticMaxEntries;
+
+	private static readonly IntPtr NativeFieldInfoPtr_persist;
+
+	private static readonly IntPtr NativeFieldInfoPtr_purchasing;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Coins_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_RogueShootingData_ShootingAlmanacDirectory_Action_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsRootUnlocked_Public_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsPlantUnlocked_Public_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsRouteUnlocked_Public_Boolean_IReadOnlyList_1_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsTacticMaxUnlocked_Public_Boolean_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryBuyTacticMax_Public_Boolean_String_byref_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsUpgradeUnlocked_Public_Boolean_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetFirstRoute_Public_IReadOnlyList_1_PlantType_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryBuyPlant_Public_Boolean_PlantType_byref_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryBuyRoute_Public_Boolean_IReadOnlyList_1_PlantType_byref_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsPurchasablePlant_Private_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsExpertPlant_Private_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsKnownRoute_Private_Boolean_IReadOnlyList_1_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Purchase_Private_Boolean_Int32_Action_byref_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RouteId_Private_Static_String_IEnumerable_1_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Fail_Private_Static_Boolean_String_byref_String_0;
+
 	static ShootingAlmanacUnlocks()
 	{
 		// The class pointer must be stored before anything else here, because the class-init call
@@ -433,6 +489,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass13_0")]
 	public sealed partial class __c__DisplayClass13_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_catalog;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_Internal_Boolean_PlantType_0;
+
 		/// <summary>
 		/// Holds the catalog captured for a lambda created inside the native constructor. Instances
 		/// are created by native code, and wrapping one here does not change that lambda.
@@ -496,6 +558,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass13_1")]
 	public sealed partial class __c__DisplayClass13_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_oldFreeRoute;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___ctor_b__1_Internal_Boolean_String_0;
+
 		/// <summary>
 		/// Captures the previous free route id, as a string, for a string predicate used in the
 		/// native constructor.
@@ -557,6 +625,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass15_0")]
 	public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_plantType;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__IsPlantUnlocked_b__0_Internal_Boolean_Il2CppStructArray_1_PlantType_0;
+
 		/// <summary>
 		/// Captures the owning instance and a plant type for the route check used by
 		/// IsPlantUnlocked.
@@ -645,6 +721,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass18_0")]
 	public sealed partial class __c__DisplayClass18_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_entryId;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryBuyTacticMax_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Captures the owning instance and the tactic entry id for the purchase action passed
 		/// along by TryBuyTacticMax.
@@ -725,6 +809,16 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass21_0")]
 	public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_plantType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_firstRoute;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryBuyPlant_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Captures the owning instance, the plant type and its first route for the purchase action
 		/// used by TryBuyPlant.
@@ -831,6 +925,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass22_0")]
 	public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_id;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__TryBuyRoute_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Captures the owning instance and a route id string for the purchase action used by
 		/// TryBuyRoute.
@@ -911,6 +1013,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass24_0")]
 	public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plantType;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__IsExpertPlant_b__0_Internal_Boolean_ShootingAlmanacEntry_0;
+
 		/// <summary>
 		/// Captures a plant type for the catalog-entry predicate used by IsExpertPlant.
 		/// </summary>
@@ -966,6 +1074,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass25_0")]
 	public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_route;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__IsKnownRoute_b__0_Internal_Boolean_List_1_PlantType_0;
+
 		/// <summary>
 		/// Captures the route being checked for the candidate predicate used by IsKnownRoute.
 		/// </summary>

@@ -7,6 +7,30 @@ namespace GameLevel.RogueShooting;
 
 public partial class ShootingGroupBuff : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_BaseWeights;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Weights;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BuffCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_NameToBuffs;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterGeneralBuff_Public_Static_Void_MultipleChoiceMenu_ShootingManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowGeneralBuffMenu_Private_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetAvailableWeights_Private_Static_Dictionary_2_String_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanReceiveTacticMax_Private_Static_Boolean_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetAdjustedWeight_Private_Static_Single_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CountAcquiredBuffs_Private_Static_Int32_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterGeneralBuffGroup_Private_Static_Void_MultipleChoiceMenu_AdvBuff_AdvBuff_AdvBuff_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static ShootingGroupBuff()
 	{
 		// Resolves the native class by assembly, namespace and name. Every field and method lookup
@@ -228,6 +252,24 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingGroupBuff+<>c__DisplayClass11_0")]
 	public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_buff1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_buff2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_buff3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_buffMax;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__0_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__1_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__2_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__3_Internal_Void_0;
+
 		/// <summary>
 		/// Nested compiler-generated closure types are resolved through the outer class pointer.
 		/// That is why the outer static constructor's lookup must have already run.
@@ -370,6 +412,12 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingGroupBuff+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_menu;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuff_b__0_Internal_Void_0;
+
 		static __c__DisplayClass5_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "<>c__DisplayClass5_0");

@@ -13,6 +13,70 @@ public partial class ShootingManager : MonoBehaviour
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingManager+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__86_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__87_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__88_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__89_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__91_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__110_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__112_10;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__112_11;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__112_12;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__112_13;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__112_14;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__112_17;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__115_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__117_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__117_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__AsBoss_b__86_1_Internal_Void_Zombie_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ProgressStart_b__87_1_Internal_Void_ValueTuple_2_GameObject_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ProgressEnd_b__88_1_Internal_Void_ValueTuple_2_GameObject_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__GetPlantBuffsCount_b__89_0_Internal_Int32_KeyValuePair_2_String_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CheatHard_b__91_0_Internal_Void_TextMeshProUGUI_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterCoreBuff_b__110_0_Internal_Boolean_KeyValuePair_2_String_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_10_Internal_Void_Plant_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_11_Internal_Void_Plant_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_12_Internal_Void_Plant_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_13_Internal_Void_Plant_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_14_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_17_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__RefisterMissionBuff_b__115_0_Internal_Boolean_AdvBuff_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Update_b__117_1_Internal_Boolean_Zombie_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Update_b__117_2_Internal_Single_Zombie_0;
+
 		[CallerCount(2029)]
 		[CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()

@@ -9,6 +9,105 @@ namespace GameLevel.RogueShooting
  {
     public partial class ShootingManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_godCoinRewards;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rewardData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rewardPlayerName;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rewardSavePath;
+
+        private static readonly IntPtr NativeFieldInfoPtr_godCoinSettlementReported;
+
+        private static readonly IntPtr NativeFieldInfoPtr_pendingGodCoinRewards;
+
+        private static readonly IntPtr NativeFieldInfoPtr_retryingGodCoinRewards;
+
+        private static readonly IntPtr NativeFieldInfoPtr__GodCoinRewardDescription_k__BackingField;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CheatHard_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_QuickShowBuff_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LosePlant_Public_Void_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Void_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterCoreBuff_Private_Void_MultipleChoiceMenu_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterGetPlantBuff_Private_Void_MultipleChoiceMenu_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterOtherBuff_Private_Void_MultipleChoiceMenu_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterExpertBuff_Private_Void_MultipleChoiceMenu_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ShowExpertBuffMenu_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RefisterMissionBuff_Private_Void_MultipleChoiceMenu_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_PrintBuffRecords_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_LiveConfig_Public_Static_get_BLiveConfig_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_CanSpawn_Private_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_LiveSpawn_Private_get_ZombieType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_RandomRow_Private_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSc_Public_Boolean_String_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnSc_Public_Boolean_String_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LuckySc_Private_Boolean_String_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_GodCoinRewardDescription_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_GodCoinRewardDescription_Private_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeGodCoinRewards_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateGodCoinStatistics_Private_Void_BoardStatistics_0;
+
+        static ShootingManager()
+        {
+            Il2CppClassPointerStore<ShootingManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "ShootingManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr);
+            NativeFieldInfoPtr_godCoinRewards = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "godCoinRewards");
+            NativeFieldInfoPtr_rewardData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "rewardData");
+            NativeFieldInfoPtr_rewardPlayerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "rewardPlayerName");
+            NativeFieldInfoPtr_rewardSavePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "rewardSavePath");
+            NativeFieldInfoPtr_godCoinSettlementReported = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "godCoinSettlementReported");
+            NativeFieldInfoPtr_pendingGodCoinRewards = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "pendingGodCoinRewards");
+            NativeFieldInfoPtr_retryingGodCoinRewards = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "retryingGodCoinRewards");
+            NativeFieldInfoPtr__GodCoinRewardDescription_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "<GodCoinRewardDescription>k__BackingField");
+            NativeMethodInfoPtr_CheatHard_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "CheatHard", "System.Void");
+            NativeMethodInfoPtr_QuickShowBuff_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "QuickShowBuff", "System.Void");
+            NativeMethodInfoPtr_LosePlant_Public_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "LosePlant", "System.Void", "Plant");
+            NativeMethodInfoPtr_ReinforcePlant_Public_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "ReinforcePlant", "System.Void", "Plant");
+            NativeMethodInfoPtr_RegisterCoreBuff_Private_Void_MultipleChoiceMenu_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "RegisterCoreBuff", "System.Void", "MultipleChoiceMenu");
+            NativeMethodInfoPtr_RegisterGetPlantBuff_Private_Void_MultipleChoiceMenu_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "RegisterGetPlantBuff", "System.Void", "MultipleChoiceMenu");
+            NativeMethodInfoPtr_RegisterOtherBuff_Private_Void_MultipleChoiceMenu_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "RegisterOtherBuff", "System.Void", "MultipleChoiceMenu");
+            NativeMethodInfoPtr_RegisterExpertBuff_Private_Void_MultipleChoiceMenu_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "RegisterExpertBuff", "System.Void", "MultipleChoiceMenu");
+            NativeMethodInfoPtr_ShowExpertBuffMenu_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "ShowExpertBuffMenu", "System.Void");
+            NativeMethodInfoPtr_RefisterMissionBuff_Private_Void_MultipleChoiceMenu_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "RefisterMissionBuff", "System.Void", "MultipleChoiceMenu");
+            NativeMethodInfoPtr_PrintBuffRecords_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "PrintBuffRecords", "System.Void");
+            NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_get_LiveConfig_Public_Static_get_BLiveConfig_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "get_LiveConfig", "LanlaRen.Runtime.BLiveConfig");
+            NativeMethodInfoPtr_get_CanSpawn_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "get_CanSpawn", "System.Boolean");
+            NativeMethodInfoPtr_get_LiveSpawn_Private_get_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "get_LiveSpawn", "ZombieType");
+            NativeMethodInfoPtr_get_RandomRow_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "get_RandomRow", "System.Int32");
+            NativeMethodInfoPtr_OnSc_Public_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "OnSc", "System.Boolean", "System.String", "System.String");
+            NativeMethodInfoPtr_SpawnSc_Public_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "SpawnSc", "System.Boolean", "System.String", "System.String");
+            NativeMethodInfoPtr_LuckySc_Private_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "LuckySc", "System.Boolean", "System.String", "System.String");
+            NativeMethodInfoPtr_get_GodCoinRewardDescription_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "get_GodCoinRewardDescription", "System.String");
+            NativeMethodInfoPtr_set_GodCoinRewardDescription_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "set_GodCoinRewardDescription", "System.Void", "System.String");
+            NativeMethodInfoPtr_InitializeGodCoinRewards_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "InitializeGodCoinRewards", "System.Void");
+            NativeMethodInfoPtr_UpdateGodCoinStatistics_Private_Void_BoardStatistics_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "UpdateGodCoinStatistics", "System.Void", "BoardStatistics");
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 284605, RefRangeEnd = 284606, XrefRangeStart = 284567, XrefRangeEnd = 284605, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void CheatHard()

@@ -14,6 +14,20 @@ namespace GameLevel.RogueShooting;
 
 public partial class SpeedBuff : GeneralBuff
 {
+	private static readonly IntPtr NativeFieldInfoPtr_BaseSpeed;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_FinalAmount_Private_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
 	static SpeedBuff()
 	{
 		// Resolved first since each field and method lookup below needs the class pointer.

@@ -10,6 +10,16 @@ namespace GameLevel.RogueShooting;
 
 public partial class Squash : global::GameLevel.RogueShooting.BaseConfig
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Squash()
 	{
 		// The class pointer must be resolved and initialised before any method token can be looked

@@ -9,6 +9,16 @@ namespace GameLevel.RogueShooting
 {
     public partial class UltimateMelon : BaseConfig
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public override unsafe string Role
         {
             get
@@ -107,6 +117,22 @@ namespace GameLevel.RogueShooting
 
         public partial class UniqueUpgrade : BaseBuff
         {
+            private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             public override unsafe string Title
             {
                 get
@@ -225,6 +251,24 @@ namespace GameLevel.RogueShooting
 
         public partial class SuperUpgrade : BaseBuff
         {
+            private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             public override unsafe global::PlantType ShowType
             {
                 get

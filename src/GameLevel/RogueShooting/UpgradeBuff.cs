@@ -12,6 +12,22 @@ namespace GameLevel.RogueShooting;
 
 public partial class UpgradeBuff : BaseBuff
 {
+  private static readonly IntPtr NativeFieldInfoPtr_sourceType;
+
+  private static readonly IntPtr NativeFieldInfoPtr_targetType;
+
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_PlantType_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+
   /// <summary>
   /// Reads and writes go straight to the native object's memory at the field offset looked up in
   /// the static constructor, so nothing is cached on the managed side and each access reflects the

@@ -10,6 +10,14 @@ namespace LanlaRen.Runtime
 {
     public sealed partial class HeartBeatError : Il2CppSystem.MulticastDelegate
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
         [CallerCount(0)]
         public unsafe void Invoke(string json) {
             // The result is discarded, so this only makes a wrapper with no native object throw

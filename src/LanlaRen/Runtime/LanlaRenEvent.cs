@@ -17,6 +17,14 @@ namespace LanlaRen.Runtime
 {
 	public sealed partial class ReceiveEnterEvent : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Enter_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Enter_AsyncCallback_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 		/// <summary>
 		/// Binds this wrapper to the native class and its four methods by metadata token. It must
 		/// run before any Invoke, BeginInvoke or EndInvoke, because each of them reads these cached
@@ -109,6 +117,14 @@ namespace LanlaRen.Runtime
 
 	public sealed partial class ReceiveLiveStartEvent : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_LiveStart_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LiveStart_AsyncCallback_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 		/// <summary>
 		/// Same binding as the enter event, using the next four tokens in sequence. It must run
 		/// before any call on this type.
@@ -188,6 +204,10 @@ namespace LanlaRen.Runtime
 
 	public sealed partial class ReceiveLiveEndEvent : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_LiveEnd_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LiveEnd_AsyncCallback_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 		/// <summary>
 		/// Binds this type to its native class and four method tokens. It must run before any call
 		/// on this type.

@@ -17,6 +17,14 @@ namespace LanlaRen.Runtime;
 
 public sealed partial class ReceiveDanmakuEvent : Il2CppSystem.MulticastDelegate
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Dm_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Dm_AsyncCallback_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	/// <summary>
 	/// Resolves the native class and its four methods once, before any member runs. Every call
 	/// below passes one of these method pointers to the runtime, so each token must match its

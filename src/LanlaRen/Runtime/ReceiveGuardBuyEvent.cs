@@ -17,6 +17,14 @@ namespace LanlaRen.Runtime;
 
 public sealed partial class ReceiveGuardBuyEvent : Il2CppSystem.MulticastDelegate
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Guard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Guard_AsyncCallback_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	static ReceiveGuardBuyEvent()
 	{
 		// Looks up the native class and its four methods once per process. Each token must

@@ -9,6 +9,14 @@ using Il2CppInterop.Common.Attributes;
 namespace LanlaRen.Runtime;
 public sealed partial class ReceiveLikeEvent : Il2CppSystem.MulticastDelegate
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Like_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Like_AsyncCallback_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
     /// <summary>
     /// Caches the native class and method handles by token; all marshalled calls below depend on
     /// them.

@@ -9,6 +9,14 @@ namespace LanlaRen.Runtime
 {
     public sealed partial class ReceiveRawNotice : Il2CppSystem.MulticastDelegate
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_JObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_JObject_AsyncCallback_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
         /// <summary>
         /// Static constructor resolves the native class and its four method handles once; every
         /// wrapper method below depends on these pointers being set before it runs.

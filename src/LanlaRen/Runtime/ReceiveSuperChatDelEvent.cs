@@ -9,6 +9,14 @@ using Il2CppInterop.Common.Attributes;
 namespace LanlaRen.Runtime;
 public sealed partial class ReceiveSuperChatDelEvent : Il2CppSystem.MulticastDelegate
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SuperChatDel_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SuperChatDel_AsyncCallback_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
     /// <summary>
     /// Handles are looked up by token at first use of the type; a token that no longer matches the
     /// assembly leaves a handle that later calls cannot use.

@@ -9,6 +9,14 @@ using Il2CppInterop.Common.Attributes;
 namespace LanlaRen.Runtime;
 public sealed partial class ReceiveSuperChatEvent : Il2CppSystem.MulticastDelegate
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SuperChat_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SuperChat_AsyncCallback_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
     /// <summary>
     /// Resolves the native class and its four method handles once, by metadata token; every call
     /// below goes through these handles, so they must match the loaded game assembly.

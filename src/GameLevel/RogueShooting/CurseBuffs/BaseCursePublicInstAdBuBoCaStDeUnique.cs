@@ -7,6 +7,20 @@ namespace GameLevel.RogueShooting.CurseBuffs;
 [ObfuscatedName("GameLevel.RogueShooting.CurseBuffs.Shooting_\u4E0D\u7834\u4E0D\u7ACB")]
 public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
 {
+    private static readonly IntPtr NativeFieldInfoPtr_startWave;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardWaveAdd_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseCursePublicInstAdBuBoCaStDeUnique()
     {
         // The lookup uses the native class name, not this wrapper's name, so the string must stay

@@ -3,6 +3,10 @@ namespace LanlaRen.Runtime.Data
     [global::System.Serializable]
     public sealed partial class SuperChatDel : global::Il2CppSystem.ValueType
     {
+        private static readonly nint NativeFieldInfoPtr_roomId;
+
+        private static readonly nint NativeFieldInfoPtr_messageIds;
+
         /// <summary>
         /// Wraps an existing native object without copying it.
         /// </summary>

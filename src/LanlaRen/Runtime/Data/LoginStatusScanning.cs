@@ -8,6 +8,12 @@ namespace LanlaRen.Runtime.Data
 {
     public sealed partial class LoginStatusScanning : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_status;
+
+        private static readonly IntPtr NativeFieldInfoPtr_data;
+
+        private static readonly IntPtr NativeFieldInfoPtr_message;
+
         /// <summary>
         /// Binds this wrapper to the native LoginStatusScanning class and runs once, before any
         /// member of this type is used.

@@ -8,6 +8,10 @@ namespace LanlaRen.Runtime.Data
 {
     public sealed partial class LoginUrl : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_data;
+
+        private static readonly IntPtr NativeFieldInfoPtr_status;
+
         /// <summary>
         /// Uses the same binding order as the other wrappers: the class pointer first, then the
         /// handles for data and status.
@@ -68,6 +72,10 @@ namespace LanlaRen.Runtime.Data
 
     public sealed partial class LoginUrlData : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_oauthKey;
+
+        private static readonly IntPtr NativeFieldInfoPtr_url;
+
         /// <summary>
         /// Binds to the native LoginUrlData type. LoginUrl.data also relies on this class pointer
         /// to box its embedded value.

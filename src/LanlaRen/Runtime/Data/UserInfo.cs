@@ -2,6 +2,10 @@ namespace LanlaRen.Runtime.Data {
 	[global::System.Serializable]
 	public sealed partial class UserInfo : global::Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr_uid;
+		private static readonly nint NativeFieldInfoPtr_openId;
+		private static readonly nint NativeFieldInfoPtr_userName;
+		private static readonly nint NativeFieldInfoPtr_userFace;
 		public unsafe long uid
 		{
 			get {

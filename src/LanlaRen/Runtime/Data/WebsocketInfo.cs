@@ -1,6 +1,9 @@
 namespace LanlaRen.Runtime.Data {
 	public sealed partial class WebsocketInfo : global::Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr_code;
+		private static readonly nint NativeFieldInfoPtr_message;
+		private static readonly nint NativeFieldInfoPtr_data;
 		public unsafe int code
 		{
 			get {

@@ -10,6 +10,24 @@ namespace LanlaRen.Runtime.Utilities
 	// Namespace: LanlaRen.Runtime.Utilities
 	public partial class LittleEndianBitConverter : EndianBitConverter
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__IsLittleEndian_k__BackingField;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int16_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int64_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_Il2CppStructArray_1_Byte_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_Il2CppStructArray_1_Byte_Int32_0;
+
 		public unsafe override bool IsLittleEndian
 		{
 			[CallerCount(0)]

@@ -12,6 +12,12 @@ namespace LanlaRen.Runtime.Utilities
 	// Namespace: LanlaRen.Runtime.Utilities
 	public abstract partial class Logger : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_LogError_Public_Static_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LogWarning_Public_Static_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Static_Void_String_Boolean_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303986, XrefRangeEnd = 303990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static void LogError(string logInfo)
