@@ -50,7 +50,7 @@ public partial class BigCoinShroom : Producer
         System.IntPtr exc_0 = default;
         // The method is looked up on the native object's own class, so a native subclass's
         // ProduceSun runs in place of this class's.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         // A native exception is returned in exc_0 instead of unwinding; this rethrows it as a
         // managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
@@ -62,7 +62,7 @@ public partial class BigCoinShroom : Producer
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
-        System.IntPtr ret_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        System.IntPtr ret_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
         // The native bool comes back boxed and is unboxed and read to give the skill's result.
         return *((System.Boolean*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret_0));
@@ -74,7 +74,7 @@ public partial class BigCoinShroom : Producer
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 
@@ -84,7 +84,7 @@ public partial class BigCoinShroom : Producer
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Called directly, without the virtual lookup, so exactly this class's constructor runs.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 
@@ -95,7 +95,7 @@ public partial class BigCoinShroom : Producer
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Called directly on the stored method, with no virtual lookup.
-        System.IntPtr ret_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        System.IntPtr ret_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
         // Converts the returned native string into a managed string.
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret_0);

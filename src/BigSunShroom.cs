@@ -54,7 +54,7 @@ public partial class BigSunShroom : Producer
         System.IntPtr exc_0 = default;
         // Invoked directly on the stored method, not through the virtual lookup the other methods
         // use, so an override in a native subclass is not reached from here.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChargeBySun_Public_Virtual_Final_New_Void_CoinSun_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChargeBySun_Public_Virtual_Final_New_Void_CoinSun_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         // Any native exception raised while charging surfaces here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
@@ -67,7 +67,7 @@ public partial class BigSunShroom : Producer
         System.IntPtr exc_0 = default;
         // Resolved on the object's runtime class, so a native subclass override of ProduceSun is
         // the one that runs.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 
@@ -78,7 +78,7 @@ public partial class BigSunShroom : Producer
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Dispatched virtually in the same way as ProduceSun.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 
@@ -88,7 +88,7 @@ public partial class BigSunShroom : Producer
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Runs the native parameterless constructor on the fresh object, with no virtual lookup.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 
@@ -99,7 +99,7 @@ public partial class BigSunShroom : Producer
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Direct call returning a native string, which is converted to a managed one below.
-        System.IntPtr ret_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        System.IntPtr ret_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret_0);
     }

@@ -25,7 +25,7 @@ public partial class Bullet_threeSpike : Bullet_pierce
 		IntPtr intPtr = IntPtr.Zero;
 		// The method is looked up on the live object, so a deeper native override runs instead of
 		// this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_threeSpike.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_threeSpike.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	[CallerCount(0)]
@@ -38,7 +38,7 @@ public partial class Bullet_threeSpike : Bullet_pierce
 		// pointer, not rejected.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_threeSpike.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_threeSpike.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	[CallerCount(0)]
@@ -47,7 +47,7 @@ public partial class Bullet_threeSpike : Bullet_pierce
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_threeSpike.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_threeSpike.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	/// <summary>
@@ -63,7 +63,7 @@ public partial class Bullet_threeSpike : Bullet_pierce
 		// The chained constructor has already allocated the native object, so the native
 		// constructor runs on a real instance.
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Bullet_threeSpike.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Bullet_threeSpike.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	static Bullet_threeSpike()

@@ -25,7 +25,7 @@ public partial class Bullet_ultimateCactus : Bullet_iceDoom
 		// returns is not kept.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateCactus.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateCactus.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A non-zero value left in intPtr is a native exception, and it is rethrown here as a
 		// managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,7 +40,7 @@ public partial class Bullet_ultimateCactus : Bullet_iceDoom
 		// the native side unchecked.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateCactus.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateCactus.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	[CallerCount(0)]
@@ -49,7 +49,7 @@ public partial class Bullet_ultimateCactus : Bullet_iceDoom
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateCactus.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateCactus.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	/// <summary>
@@ -64,7 +64,7 @@ public partial class Bullet_ultimateCactus : Bullet_iceDoom
 	{
 		// The native constructor runs only after the chained constructor has allocated the object.
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Bullet_ultimateCactus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Bullet_ultimateCactus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	/// <summary>
@@ -81,7 +81,7 @@ public partial class Bullet_ultimateCactus : Bullet_iceDoom
 		// null pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(z);
-		IL2CPP.il2cpp_runtime_invoke(Bullet_ultimateCactus.NativeMethodInfoPtr_SmallDoom_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Bullet_ultimateCactus.NativeMethodInfoPtr_SmallDoom_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	static Bullet_ultimateCactus()

@@ -29,7 +29,7 @@ public class Card : MonoBehaviour
     public unsafe void Start()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(Card.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(Card.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // Turns any native exception into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -39,7 +39,7 @@ public class Card : MonoBehaviour
     public unsafe Card() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Card>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(Card.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(Card.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -38,7 +38,7 @@ public partial class CoinShroom : SunShroom
         System.IntPtr exc_0 = default;
         // Looked up on the native object's class, so a native subclass's ProduceSun takes
         // precedence over this one.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         // Rethrows any native exception from sun production as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
@@ -50,7 +50,7 @@ public partial class CoinShroom : SunShroom
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Also dispatched virtually, so a native subclass override of ChangeUpdate runs.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeUpdate_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeUpdate_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 
@@ -60,7 +60,7 @@ public partial class CoinShroom : SunShroom
         System.IntPtr* stackptr_0 = null;
         System.IntPtr exc_0 = default;
         // Runs this class's native constructor directly, with no virtual lookup.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, out exc_0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
     }
 }

@@ -38,7 +38,7 @@ public class DoomBlover : Blover
         IntPtr ex = default(IntPtr);
         // The method is looked up on the object's runtime class, so a native override of AnimBlow
         // runs instead of this class's version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         // A native exception comes back only through ex. This rethrows it as a managed exception,
         // so it must come after the invoke.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -53,7 +53,7 @@ public class DoomBlover : Blover
         IntPtr ex = default(IntPtr);
         // DelayDie is invoked directly, with no virtual lookup, so the runtime class of the object
         // never changes which method runs.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayDie_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayDie_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -65,7 +65,7 @@ public class DoomBlover : Blover
         void** ptr = null;
         IntPtr ex = default(IntPtr);
         // Update uses the same virtual lookup as AnimBlow.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -76,7 +76,7 @@ public class DoomBlover : Blover
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = null;
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_KeepEffect_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_KeepEffect_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -87,7 +87,7 @@ public class DoomBlover : Blover
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = null;
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BlowEffect_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BlowEffect_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -102,7 +102,7 @@ public class DoomBlover : Blover
     {
         void** ptr = null;
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

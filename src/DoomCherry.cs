@@ -32,7 +32,7 @@ public class DoomCherry : Plant
         void** ptr = null;
         IntPtr ex = default(IntPtr);
         // Resolved on the runtime class, so a native override of Awake runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         // Rethrows any native exception from the call as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -44,7 +44,7 @@ public class DoomCherry : Plant
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = null;
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -55,7 +55,7 @@ public class DoomCherry : Plant
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = null;
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -66,7 +66,7 @@ public class DoomCherry : Plant
     {
         void** ptr = null;
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -81,7 +81,7 @@ public class DoomCherry : Plant
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(z);
         IntPtr ex = default(IntPtr);
         // A direct call with no virtual lookup, unlike Start and Awake.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__1_0_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__1_0_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -24,7 +24,7 @@ public partial class GarlicSplit : SplitPea
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicSplit.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicSplit.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		// Rethrows a native exception as a managed one. This method returns nothing, so this check
 		// is the only sign of failure.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -35,7 +35,7 @@ public partial class GarlicSplit : SplitPea
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicSplit.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicSplit.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native call returns a boxed enum. Its unboxed bytes are read as BulletType, so both
 		// sides must use the same underlying width.
@@ -48,7 +48,7 @@ public partial class GarlicSplit : SplitPea
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GarlicSplit>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GarlicSplit.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GarlicSplit.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

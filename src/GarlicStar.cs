@@ -23,7 +23,7 @@ public partial class GarlicStar : StarFruit
 		// a zero pointer rather than throwing here.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppObjectBaseToPtr(zombie);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicStar.NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicStar.NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native bool comes back boxed. It is read only after the exception check, because the
 		// result means nothing if native code threw.
@@ -36,7 +36,7 @@ public partial class GarlicStar : StarFruit
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GarlicStar>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GarlicStar.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GarlicStar.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

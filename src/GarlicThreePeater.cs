@@ -17,7 +17,7 @@ public partial class GarlicThreePeater : ThreePeater
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicThreePeater.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GarlicThreePeater.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -32,7 +32,7 @@ public partial class GarlicThreePeater : ThreePeater
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GarlicThreePeater>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GarlicThreePeater.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GarlicThreePeater.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		// A throwing native constructor surfaces here, after the native object has already been
 		// allocated.
 		Il2CppException.RaiseExceptionIfNecessary(val);

@@ -57,7 +57,7 @@ public partial class GatlingDoomScaredy : ScaredyDoom
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GatlingDoomScaredy.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GatlingDoomScaredy.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr val2 = intPtr;
 		// A zero pointer from native code becomes null. Otherwise the pool supplies a managed
@@ -71,7 +71,7 @@ public partial class GatlingDoomScaredy : ScaredyDoom
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GatlingDoomScaredy.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GatlingDoomScaredy.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -51,7 +51,7 @@ public class Jackbox_a : Zombie
 		IntPtr exc = IntPtr.Zero;
 		// Resolving through the object's vtable lets a native subclass override run in place of
 		// this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		// The runtime stores a thrown native exception in exc instead of unwinding. This call
 		// rethrows it as a managed exception, so it must run before anything uses a result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public class Jackbox_a : Zombie
 	public unsafe override void Start()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -73,7 +73,7 @@ public class Jackbox_a : Zombie
 		IntPtr exc = IntPtr.Zero;
 		// This method is private and non-virtual, so its handle is invoked directly without a
 		// vtable lookup.
-		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr_LandSound_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr_LandSound_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -87,7 +87,7 @@ public class Jackbox_a : Zombie
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(arm);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -97,7 +97,7 @@ public class Jackbox_a : Zombie
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, (void**)args, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, (void**)args, out exc);
 		// The exception must be checked before unboxing, because after a throw the returned
 		// pointer is not a boxed bool.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -111,7 +111,7 @@ public class Jackbox_a : Zombie
 	public unsafe override void FixedUpdate()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -121,7 +121,7 @@ public class Jackbox_a : Zombie
 	{
 		IntPtr exc = IntPtr.Zero;
 		// This is a direct call like LandSound, with no vtable lookup.
-		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr_PoloUpdate_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr_PoloUpdate_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,7 +130,7 @@ public class Jackbox_a : Zombie
 	public unsafe override void LoseHeadEvent()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,7 +140,7 @@ public class Jackbox_a : Zombie
 	{
 		IntPtr exc = IntPtr.Zero;
 		// This is a direct call like LandSound, with no vtable lookup.
-		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr_JumpFail_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr_JumpFail_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -151,7 +151,7 @@ public class Jackbox_a : Zombie
 		IntPtr exc = IntPtr.Zero;
 		// This member is declared new and virtual, so it hides any base member of the same name,
 		// yet dispatch still goes through the native vtable.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_LoseJumper_Public_Virtual_New_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_LoseJumper_Public_Virtual_New_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -160,7 +160,7 @@ public class Jackbox_a : Zombie
 	public unsafe override void OnAnimatorMove()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -169,7 +169,7 @@ public class Jackbox_a : Zombie
 	public unsafe override void PositionUpdate()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -178,7 +178,7 @@ public class Jackbox_a : Zombie
 	public override unsafe void FirstArmorBroken()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Jackbox_a.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -191,7 +191,7 @@ public class Jackbox_a : Zombie
 	public unsafe Jackbox_a() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Jackbox_a>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Jackbox_a.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

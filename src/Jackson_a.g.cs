@@ -44,7 +44,7 @@ public class Jackson_a : Zombie
 	public unsafe override void Awake()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -53,7 +53,7 @@ public class Jackson_a : Zombie
 	public unsafe override void Update()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -62,7 +62,7 @@ public class Jackson_a : Zombie
 	public unsafe virtual void CheckLose()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_CheckLose_Protected_Virtual_New_Void_0), base.Pointer, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_CheckLose_Protected_Virtual_New_Void_0), base.Pointer, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -71,7 +71,7 @@ public class Jackson_a : Zombie
 	public unsafe override void AttributeEvent()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -82,7 +82,7 @@ public class Jackson_a : Zombie
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arm);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -91,7 +91,7 @@ public class Jackson_a : Zombie
 	public unsafe virtual void AnimSummon()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_AnimSummon_Protected_Virtual_New_Void_0), base.Pointer, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_AnimSummon_Protected_Virtual_New_Void_0), base.Pointer, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -100,7 +100,7 @@ public class Jackson_a : Zombie
 	public unsafe Jackson_a() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Jackson_a>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

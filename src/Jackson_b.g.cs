@@ -37,7 +37,7 @@ public class Jackson_b : Jackson_a
     public unsafe override void Awake()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -46,7 +46,7 @@ public class Jackson_b : Jackson_a
     public unsafe override void Start()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -55,7 +55,7 @@ public class Jackson_b : Jackson_a
     public unsafe override void AttributeEvent()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -64,7 +64,7 @@ public class Jackson_b : Jackson_a
     public unsafe override void MoveXUpdate()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_MoveXUpdate_Protected_Virtual_Void_0), base.Pointer, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_MoveXUpdate_Protected_Virtual_Void_0), base.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -73,7 +73,7 @@ public class Jackson_b : Jackson_a
     public unsafe Jackson_b() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Jackson_b>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -51,7 +51,7 @@ public class MenuMaker : MonoBehaviour
 		public unsafe MenuMaker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuMaker>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MenuMaker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MenuMaker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception raised by the constructor is rethrown here as a managed one
 			// rather than being dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

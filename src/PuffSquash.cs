@@ -85,7 +85,7 @@ public partial class PuffSquash : Plant
 		IntPtr* argsPtr = (IntPtr*)(void*)null;
 		// The method is resolved on the object's runtime class, so a native override in a subclass
 		// runs instead of this class's body.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		// A native exception is captured in exceptionPtr and rethrown here as a managed exception,
 		// so callers see failures after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -98,7 +98,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = (IntPtr*)(void*)null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -111,7 +111,7 @@ public partial class PuffSquash : Plant
 		IntPtr* argsPtr = null;
 		// The method handle is called directly with no virtual lookup, so a subclass cannot change
 		// which body runs.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -122,7 +122,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextStatus_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextStatus_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -133,7 +133,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -144,7 +144,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// A native null comes back as null. Any other pointer is handed to the object pool, which
 		// maps it to a managed wrapper.
@@ -158,7 +158,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimCrash_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimCrash_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -170,7 +170,7 @@ public partial class PuffSquash : Plant
 		// native constructor now runs on that allocation.
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	

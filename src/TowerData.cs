@@ -43,7 +43,7 @@ public class TowerData : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// Static call, so it takes no instance pointer and no arguments. A native exception lands
 		// in exception and is rethrown as managed on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCamera_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCamera_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -51,7 +51,7 @@ public class TowerData : Il2CppSystem.Object
 	public unsafe TowerData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerData>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

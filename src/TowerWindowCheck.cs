@@ -36,7 +36,7 @@ public class TowerWindowCheck : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Start is private on the native side. Calling it here runs the game's own logic on this
 		// component.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -44,7 +44,7 @@ public class TowerWindowCheck : MonoBehaviour
 	public unsafe TowerWindowCheck() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerWindowCheck>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

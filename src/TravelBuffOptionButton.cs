@@ -141,7 +141,7 @@ public class TravelBuffOptionButton : UIButton
 		IntPtr exception = IntPtr.Zero;
 		// Awake is called through its own method pointer without virtual lookup, so only this
 		// class's native body runs.
-		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception is returned through the out pointer rather than thrown. This call
 		// rethrows it as a managed exception, so the caller sees a failure only after the native
 		// method has returned.
@@ -156,7 +156,7 @@ public class TravelBuffOptionButton : UIButton
 		IntPtr exception = IntPtr.Zero;
 		// The method is resolved through il2cpp_object_get_virtual_method on the actual object, so
 		// an override in a native subclass runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelBuffOptionButton.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelBuffOptionButton.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -166,7 +166,7 @@ public class TravelBuffOptionButton : UIButton
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelBuffOptionButton.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelBuffOptionButton.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -178,7 +178,7 @@ public class TravelBuffOptionButton : UIButton
 		IntPtr exception = IntPtr.Zero;
 		// The method pointer is bound to the overload with no parameters. The overloads taking a
 		// plant type or a zombie type are resolved separately in the static constructor.
-		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr_SetPlant_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr_SetPlant_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -188,7 +188,7 @@ public class TravelBuffOptionButton : UIButton
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr_OnAnimOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr_OnAnimOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -197,7 +197,7 @@ public class TravelBuffOptionButton : UIButton
 	public unsafe TravelBuffOptionButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TravelBuffOptionButton>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TravelBuffOptionButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

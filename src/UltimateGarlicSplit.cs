@@ -45,7 +45,7 @@ public partial class UltimateGarlicSplit : Shooter
 		void** args = null;
 		// The method is looked up on the object's actual native class, so an override in a native
 		// subclass runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native failure only sets the exception pointer, so this check is what turns it into a
 		// managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ public partial class UltimateGarlicSplit : Shooter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer means no bullet and gives null; otherwise the shared pool supplies the
 		// managed wrapper.
@@ -72,7 +72,7 @@ public partial class UltimateGarlicSplit : Shooter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(result);
 	}
@@ -83,7 +83,7 @@ public partial class UltimateGarlicSplit : Shooter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The enum comes back boxed, so its value is read through the unboxed data pointer.
 		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -96,7 +96,7 @@ public partial class UltimateGarlicSplit : Shooter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::UltimateGarlicSplit.NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(result);
 	}
@@ -108,7 +108,7 @@ public partial class UltimateGarlicSplit : Shooter
 	{
 		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(global::UltimateGarlicSplit.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(global::UltimateGarlicSplit.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -75,7 +75,7 @@ public class UltimateGatlingBlover : Shooter
         // call runs exactly this class's method.
         IntPtr target = isVirtual ? IL2CPP.il2cpp_object_get_virtual_method(self, method) : method;
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(target, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(target, self, null, out exception);
         // A native exception is rethrown here as a managed one, so a failing call never returns a
         // result.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -140,7 +140,7 @@ public class UltimateGatlingBlover : Shooter
         public unsafe LambdaCache() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -155,7 +155,7 @@ public class UltimateGatlingBlover : Shooter
             // A null plant is passed on as a zero pointer rather than rejected.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(p);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlantFilterMethod, self, (void**)arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlantFilterMethod, self, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, which must be unboxed before it can be read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -90,7 +90,7 @@ public partial class UltimatePaperZombie : Zombie
 		// The method is resolved through the object's own class, so an override in a native
 		// subclass runs instead of this class's body. Invoking the cached method pointer directly
 		// would skip that override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void Start()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -108,7 +108,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void AttributeEvent()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -121,7 +121,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe void AnimShoot()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,7 +130,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe Plant GetTargetPlant()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_GetTargetPlant_Private_Plant_0, base.Pointer, null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_GetTargetPlant_Private_Plant_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native side found no plant, and it is returned as null instead
 		// of being passed to the object pool.
@@ -150,7 +150,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe void AnimShoot2()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot2_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot2_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -159,7 +159,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void KillByCaltrop()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -168,7 +168,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void SecondArmorBroken()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -177,7 +177,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void SecondArmorFall()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -189,7 +189,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe void Revive()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_Revive_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_Revive_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -206,7 +206,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0, base.Pointer, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0, base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -215,7 +215,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void FirstArmorBroken()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -230,7 +230,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A native bool comes back boxed. The result is unboxed and read as a single bool.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -245,7 +245,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, base.Pointer, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -259,7 +259,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(arm);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -273,7 +273,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe UltimatePaperZombie() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimatePaperZombie>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -424,7 +424,7 @@ public partial class UltimatePaperZombie : Zombie
 		public unsafe __c__DisplayClass12_0() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimatePaperZombie.__c__DisplayClass12_0>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -439,7 +439,7 @@ public partial class UltimatePaperZombie : Zombie
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(z);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0, base.Pointer, ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0, base.Pointer, ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -539,7 +539,7 @@ public partial class UltimatePaperZombie : Zombie
 			// The native method runs on a value type, so it needs a pointer to the struct's data.
 			// The boxed object is unboxed first. Passing base.Pointer itself would hand it the
 			// box, not the fields.
-			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(base.Pointer), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(base.Pointer), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -553,7 +553,7 @@ public partial class UltimatePaperZombie : Zombie
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

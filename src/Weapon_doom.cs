@@ -101,7 +101,7 @@ public partial class Weapon_doom : PlayerWeapon
 				IntPtr intPtr2 = default(IntPtr);
 				// The generic and non-generic Current getters call separate native methods, each
 				// bound in the static constructor.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 				// The native call reports failure through the out pointer rather than by throwing.
 				// This line turns it into a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -117,7 +117,7 @@ public partial class Weapon_doom : PlayerWeapon
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
 			}
@@ -166,7 +166,7 @@ public partial class Weapon_doom : PlayerWeapon
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -176,7 +176,7 @@ public partial class Weapon_doom : PlayerWeapon
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The native invoke returns the bool boxed, so it is unboxed before reading. This read
 			// comes after the exception check, so a failed call throws instead of reading its
@@ -190,7 +190,7 @@ public partial class Weapon_doom : PlayerWeapon
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -226,7 +226,7 @@ public partial class Weapon_doom : PlayerWeapon
 		// Unlike the other calls, this one resolves the virtual method on the object's actual
 		// native class. A native override in a derived class therefore runs, not just this class's
 		// body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -238,7 +238,7 @@ public partial class Weapon_doom : PlayerWeapon
 		IntPtr intPtr2 = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -249,7 +249,7 @@ public partial class Weapon_doom : PlayerWeapon
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepShooting_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeepShooting_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The returned enumerator wraps the native one. Each step of it runs the native MoveNext
 		// shown above, not managed code.
@@ -262,7 +262,7 @@ public partial class Weapon_doom : PlayerWeapon
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Weapon_doom>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

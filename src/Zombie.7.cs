@@ -128,7 +128,7 @@ public partial class Zombie : Entity
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -145,7 +145,7 @@ public partial class Zombie : Entity
             // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read back
             // through il2cpp_object_unbox below. The exception slot is filled only when the native
             // method throws.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A native exception has already been raised above, so the return pointer is only
             // unboxed once the call has succeeded.
@@ -160,7 +160,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -172,7 +172,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(p);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -185,7 +185,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(a);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -197,7 +197,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(p);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -417,7 +417,7 @@ public partial class Zombie : Entity
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -104,7 +104,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 			// The item pointer may be zero when item is null; the native predicate receives it as
 			// passed and decides the result itself.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception raised on the native side is rethrown here before the return value is
 			// unboxed, so a failed call never reads a bogus boxed result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -141,7 +141,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -301,7 +301,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			IntPtr intPtr = default(IntPtr);
 			// Called on the unboxed struct address, not on the box itself, because the native
 			// method expects the value type's this pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -313,7 +313,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -354,7 +354,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(AdvBuff*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -372,7 +372,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -418,7 +418,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -434,7 +434,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -448,7 +448,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -464,7 +464,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -64,7 +64,7 @@ public class RhythmGameLevelData : ChallengeLevelData
             IntPtr exceptionPtr = IntPtr.Zero;
             // The override is resolved on the object's actual native class, so a native subclass's
             // version runs, not necessarily this class's. Passing null args means no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             // A native exception is reported through exceptionPtr and rethrown here as a managed
             // exception, before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -82,7 +82,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The native string is converted into a new managed string on each read.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -96,7 +96,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return *(global::SceneType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -109,7 +109,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Same boxed-return path as Level: each read makes a native call and copies the int
             // out.
@@ -127,7 +127,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         // used for board, so a null board is passed as a zero pointer instead of failing here.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -141,7 +141,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
         // Same one-argument call as OnBoardAwake. Whatever the native hook does with the board
         // happens inside this call.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -153,7 +153,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // A zero pointer becomes null. Otherwise Il2CppObjectPool supplies the managed wrapper
             // for the native list.
@@ -173,7 +173,7 @@ public class RhythmGameLevelData : ChallengeLevelData
         IntPtr exceptionPtr = IntPtr.Zero;
         // Constructors are not virtual, so the stored method is invoked directly, without a
         // virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -236,7 +236,7 @@ public class RhythmGameLevelData : ChallengeLevelData
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr))
         {
             IntPtr exceptionPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -246,7 +246,7 @@ public class RhythmGameLevelData : ChallengeLevelData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
             // Invoked directly on this object, with no virtual lookup and no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -44,7 +44,7 @@ public class SkinLevelData : LevelData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
             // Virtual lookup, so a native subclass's override of this getter is the one that runs.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Boxed int result. It is unboxed and copied, and each read makes a fresh native call.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -59,7 +59,7 @@ public class SkinLevelData : LevelData
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return *(global::LevelType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -77,7 +77,7 @@ public class SkinLevelData : LevelData
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_SkinLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_SkinLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Unboxed and copied out, so changing the returned value does not change the native
             // object.
@@ -95,7 +95,7 @@ public class SkinLevelData : LevelData
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkinLevelData>.NativeClassPtr))
     {
         IntPtr exceptionPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 

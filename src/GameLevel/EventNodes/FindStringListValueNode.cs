@@ -51,7 +51,7 @@ public partial class FindStringListValueNode : EventSuggestedNode
 		IntPtr* intPtr3 = null;
 		// Resolves the override on the object's actual native class before invoking, so a
 		// subclass's port list is returned rather than this class's.
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, out intPtr2);
 		// Turns a native exception reported through the out pointer into a managed throw; the
 		// result is never read when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -68,7 +68,7 @@ public partial class FindStringListValueNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* intPtr3 = null;
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr5 = intPtr4;
 		return (intPtr5 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(intPtr5) : null;
@@ -85,7 +85,7 @@ public partial class FindStringListValueNode : EventSuggestedNode
 	{
 		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* intPtr3 = null;
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

@@ -51,7 +51,7 @@ public partial class FindZombieTypeListValueNode : EventSuggestedNode
 		IntPtr* intPtr3 = null;
 		// Virtual dispatch happens on the native side through the object's real class; the null
 		// check before it throws early if the wrapper has no native object.
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, out intPtr2);
 		// Any native exception is rethrown here before the returned pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr5 = intPtr4;
@@ -66,7 +66,7 @@ public partial class FindZombieTypeListValueNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* intPtr3 = null;
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr5 = intPtr4;
 		return (intPtr5 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(intPtr5) : null;
@@ -83,7 +83,7 @@ public partial class FindZombieTypeListValueNode : EventSuggestedNode
 	{
 		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* intPtr3 = null;
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

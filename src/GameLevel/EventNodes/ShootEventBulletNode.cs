@@ -38,7 +38,7 @@ public partial class ShootEventBulletNode : EventSuggestedNode
 		IntPtr* args = null;
 		// Dispatches through the native vtable, so an override in a further derived native class
 		// runs rather than this class's own body.
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception comes back through the out pointer, not as a managed throw; this
 		// converts it so failures are never silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -65,7 +65,7 @@ public partial class ShootEventBulletNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppReferenceArray<PortDefinition> result;
 		if (returned == IntPtr.Zero)
@@ -86,7 +86,7 @@ public partial class ShootEventBulletNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -97,7 +97,7 @@ public partial class ShootEventBulletNode : EventSuggestedNode
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -31,7 +31,7 @@ public partial class SilencePlantNode : EventSuggestedNode
 		IntPtr* args = null;
 		// Virtual lookup on the native object means a native override, if any, is the method that
 		// runs.
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Turns a native exception reported through the out pointer into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppReferenceArray<PortDefinition> result;
@@ -54,7 +54,7 @@ public partial class SilencePlantNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppReferenceArray<PortDefinition> result;
 		if (returned == IntPtr.Zero)
@@ -76,7 +76,7 @@ public partial class SilencePlantNode : EventSuggestedNode
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
 		// Any native exception raised while silencing is rethrown on the next line, not lost.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -87,7 +87,7 @@ public partial class SilencePlantNode : EventSuggestedNode
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -52,7 +52,7 @@ public partial class DataRecord<T> : Il2CppSystem.Object
         var ex = default(IntPtr);
         // Runs the native parameterless constructor on the object allocated by the chained call. A
         // native exception comes back in ex and is rethrown as a managed one.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -62,7 +62,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, ref ex);
+                null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The result arrives boxed and is read in place as AdvBuff, so the native return type
             // must have the same layout.
@@ -82,7 +82,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, ref ex);
+                null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The boxed native boolean is read directly as a managed bool.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -101,7 +101,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, ref ex);
+                null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Produces a managed string from the returned native one; a null native result is
             // handled by the helper.
@@ -123,7 +123,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
         var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr,
-            ref ex);
+            out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -137,7 +137,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
         // Invoked directly rather than through the virtual table, so a subclass override of this
         // native method would not be picked.
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBoardWaveAdd_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -151,7 +151,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
         // existing object without running it.
         var ex = default(IntPtr);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
