@@ -3,6 +3,10 @@ using UnityEngine;
 
 public class Bullet_ultimatePuff : Bullet_ultimateMelon
 {
+	public Bullet_ultimatePuff(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void HitLand()
 	{
 		base.HitLand();

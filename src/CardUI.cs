@@ -6,6 +6,10 @@ using UnityEngine.UI;
 
 public partial class CardUI : MonoBehaviour
 {
+    public CardUI(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public int theSeedType;
 
     public int theSeedCost;

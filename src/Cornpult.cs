@@ -5,6 +5,10 @@ using SgLibrary;
 
 public class Cornpult : PeaShooterSingle
 {
+	public Cornpult(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Subclasses pick their two bullet types by overriding GetBulletType and GetBulletType2.
 	/// </summary>

@@ -4,6 +4,10 @@ using UnityEngine.UI;
 
 public class BlackFlagFootball : FlagFootball
 {
+    public BlackFlagFootball(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Start()
     {
         FirstArmor = new Diaoxiangqiu();
@@ -31,6 +35,10 @@ public class BlackFlagFootball : FlagFootball
 
 public class BlackFootballZombie : TallNutFootballZ
 {
+    public BlackFootballZombie(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void FirstArmorBroken()
     {
         SecondArmor = null;

@@ -2,6 +2,14 @@ using UnityEngine;
 
 public class JackboxZombie : Zombie
 {
+    public JackboxZombie()
+    {
+    }
+
+    public JackboxZombie(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public AudioSource audioSource;
 
     public bool audioSourcePlaying;

@@ -6,6 +6,10 @@ using UnityEngine;
 /// </summary>
 public class SmallPuff : Shooter
 {
+	public SmallPuff(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// 修改后的小喷菇禁止使用瞄准器
 	/// </summary>

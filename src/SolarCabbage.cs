@@ -6,6 +6,10 @@ using UnityEngine.Rendering;
 
 public class SolarCabbage : Thrower
 {
+	public SolarCabbage(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public SortingGroup back;
 	public GameObject solarBombPrefab;
 

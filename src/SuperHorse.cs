@@ -15,6 +15,10 @@ using Constant;
 
 public class SuperHorse : Zombie
 {
+	public SuperHorse(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void Awake()
 	{
 		base.Awake();

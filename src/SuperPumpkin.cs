@@ -7,6 +7,10 @@ using Il2CppInterop.Runtime.Injection;
 
 public class SuperPumpkin : BloverPumpkin
 {
+    public SuperPumpkin(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public LittleFly littleFly;
 
     public LittleFly littleFly2;
