@@ -2,6 +2,10 @@ using UnityEngine;
 
 public class Bullet_ultimateMelon : Bullet_superMelon
 {
+	public Bullet_ultimateMelon(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void HitLand()
 	{
 		base.HitLand();
