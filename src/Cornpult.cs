@@ -4,6 +4,10 @@ using Il2CppSystem.Collections.Generic;
 
 public class Cornpult : PeaShooterSingle
 {
+	public Cornpult(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Subclasses pick their two bullet types by overriding GetBulletType and GetBulletType2.
 	/// </summary>

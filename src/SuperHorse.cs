@@ -10,6 +10,10 @@ using UnityEngine.Scripting;
 
 public class SuperHorse : Zombie
 {
+	public SuperHorse(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void Awake()
 	{
 		base.Awake();

@@ -13,10 +13,32 @@ namespace AdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_天罚1")]
 public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvBuff>
 {
+	private static readonly IntPtr NativeFieldInfoPtr_clouds;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_Board_0;
+
 	[Serializable]
 	[ObfuscatedName("AdvBuffData.Shooting_天罚1+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0;
+
 		/// <summary>
 		/// The one shared instance of the nested helper class; reads and writes go straight to the
 		/// native static field, so a zero pointer there comes back as null and is never cached on
@@ -82,7 +104,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 			// The item pointer may be zero when item is null; the native predicate receives it as
 			// passed and decides the result itself.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception raised on the native side is rethrown here before the return value is
 			// unboxed, so a failed call never reads a bogus boxed result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -119,7 +141,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -127,6 +149,24 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 	[ObfuscatedName("AdvBuffData.Shooting_天罚1+<OnSelect>d__5")]
 	public sealed partial class _OnSelect_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+
+		private static readonly IntPtr NativeFieldInfoPtr__cloud_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__token_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get
@@ -261,7 +301,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			IntPtr intPtr = default(IntPtr);
 			// Called on the unboxed struct address, not on the box itself, because the native
 			// method expects the value type's this pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -273,7 +313,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -314,7 +354,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(AdvBuff*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -332,7 +372,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -378,7 +418,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -394,7 +434,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -408,7 +448,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -424,7 +464,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : BaseBuff<AdvB
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
