@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 /// Holds per-match state as plain public fields with no logic of its own, so every rule about these
 /// values lives in the code that reads and writes them.
 /// </summary>
-public class Board : MonoBehaviour
+public partial class Board : MonoBehaviour
 {
     // Bool Value
     public bool isEveStarted;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 
-public class Board : MonoBehaviour
+public partial class Board : MonoBehaviour
 {
     public float eveCountDown;
 

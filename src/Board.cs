@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>
 /// Unity components such as this must be added to a GameObject rather than created with new.
 /// </summary>
-public class Board : MonoBehaviour
+public partial class Board : MonoBehaviour
 {
 	public Il2CppReferenceArray<FireLine> fireLineArray
 	{

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class SeedLibrary : MonoBehaviour
+public partial class SeedLibrary : MonoBehaviour
 {
     /// <summary>
     /// Each UIButton key maps to the SavedCardGroup it selects; one group per button.

@@ -12,6 +12,18 @@ public class SavedCardGroup
 {
 	public string name;
 	public List<SavedCard> savedCards;
+	// SeedLibrary.3 pairs a group with its button and reads the group's trigger conditions.
+	public UIButton button;
+	public SavedCardGroup group;
+	public int[] TriggerConditions;
+
+	public SavedCardGroup() { }
+
+	public SavedCardGroup(UIButton button, SavedCardGroup group)
+	{
+		this.button = button;
+		this.group = group;
+	}
 }
 
 [Serializable]
@@ -21,7 +33,7 @@ public class SavedCard
 	public bool extra = false;
 }
 
-public class SeedLibrary : MonoBehaviour
+public partial class SeedLibrary : MonoBehaviour
 {
 	/// <summary>
 	/// Fills slots in order, stopping at the shorter of the slot count and the saved list. Empty

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class SeedLibrary : MonoBehaviour
+public partial class SeedLibrary : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_pageSize;
 	private static readonly IntPtr NativeFieldInfoPtr_Instance;
@@ -139,16 +139,6 @@ public class SeedLibrary : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public unsafe void CountUpdate()
-	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		if (exc != IntPtr.Zero)
-		{
-			throw new Il2CppException(exc);
-		}
-	}
-
-	[CallerCount(0)]
 	public unsafe void Start()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -156,21 +146,6 @@ public class SeedLibrary : MonoBehaviour
 		{
 			throw new Il2CppException(exc);
 		}
-	}
-
-	[CallerCount(1)]
-	public unsafe UniTask SetNormalCards()
-	{
-		// The native method returns a task handle that is not awaited here; card creation may
-		// still be running when this returns.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNormalCards_Public_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		if (exc != IntPtr.Zero)
-		{
-			throw new Il2CppException(exc);
-		}
-		// The returned UniTask wraps the native handle, so await it before reading cards or pages
-		// that it builds.
-		return new UniTask(intPtr);
 	}
 
 	[CallerCount(0)]

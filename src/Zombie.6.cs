@@ -2,7 +2,7 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
 
-public class Zombie : Entity
+public partial class Zombie : Entity
 {
 	/// <summary>
 	/// Dictionary keys are unique, so each fragile holds at most one float at a time.

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace GameLevel.EventNodes;
 
-public class EventNodeContextMenu : MonoBehaviour
+public partial class EventNodeContextMenu : MonoBehaviour
 {
     public TMP_Text emptyCategoryHint;
     public Canvas parentCanvas;

@@ -9,7 +9,7 @@ namespace GameLevel.EventNodes
     /// <summary>
     /// Interactive context menu for EventNodeEditor with hierarchical organization
     /// </summary>
-    public class EventNodeContextMenu : MonoBehaviour
+    public partial class EventNodeContextMenu : MonoBehaviour
     {
         /// <summary>
         /// Set when the menu is open; the other state fields describe the current opening only.

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace GameLevel.EventNodes;
 
-public sealed class EventNodeRuntime : global::Il2CppSystem.Object
+public sealed partial class EventNodeRuntime : global::Il2CppSystem.Object
 {
 
 	/// <summary>

@@ -8,7 +8,7 @@ using UnityEngine.UI;
 
 namespace GameLevel.EventNodes
 {
-	public class RuntimeEventNodeEditor : MonoBehaviour
+	public partial class RuntimeEventNodeEditor : MonoBehaviour
 	{
 		public ConnectionLine selectedLine { get; set; }
 		public bool isDraggingMultiple { get; set; } = false;

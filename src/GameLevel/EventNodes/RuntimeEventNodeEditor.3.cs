@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace GameLevel.EventNodes;
 
-public class RuntimeEventNodeEditor : MonoBehaviour
+public partial class RuntimeEventNodeEditor : MonoBehaviour
 {
 	/// <summary>
 	/// Describes one connection point on a node, identified by nodeId and portName.

@@ -9,7 +9,7 @@ namespace GameLevel.RogueShooting
 /// Menu for the rogue shooting almanac, holding only scene references assigned in the Unity
 /// inspector; any field left unassigned stays null, since nothing here sets one.
 /// </summary>
-public class AlmanacShootingMenu : BaseMenu
+public partial class AlmanacShootingMenu : BaseMenu
 {
 	public ScrollRect routeScroll;
 	public ScrollRect buffScroll;

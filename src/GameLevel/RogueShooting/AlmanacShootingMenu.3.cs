@@ -8,7 +8,7 @@ namespace GameLevel.RogueShooting {
     /// Menu state only; no behavior is defined here. The collections are keyed so that each
     /// category, entry id and plant type maps to at most one UI element.
     /// </summary>
-    public class AlmanacShootingMenu : BaseMenu {
+    public partial class AlmanacShootingMenu : BaseMenu {
         public TMP_InputField categorySearchInput { get; set; }
         public bool scenePreview { set; get; }
         public ShootingAlmanacDirectory catalog { get; set; }

@@ -7,7 +7,7 @@ namespace GameLevel.RogueShooting
     /// Holds plain state for one run with no behaviour of its own; other code reads and writes
     /// these values.
     /// </summary>
-    public class ShootingManager : MonoBehaviour
+    public partial class ShootingManager : MonoBehaviour
     {
         public int maxPlantCount { get; set; }
 

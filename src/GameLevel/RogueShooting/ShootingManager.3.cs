@@ -9,7 +9,7 @@ namespace GameLevel.RogueShooting
     /// Holds state only through auto-properties. Every value starts at its default (0, false or
     /// null) until something else sets it.
     /// </summary>
-    public class ShootingManager : MonoBehaviour
+    public partial class ShootingManager : MonoBehaviour
     {
         public int pityThreshold
         {
