@@ -26,6 +26,10 @@ public class Bullet : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_SlowDown_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_DisableCollider_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ClearSpecialBehaviour_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CannonEffect_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static Bullet()
@@ -53,6 +57,10 @@ public class Bullet : MonoBehaviour
 		Bullet.NativeMethodInfoPtr_SlowDown_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "SlowDown", "System.Void");
 		Bullet.NativeMethodInfoPtr_DisableCollider_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "DisableCollider", "System.Void");
 		Bullet.NativeMethodInfoPtr_ClearSpecialBehaviour_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "ClearSpecialBehaviour", "System.Void");
+		Bullet.NativeMethodInfoPtr_CannonEffect_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "CannonEffect", "System.Boolean");
+		Bullet.NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "OnDeath", "System.Void");
+		Bullet.NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "HitBlock", "System.Void");
+		Bullet.NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "RotateUpdate", "System.Void");
 		Bullet.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -265,6 +273,35 @@ public class Bullet : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ClearSpecialBehaviour_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public virtual unsafe bool CannonEffect()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_CannonEffect_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe void OnDeath()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public virtual unsafe void HitBlock()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public virtual unsafe void RotateUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 }

@@ -1,0 +1,26 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+public class Bullet_spruce : Bullet
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static Bullet_spruce()
+	{
+		Il2CppClassPointerStore<Bullet_spruce>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_spruce");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_spruce>.NativeClassPtr);
+		Bullet_spruce.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_spruce>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public Bullet_spruce(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public unsafe Bullet_spruce() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_spruce>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(Bullet_spruce.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+}
