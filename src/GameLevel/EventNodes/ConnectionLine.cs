@@ -1,0 +1,36 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace GameLevel.EventNodes
+{
+	public class ConnectionLine : MonoBehaviour
+	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static ConnectionLine()
+		{
+			Il2CppClassPointerStore<ConnectionLine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "ConnectionLine");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConnectionLine>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConnectionLine>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		[CallerCount(0)]
+		public unsafe ConnectionLine()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConnectionLine>.NativeClassPtr))
+		{
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public ConnectionLine(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}

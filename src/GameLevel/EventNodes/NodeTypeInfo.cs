@@ -1,0 +1,35 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace GameLevel.EventNodes
+{
+	public class NodeTypeInfo : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static NodeTypeInfo()
+		{
+			Il2CppClassPointerStore<NodeTypeInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "NodeTypeInfo");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NodeTypeInfo>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NodeTypeInfo>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		[CallerCount(0)]
+		public unsafe NodeTypeInfo()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NodeTypeInfo>.NativeClassPtr))
+		{
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public NodeTypeInfo(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}
