@@ -17,6 +17,16 @@ public class LevelEventsManager : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LevelEventsManager>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
+	public enum LevelEventDataType
+	{
+		Number
+	}
+
+	public enum LevelEventObjectDataType
+	{
+		None
+	}
+
 	[CallerCount(0)]
 	public unsafe LevelEventsManager()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelEventsManager>.NativeClassPtr))
