@@ -11,6 +11,8 @@ public class LevelData : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_levelID;
 
+	private static readonly IntPtr NativeFieldInfoPtr_zoomID;
+
 	private static readonly IntPtr NativeFieldInfoPtr_Instance;
 
 	private static readonly IntPtr NativeMethodInfoPtr_UnlockLevel_Public_Static_Void_Int32_0;
@@ -51,6 +53,18 @@ public class LevelData : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe int zoomID
+	{
+		get
+		{
+			return *((int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zoomID)).ToPointer());
+		}
+		set
+		{
+			*((int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zoomID)).ToPointer()) = value;
+		}
+	}
+
 	public unsafe static LevelData Instance
 	{
 		get
@@ -71,6 +85,7 @@ public class LevelData : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LevelData>.NativeClassPtr);
 		NativeFieldInfoPtr_currentMapLevelData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelData>.NativeClassPtr, "currentMapLevelData");
 		NativeFieldInfoPtr_levelID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelData>.NativeClassPtr, "levelID");
+		NativeFieldInfoPtr_zoomID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelData>.NativeClassPtr, "zoomID");
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelData>.NativeClassPtr, "Instance");
 		NativeMethodInfoPtr_UnlockLevel_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LevelData>.NativeClassPtr, false, "UnlockLevel", "System.Void", "System.Int32");
 		NativeMethodInfoPtr_HardResetLevel_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LevelData>.NativeClassPtr, false, "HardResetLevel", "System.Void", "System.Int32");
