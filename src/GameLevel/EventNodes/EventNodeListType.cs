@@ -18,6 +18,20 @@ namespace GameLevel.EventNodes
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeListType>.NativeClassPtr, false, ".ctor", "System.Void");
 		}
 
+		/// <summary>
+		/// The type of the list's elements.
+		/// </summary>
+		public Type ElementType { get; private set; }
+
+		/// <summary>
+		/// A list port type whose elements are of <paramref name="elementType"/>.
+		/// </summary>
+		public EventNodeListType(Type elementType)
+			: this()
+		{
+			ElementType = elementType;
+		}
+
 		[CallerCount(0)]
 		public unsafe EventNodeListType()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventNodeListType>.NativeClassPtr))
