@@ -17,7 +17,7 @@ text = open(CSPROJ, encoding="utf-8").read()
 copies = re.findall(r'<Compile Remove="([^"]+)" />', re.search(r'<ItemGroup Label="copies">(.*?)</ItemGroup>', text, re.S).group(1)) if 'Label="copies"' in text else []
 refs = []
 home = os.path.expanduser("~/.nuget/packages")
-for pkg, pat in (("newtonsoft.json", "lib/net6.0/Newtonsoft.Json.dll"), ("litjson", "lib/net8.0/LitJson.dll"), ("lib.harmony", "lib/net10.0/0Harmony.dll")):
+for pkg, pat in (("newtonsoft.json", "lib/net6.0/Newtonsoft.Json.dll"), ("litjson", "lib/net8.0/LitJSON.dll"), ("lib.harmony", "lib/net10.0/0Harmony.dll")):
     found = sorted(glob.glob(f"{home}/{pkg}/*/{pat}"))
     if found:
         refs += ["-r", found[-1]]

@@ -1,7 +1,7 @@
 using System;
 using BepInEx.Unity.IL2CPP;
 using HarmonyLib;
-using PvZOnline;
+using MelonLoader;
 using UnityEngine;
 
 [RegisterTypeInIl2Cpp]

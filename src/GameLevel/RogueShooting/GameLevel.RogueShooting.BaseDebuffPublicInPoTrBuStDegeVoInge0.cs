@@ -11,7 +11,6 @@ using UnityEngine;
 namespace GameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_榜样激励")]
-[StructLayout(LayoutKind.Sequential)]
 public partial class BaseDebuffPublicInPoTrBuStDegeVoInge0 : BaseDebuff
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;

@@ -11,7 +11,6 @@ using UnityEngine;
 namespace GameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火")]
-[StructLayout(LayoutKind.Sequential)]
 public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 {
 	private static readonly IntPtr NativeFieldInfoPtr_timer;
@@ -28,7 +27,6 @@ public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 
 	[Serializable]
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火+<>c")]
-	[StructLayout(LayoutKind.Sequential)]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;

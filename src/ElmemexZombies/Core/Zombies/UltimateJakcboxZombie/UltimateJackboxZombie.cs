@@ -1,3 +1,4 @@
+using System;
 using MelonLoader;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Delegate;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using MelonLoader;

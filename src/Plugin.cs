@@ -1,0 +1,49 @@
+// The mod's plug-in: the loader creates it and calls Load(), which registers the mod's classes
+// with the il2cpp runtime and applies the mod's Harmony patches.
+using System;
+using System.Linq;
+using System.Reflection;
+using BepInEx;
+using BepInEx.Unity.IL2CPP;
+using HarmonyLib;
+using Il2CppInterop.Runtime.Injection;
+using MelonLoader;
+
+[BepInPlugin("custom.zombies", "CustomZombies", "1.0.0")]
+public class Plugin : BasePlugin
+{
+	private static Plugin instance;
+
+	public override void Load()
+	{
+		instance = this;
+		Assembly assembly = typeof(Plugin).Assembly;
+		// Bases before the classes derived from them, as the injector needs.
+		foreach (Type type in assembly.GetTypes().Where(t => t.IsDefined(typeof(RegisterTypeInIl2Cpp), false)).OrderBy(Depth))
+		{
+			ClassInjector.RegisterTypeInIl2Cpp(type);
+			Log.LogInfo("Registered " + type.FullName);
+		}
+		Harmony harmony = new Harmony("custom.zombies");
+		harmony.PatchAll(assembly);
+		foreach (MethodBase method in harmony.GetPatchedMethods())
+		{
+			Log.LogInfo("Patched " + method.DeclaringType.FullName + "." + method.Name);
+		}
+	}
+
+	public static void LogMessage(string message)
+	{
+		instance.Log.LogMessage(message);
+	}
+
+	private static int Depth(Type type)
+	{
+		int depth = 0;
+		for (Type t = type.BaseType; t != null; t = t.BaseType)
+		{
+			depth++;
+		}
+		return depth;
+	}
+}
