@@ -24,10 +24,12 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             if (this is T t)
                 return t;
-            if (Il2CppObjectPool.Find(Pointer) is T known)
-                return known;
-            Type native = IL2CPP.ManagedType(IL2CPP.il2cpp_object_get_class(Pointer));
-            if (native != null && !typeof(T).IsAssignableFrom(native))
+            var known = Il2CppObjectPool.Find(Pointer);
+            if (known is T k)
+                return k;
+            // The object's class, or else the type of the wrapper it was made with.
+            Type actual = IL2CPP.ManagedType(IL2CPP.il2cpp_object_get_class(Pointer)) ?? known?.GetType();
+            if (actual != null && !typeof(T).IsAssignableFrom(actual))
                 return null;
             return (T)Il2CppObjectPool.Get(typeof(T), Pointer);
         }
