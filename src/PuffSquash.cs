@@ -10,6 +10,38 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PuffSquash : Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shadow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_status;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_back;
+
+	private static readonly IntPtr NativeFieldInfoPtr_speed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jumpTargetPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_col;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NextStatus_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimJump_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Private_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCrash_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, its fields and its methods once, before any member of this
 	/// wrapper can run.
@@ -53,7 +85,7 @@ public partial class PuffSquash : Plant
 		IntPtr* argsPtr = (IntPtr*)(void*)null;
 		// The method is resolved on the object's runtime class, so a native override in a subclass
 		// runs instead of this class's body.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		// A native exception is captured in exceptionPtr and rethrown here as a managed exception,
 		// so callers see failures after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -66,7 +98,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = (IntPtr*)(void*)null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -79,7 +111,7 @@ public partial class PuffSquash : Plant
 		IntPtr* argsPtr = null;
 		// The method handle is called directly with no virtual lookup, so a subclass cannot change
 		// which body runs.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -90,7 +122,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextStatus_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextStatus_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -101,7 +133,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -112,7 +144,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// A native null comes back as null. Any other pointer is handed to the object pool, which
 		// maps it to a managed wrapper.
@@ -126,7 +158,7 @@ public partial class PuffSquash : Plant
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimCrash_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimCrash_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -138,7 +170,7 @@ public partial class PuffSquash : Plant
 		// native constructor now runs on that allocation.
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 	
@@ -258,5 +290,9 @@ public partial class PuffSquash : Plant
 			// value writes a zero pointer.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisIntPtr, (IntPtr)((byte*)(void*)thisIntPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public enum Status
+	{
 	}
 }

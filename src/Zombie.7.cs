@@ -89,6 +89,34 @@ public partial class Zombie : Entity
     [ObfuscatedName("Zombie+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__138_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__142_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__180_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__193_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__194_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__211_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__211_0_Internal_Boolean_PlantType_0;
+
         /// <summary>
         /// The managed instance is constructed by having il2cpp_object_new allocate the native
         /// object first, after which the native constructor is run on it; if the native call
@@ -100,7 +128,7 @@ public partial class Zombie : Entity
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -117,7 +145,7 @@ public partial class Zombie : Entity
             // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read back
             // through il2cpp_object_unbox below. The exception slot is filled only when the native
             // method throws.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A native exception has already been raised above, so the return pointer is only
             // unboxed once the call has succeeded.
@@ -132,7 +160,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -144,7 +172,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(p);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -157,7 +185,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(a);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -169,7 +197,7 @@ public partial class Zombie : Entity
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = default(IntPtr);
             *(IntPtr*)(&intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(p);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -355,6 +383,30 @@ public partial class Zombie : Entity
     [ObfuscatedName("Zombie+<DeLayGarliced>d__235")]
     public sealed partial class _DeLayGarliced_d__235 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr_during;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_playSound;
+
+        private static readonly IntPtr NativeFieldInfoPtr_certainRow;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         /// <summary>
         /// Disposes the native iterator through its explicit IDisposable implementation. Any
         /// exception it throws is re-raised in managed code.
@@ -365,7 +417,7 @@ public partial class Zombie : Entity
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

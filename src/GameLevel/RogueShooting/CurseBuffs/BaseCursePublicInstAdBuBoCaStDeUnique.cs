@@ -7,6 +7,20 @@ namespace GameLevel.RogueShooting.CurseBuffs;
 [ObfuscatedName("GameLevel.RogueShooting.CurseBuffs.Shooting_\u4E0D\u7834\u4E0D\u7ACB")]
 public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
 {
+    private static readonly IntPtr NativeFieldInfoPtr_startWave;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardWaveAdd_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseCursePublicInstAdBuBoCaStDeUnique()
     {
         // The lookup uses the native class name, not this wrapper's name, so the string must stay
@@ -48,7 +62,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, ref ex);
+                null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The result arrives boxed and is read in place as AdvBuff, so the native return type
             // must have the same layout.
@@ -68,7 +82,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, ref ex);
+                null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The boxed native boolean is read directly as a managed bool.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -87,7 +101,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, ref ex);
+                null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Produces a managed string from the returned native one; a null native result is
             // handled by the helper.
@@ -109,7 +123,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
         var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr,
-            ref ex);
+            out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -123,7 +137,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
         // Invoked directly rather than through the virtual table, so a subclass override of this
         // native method would not be picked.
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBoardWaveAdd_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -137,7 +151,7 @@ public partial class BaseCursePublicInstAdBuBoCaStDeUnique : BaseCurse
         // existing object without running it.
         var ex = default(IntPtr);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
