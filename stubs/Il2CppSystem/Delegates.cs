@@ -12,6 +12,10 @@ namespace Il2CppSystem
         {
         }
 
+        protected Delegate()
+        {
+        }
+
         public System.Delegate ManagedDelegate
         {
             get => GetState() as System.Delegate;
@@ -67,6 +71,10 @@ namespace Il2CppSystem
         public MulticastDelegate(IntPtr pointer) : base(pointer)
         {
         }
+
+        protected MulticastDelegate()
+        {
+        }
     }
 
     public sealed class Action : MulticastDelegate
@@ -107,6 +115,7 @@ namespace Il2CppSystem
     public sealed class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
+        public Func(System.Func<T, TResult> function) { ManagedDelegate = function; }
         public TResult Invoke(T arg) => Call<TResult>(arg);
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
     }

@@ -107,12 +107,16 @@ namespace Il2CppSystem.Threading
     {
         public CancellationToken(IntPtr pointer) : base(pointer) { }
 
-        internal CancellationToken(CancellationTokenSource source)
+        public CancellationToken(System.Threading.CancellationToken token)
         {
-            SetState(source);
+            SetState(token);
         }
 
-        public bool IsCancellationRequested => GetState() is CancellationTokenSource source && source.IsCancellationRequested;
+        internal System.Threading.CancellationToken Token => GetState() is System.Threading.CancellationToken token ? token : default;
+
+        public bool IsCancellationRequested => Token.IsCancellationRequested;
+
+        public static implicit operator CancellationToken(System.Threading.CancellationToken token) => new CancellationToken(token);
     }
 
     public class CancellationTokenSource : Object
@@ -125,11 +129,18 @@ namespace Il2CppSystem.Threading
 
         public bool IsCancellationRequested => Source.IsCancellationRequested;
 
-        public CancellationToken Token => new CancellationToken(this);
+        public CancellationToken Token => new CancellationToken(Source.Token);
 
         public void Cancel() => Source.Cancel();
 
         public void Dispose() => Source.Dispose();
+
+        public static CancellationTokenSource CreateLinkedTokenSource(CancellationToken token1, CancellationToken token2)
+        {
+            var linked = new CancellationTokenSource();
+            linked.SetState(System.Threading.CancellationTokenSource.CreateLinkedTokenSource(token1?.Token ?? default, token2?.Token ?? default));
+            return linked;
+        }
     }
 }
 
