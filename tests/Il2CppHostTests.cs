@@ -1,8 +1,6 @@
 // Job 3: game classes joined to the il2cpp host (the stand-in in stubs/Il2CppInterop).
-using System.Linq;
-using GameLevel.RogueShooting;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using Xunit;
 
 public class Il2CppHostTests
@@ -10,28 +8,22 @@ public class Il2CppHostTests
     [Fact]
     public void ProxyFieldsReadBackAndNativeCallsAreRecorded()
     {
-        var buff = new ShootingAlmanacIndexedBuff();
-        buff.maxCount = 3;
-        buff.type = "Speed";
-        var arguments = new Il2CppStringArray(new[] { "1.5", "2" });
-        buff.arguments = arguments;
+        var shooter = new Shooter();
+        shooter.dreamTime = 2.5f;
+        shooter.thePlantHealth = 300;
+        var partner = new Shooter();
+        shooter.jalapuff = partner;
 
-        var plant = new ShootingAlmanacIndexedPlant();
-        plant.plant = "Peashooter";
-        var buffs = new Il2CppReferenceArray<ShootingAlmanacIndexedBuff>(new[] { buff });
-        plant.buffs = buffs;
+        // The same native object gives back the same wrapper, and the base class sees the field.
+        Plant plant = Il2CppObjectPool.Get<Plant>(shooter.Pointer);
+        Assert.Same(shooter, plant);
+        Assert.Equal(300, plant.thePlantHealth);
+        Assert.Equal(2.5f, shooter.dreamTime);
+        Assert.Same(partner, plant.jalapuff);
 
-        Assert.Equal(3, buff.maxCount);
-        Assert.Equal("Speed", buff.type);
-        Assert.Null(buff.descriptionOverride);
-        Assert.Same(arguments, buff.arguments);
-        Assert.Equal("Peashooter", plant.plant);
-        Assert.Same(buffs, plant.buffs);
-        Assert.Same(buff, plant.buffs[0]);
-
-        // Each constructor ran the native .ctor through the host, which recorded it on its object.
-        var calls = IL2CPP.RecordedCalls();
-        Assert.Contains(calls, c => c.Method == "_ctor_Public_Void_0" && c.Target == buff.Pointer);
-        Assert.Contains(calls, c => c.Method == "_ctor_Public_Void_0" && c.Target == plant.Pointer);
+        // A native method runs nothing here: its result is the default, and the call is recorded.
+        Assert.Null(shooter.PublicShoot1());
+        Assert.Contains(IL2CPP.RecordedCalls(), c => c.Method == "PublicShoot1_Public_Bullet_0" && c.Target == shooter.Pointer);
+        Assert.Contains(IL2CPP.RecordedCalls(), c => c.Method == "_ctor_Public_Void_0" && c.Target == partner.Pointer);
     }
 }
