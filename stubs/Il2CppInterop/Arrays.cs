@@ -17,7 +17,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         protected static IntPtr NewArray(Array elements)
         {
-            IntPtr pointer = IL2CPP.il2cpp_object_new(IntPtr.Zero);
+            IntPtr pointer = IL2CPP.NewObject(IntPtr.Zero, IL2CPP.HeaderSize);
             lock (Storage) Storage[pointer] = elements;
             return pointer;
         }

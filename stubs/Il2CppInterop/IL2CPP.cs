@@ -55,9 +55,37 @@ namespace Il2CppInterop.Runtime
 
         static IntPtr Alloc(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 
-        static IntPtr NewObject(IntPtr klass, int size)
+        // Whole objects come from large anonymous mappings, reserved a few thousand objects at a time
+        // and never freed (there is no collector), so the kernel commits only the pages written.
+        const long ArenaSize = 4L << 30;
+        static IntPtr arena;
+        static long arenaUsed = ArenaSize;
+
+        [DllImport("libc", SetLastError = true)]
+        static extern IntPtr mmap(IntPtr addr, nuint length, int prot, int flags, int fd, nint offset);
+
+        static IntPtr AllocObject()
         {
-            IntPtr obj = Alloc(size);
+            const int size = (ObjectSize + 4095) & ~4095;
+            lock (Sync)
+            {
+                if (arenaUsed + size > ArenaSize)
+                {
+                    // PROT_READ | PROT_WRITE; MAP_PRIVATE | MAP_ANONYMOUS | MAP_NORESERVE
+                    arena = mmap(IntPtr.Zero, (nuint)ArenaSize, 3, 0x02 | 0x20 | 0x4000, -1, 0);
+                    if (arena == (IntPtr)(-1))
+                        throw new OutOfMemoryException("il2cpp stand-in: mmap failed, errno " + Marshal.GetLastPInvokeError());
+                    arenaUsed = 0;
+                }
+                IntPtr obj = arena + (nint)arenaUsed;
+                arenaUsed += size;
+                return obj;
+            }
+        }
+
+        internal static IntPtr NewObject(IntPtr klass, int size)
+        {
+            IntPtr obj = size == ObjectSize ? AllocObject() : Alloc(size);
             *(IntPtr*)obj = klass;
             lock (Sync) Objects.Add(obj);
             return obj;
