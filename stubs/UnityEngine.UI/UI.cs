@@ -111,6 +111,13 @@ namespace UnityEngine.UI
 
         public class ButtonClickedEvent : UnityEvent
         {
+            public ButtonClickedEvent(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public ButtonClickedEvent() : base()
+            {
+            }
         }
     }
 
@@ -148,6 +155,13 @@ namespace UnityEngine.UI
 
         public class SliderEvent : UnityEvent<float>
         {
+            public SliderEvent(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public SliderEvent() : base()
+            {
+            }
         }
     }
 

@@ -1,11 +1,12 @@
 // The engine stand-in's own frame driver (the engine is not here): what Unity's player loop does
-// for the scripts, plainly. A test or the start calls RunFrames/Step; each frame runs Start once,
-// then FixedUpdate, Update, Invoke, coroutines and LateUpdate, and advances Time. Other stand-ins
-// (UniTask, tweens) hook their per-frame work onto the events below.
+// for the scripts, plainly. A test or the start calls RunFrames/Step; each frame advances Time, runs
+// Start once, then FixedUpdate, Update, Invoke, coroutines and LateUpdate, and runs UniTask's
+// player-loop timings (continuations, waits, tweens) at their places in the frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Cysharp.Threading.Tasks;
 
 namespace UnityEngine
 {
@@ -15,15 +16,6 @@ namespace UnityEngine
         static readonly List<Routine> routines = new List<Routine>();
         static readonly List<Invocation> invocations = new List<Invocation>();
         static readonly List<(Func<bool> ready, Action then)> watchers = new List<(Func<bool>, Action)>();
-
-        /// <summary>Runs after the FixedUpdate messages of each fixed step.</summary>
-        public static event Action FixedUpdating;
-
-        /// <summary>Runs after the Update messages of each frame, before coroutines.</summary>
-        public static event Action Updating;
-
-        /// <summary>Runs after the LateUpdate messages of each frame.</summary>
-        public static event Action LateUpdating;
 
         public static void RunFrames(int n, float dt = 0.02f)
         {
@@ -37,6 +29,8 @@ namespace UnityEngine
             Time.unscaledTime += dt;
             float scaled = dt * Time.timeScale;
             Time.time += scaled;
+            Time.deltaTime = scaled;
+            Run(PlayerLoopTiming.Initialization, PlayerLoopTiming.LastInitialization, PlayerLoopTiming.EarlyUpdate, PlayerLoopTiming.LastEarlyUpdate, PlayerLoopTiming.TimeUpdate, PlayerLoopTiming.LastTimeUpdate);
 
             foreach (MonoBehaviour b in Live())
                 if (!b.started)
@@ -50,19 +44,27 @@ namespace UnityEngine
                 Time.fixedTime += Time.fixedDeltaTime;
                 Time.deltaTime = Time.fixedDeltaTime;
                 foreach (MonoBehaviour b in Live()) if (b.started) b.CallMessage("FixedUpdate");
-                FixedUpdating?.Invoke();
+                Run(PlayerLoopTiming.FixedUpdate, PlayerLoopTiming.LastFixedUpdate);
             }
 
             Time.deltaTime = scaled;
+            Run(PlayerLoopTiming.PreUpdate, PlayerLoopTiming.LastPreUpdate);
             foreach (MonoBehaviour b in Live()) if (b.started) b.CallMessage("Update");
-            Updating?.Invoke();
+            Run(PlayerLoopTiming.Update);
             RunWatchers();
             RunInvocations();
             RunRoutines(false);
+            Run(PlayerLoopTiming.LastUpdate, PlayerLoopTiming.PreLateUpdate);
             foreach (MonoBehaviour b in Live()) if (b.started) b.CallMessage("LateUpdate");
-            LateUpdating?.Invoke();
+            Run(PlayerLoopTiming.LastPreLateUpdate, PlayerLoopTiming.PostLateUpdate);
             RunRoutines(true);
+            Run(PlayerLoopTiming.LastPostLateUpdate);
             Input.EndFrame();
+        }
+
+        static void Run(params PlayerLoopTiming[] timings)
+        {
+            foreach (PlayerLoopTiming t in timings) PlayerLoopHelper.Run(t, Time.deltaTime);
         }
 
         static IEnumerable<MonoBehaviour> Live() => behaviours.ToArray().Where(b => !b.destroyed && b.isActiveAndEnabled);

@@ -3,36 +3,26 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace UnityEngine
 {
-    internal static class EngineObjects
+    internal static partial class EngineObjects
     {
-        /// <summary>A native object for an engine object created in managed code.</summary>
-        internal static IntPtr NewPointer()
-        {
-            IntPtr p = Marshal.AllocHGlobal(64);
-            unsafe { new Span<byte>((void*)p, 64).Clear(); }
-            return p;
-        }
-
-        internal static void Register(Object obj)
-        {
-        }
-
-        /// <summary>Constructs an engine object as AddComponent does: through its () constructor, or,
-        /// for a class with only an (IntPtr) constructor, on a new native object.</summary>
+        /// <summary>Constructs an engine object as AddComponent does: a class injected with ClassInjector
+        /// (or one with only an (IntPtr) constructor) on a new native object of its class, any other
+        /// through its () constructor.</summary>
         internal static Object Create(Type type)
         {
             const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
             ConstructorInfo plain = type.GetConstructor(all, null, Type.EmptyTypes, null);
-            if (plain != null) return (Object)Invoke(plain, null);
             ConstructorInfo pointer = type.GetConstructor(all, null, new[] { typeof(IntPtr) }, null);
+            if (plain != null && (pointer == null || !ClassInjector.IsTypeRegisteredInIl2Cpp(type))) return (Object)Invoke(plain, null);
             if (pointer == null) throw new MissingMethodException(type.FullName, ".ctor");
-            var obj = (Object)Invoke(pointer, new object[] { NewPointer() });
-            Register(obj);
-            return obj;
+            IntPtr classPtr = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+            IntPtr obj = IL2CPP.il2cpp_object_new(classPtr);
+            return (Object)Invoke(pointer, new object[] { obj });
         }
 
         static object Invoke(ConstructorInfo ctor, object[] args)
@@ -53,6 +43,7 @@ namespace UnityEngine
         /// <summary>A shallow copy of the fields, with references into the copied tree mapped to their copies.</summary>
         internal static void CopyFields(Object from, Object to, Dictionary<Object, Object> map)
         {
+            CopyNativeFields(from, to, map);
             if (from is Behaviour fb && to is Behaviour tb) tb.SetEnabledQuietly(fb.enabled);
             for (Type t = from.GetType(); t != null && !engineBases.Contains(t); t = t.BaseType)
             {
@@ -64,6 +55,26 @@ namespace UnityEngine
                     if (map != null && value is Object o && map.TryGetValue(o, out Object mapped)) value = mapped;
                     f.SetValue(to, value);
                 }
+            }
+        }
+    }
+
+    internal static partial class EngineObjects
+    {
+        /// <summary>The proxy fields live in the object's native memory: copies its words, with pointers
+        /// into the copied tree mapped to their copies. Only the words in use are touched.</summary>
+        static unsafe void CopyNativeFields(Object from, Object to, Dictionary<Object, Object> map)
+        {
+            if (!IL2CPP.IsObject(from.Pointer) || !IL2CPP.IsObject(to.Pointer)) return;
+            long* src = (long*)(from.Pointer + IL2CPP.HeaderSize), dst = (long*)(to.Pointer + IL2CPP.HeaderSize);
+            int words = (IL2CPP.ObjectSize - IL2CPP.HeaderSize) / sizeof(long);
+            for (int i = 0; i < words; i++)
+            {
+                long word = src[i];
+                if (word == 0) continue;
+                if (map != null && IL2CPP.IsObject((IntPtr)word) && Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Find((IntPtr)word) is Object o && map.TryGetValue(o, out Object mapped))
+                    word = (long)mapped.Pointer;
+                dst[i] = word;
             }
         }
     }

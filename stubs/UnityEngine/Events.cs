@@ -1,39 +1,62 @@
-// Stand-in for UnityEngine.Events (the engine is not here): UnityEvent keeps its listeners and
-// Invoke calls them in order.
+// Stand-in for UnityEngine.Events (the engine is not here): UnityAction is an il2cpp delegate, as
+// proxies pass it by pointer; UnityEvent keeps its listeners and Invoke calls them in order.
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Events
 {
-    public delegate void UnityAction();
-
-    public delegate void UnityAction<T0>(T0 arg0);
-
-    public class UnityEvent
+    public sealed class UnityAction : Il2CppSystem.MulticastDelegate
     {
-        readonly List<UnityAction> listeners = new List<UnityAction>();
+        public UnityAction(IntPtr pointer) : base(pointer)
+        {
+        }
 
-        public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
+        public void Invoke() => Call();
+
+        public static implicit operator UnityAction(Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
+    }
+
+    public class UnityEvent : Il2CppSystem.Object
+    {
+        readonly List<Action> listeners = new List<Action>();
+
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEvent() : base()
+        {
+        }
+
+        public void AddListener(UnityAction call) => listeners.Add(call.Invoke);
+
+        /// <summary>A method group or lambda, as plain code passes it.</summary>
+        public void AddListener(Action call) => listeners.Add(call);
 
         public void Invoke()
         {
-            foreach (UnityAction a in listeners.ToArray()) a();
+            foreach (Action a in listeners.ToArray()) a();
         }
     }
 
-    public class UnityEvent<T0>
+    public class UnityEvent<T0> : Il2CppSystem.Object
     {
-        readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
+        readonly List<Action<T0>> listeners = new List<Action<T0>>();
 
-        public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEvent() : base()
+        {
+        }
+
+        public void AddListener(Action<T0> call) => listeners.Add(call);
 
         public void Invoke(T0 arg0)
         {
-            foreach (UnityAction<T0> a in listeners.ToArray()) a(arg0);
+            foreach (Action<T0> a in listeners.ToArray()) a(arg0);
         }
     }
 }

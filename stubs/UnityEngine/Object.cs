@@ -15,9 +15,8 @@ namespace UnityEngine
         {
         }
 
-        public Object() : base(EngineObjects.NewPointer())
+        public Object() : base()
         {
-            EngineObjects.Register(this);
         }
 
         public virtual string name
