@@ -20,6 +20,7 @@ namespace UnityEngine
         }
 
         public float speed { get; set; } = 1f;
+        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 
         public static int StringToHash(string name) => name.GetHashCode(StringComparison.Ordinal);
 
@@ -37,6 +38,20 @@ namespace UnityEngine
         public int GetInteger(string name) => values.TryGetValue(StringToHash(name), out object v) && v is int i ? i : 0;
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => state;
+    }
+
+    public sealed class AnimatorControllerParameter : Il2CppSystem.Object
+    {
+        public AnimatorControllerParameter(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class RuntimeAnimatorController : Object
+    {
+        public RuntimeAnimatorController(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
@@ -65,5 +80,20 @@ namespace UnityEngine
         public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
+
+        /// <summary>A module struct that proxies hold boxed, as Il2CppInterop wraps it.</summary>
+        public sealed class MainModule : Il2CppSystem.ValueType
+        {
+            public MainModule(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class EmissionModule : Il2CppSystem.ValueType
+        {
+            public EmissionModule(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace UnityEngine.Tilemaps
         }
 
         /// <summary>One changed cell, as the tilemapTileChanged callback reports it.</summary>
-        public sealed class SyncTile : Il2CppSystem.Object
+        public sealed class SyncTile : Il2CppSystem.ValueType
         {
             public SyncTile(IntPtr pointer) : base(pointer)
             {
