@@ -304,4 +304,9 @@ public class Bullet : MonoBehaviour
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
+
+	public enum BulletType
+	{
+		Bullet_ultimatePuff = 0
+	}
 }
