@@ -18,6 +18,8 @@ public partial class BaseDebuff : global::BaseBuff<TravelDebuff>
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0;
+
     public virtual unsafe ZombieType ZombieType
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -77,6 +79,7 @@ public partial class BaseDebuff : global::BaseBuff<TravelDebuff>
         BaseDebuff.NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100663601);
         BaseDebuff.NativeMethodInfoPtr_get_Point_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100663602);
         BaseDebuff.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BaseDebuff>.NativeClassPtr, 100663603);
+        NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, false, "ReinforceZombie", "System.Void", "Zombie");
     }
 
     /// <summary>
@@ -118,4 +121,13 @@ public partial class BaseDebuff : global::BaseBuff<TravelDebuff>
         }
     }
 
+    public virtual unsafe void ReinforceZombie(Zombie zombie)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

@@ -29,4 +29,8 @@ public class Cornpult : PeaShooterSingle
             return this.GetBulletType2();
         }
     }
+
+	public virtual void DieEventMustExecute(DieReason r)
+	{
+	}
 }

@@ -115,6 +115,50 @@ public partial class Plant : Entity
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Public_Virtual_New_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetSpriteRenderers_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SearchUniqueZombie_Public_Virtual_New_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shootable_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnStarUp_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSuperShoot_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCrash_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0;
+
 	public unsafe Plant() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Plant>.NativeClassPtr))
 	{
 		IntPtr exception;
@@ -183,6 +227,28 @@ public partial class Plant : Entity
 		NativeFieldInfoPtr_vision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "vision");
 		NativeFieldInfoPtr_startPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "startPos");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnFixedUpdate", "System.Void");
+		NativeMethodInfoPtr_AttributeEvent_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttributeEvent", "System.Void");
+		NativeMethodInfoPtr_OnAfterInitText_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnAfterInitText", "System.Void");
+		NativeMethodInfoPtr_SearchZombie_Public_Virtual_New_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SearchZombie", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_ReplaceSprite_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "ReplaceSprite", "System.Void");
+		NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnClicked", "System.Boolean", "Mouse");
+		NativeMethodInfoPtr_GetSpriteRenderers_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetSpriteRenderers", "System.Void");
+		NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SuperSkill", "System.Boolean");
+		NativeMethodInfoPtr_UpdateAttackCountDown_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpdateAttackCountDown", "System.Void");
+		NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnUpdate", "System.Void");
+		NativeMethodInfoPtr_SearchUniqueZombie_Public_Virtual_New_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SearchUniqueZombie", "System.Boolean", "Zombie");
+		NativeMethodInfoPtr_Shootable_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shootable", "System.Boolean");
+		NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_LimDamage", "System.Int32");
+		NativeMethodInfoPtr_OnStarUp_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnStarUp", "System.Boolean");
+		NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnEat", "System.Boolean", "Zombie");
+		NativeMethodInfoPtr_AnimSuperShoot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AnimSuperShoot", "System.Void");
+		NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "ProducerUpdate", "System.Void");
+		NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_PreviewType", "PlantType");
+		NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Charge", "System.Void");
+		NativeMethodInfoPtr_OnCrash_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnCrash", "System.Boolean");
+		NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByIceShroom", "System.Void");
+		NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByBigsnow", "System.Void");
 	}
 
 	/// <summary>
@@ -655,5 +721,203 @@ public partial class Plant : Entity
 			NativeFieldInfoPtr_icePlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "icePlant");
 			NativeFieldInfoPtr_firePlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "firePlant");
 		}
+	}
+
+	public virtual unsafe void OnFixedUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void AttributeEvent()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void OnAfterInitText()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe GameObject SearchZombie()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Public_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+	}
+
+	public virtual unsafe void ReplaceSprite()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReplaceSprite_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe bool OnClicked(Mouse mouse)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(mouse);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe void GetSpriteRenderers()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSpriteRenderers_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe bool SuperSkill()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe void UpdateAttackCountDown()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateAttackCountDown_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void OnUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe bool SearchUniqueZombie(Zombie zombie)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchUniqueZombie_Public_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe bool Shootable()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shootable_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe int LimDamage
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public virtual unsafe bool OnStarUp()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStarUp_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe bool OnEat(Zombie zombie)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe void AnimSuperShoot()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSuperShoot_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void ProducerUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe PlantType PreviewType
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public virtual unsafe void Charge()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe bool OnCrash()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCrash_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe void InfluenceByIceShroom()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void InfluenceByBigsnow()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

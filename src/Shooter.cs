@@ -37,6 +37,12 @@ public partial class Shooter : Attacker
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DetactiveEnermy_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0;
+
 	/// <summary>
 	/// Runs once, before first use of Shooter, and resolves every native handle that the members
 	/// below depend on.
@@ -66,6 +72,9 @@ public partial class Shooter : Attacker
 		Shooter.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100669825);
 		Shooter.NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_New_BulletMoveWay_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100669826);
 		Shooter.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100669827);
+		Shooter.NativeMethodInfoPtr_PlantShootUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "PlantShootUpdate", "System.Void");
+		Shooter.NativeMethodInfoPtr_DetactiveEnermy_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "DetactiveEnermy", "System.Boolean");
+		Shooter.NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "SetTargetByMouse", "System.Void", "Mouse");
 	}
 
 	[CallerCount(13)]
@@ -312,5 +321,32 @@ public partial class Shooter : Attacker
 		{
 			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Shooter.NativeFieldInfoPtr_fastShoot)) = value;
 		}
+	}
+
+	public virtual unsafe void PlantShootUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantShootUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe bool DetactiveEnermy()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DetactiveEnermy_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual unsafe void SetTargetByMouse(Mouse mouse)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(mouse);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

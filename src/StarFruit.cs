@@ -106,4 +106,15 @@ public partial class StarFruit : global::Shooter
     public StarFruit(System.IntPtr pointer) : base(pointer)
     {
     }
+
+    public virtual unsafe void SetBullet(UnityEngine.Transform bullettra, BulletMoveWay bulletmoveway)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(bullettra);
+        args[1] = (System.IntPtr)(&bulletmoveway);
+        System.IntPtr exception;
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetBullet_Protected_Virtual_New_Void_Transform_BulletMoveWay_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

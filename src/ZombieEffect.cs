@@ -35,6 +35,8 @@ public partial class ZombieEffect : BaseEffect
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0;
+
 	public virtual unsafe bool SoftControl
 	{
 		[CallerCount(0)]
@@ -143,6 +145,7 @@ public partial class ZombieEffect : BaseEffect
 		NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombieEffect>.NativeClassPtr, 100663492);
 		NativeMethodInfoPtr_InheritFields_Protected_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombieEffect>.NativeClassPtr, 100663493);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombieEffect>.NativeClassPtr, 100663494);
+		NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZombieEffect>.NativeClassPtr, false, "OnFixedUpdate", "System.Void");
 	}
 
 	public unsafe Zombie zombie
@@ -220,5 +223,13 @@ public partial class ZombieEffect : BaseEffect
 			Il2CppSystem.Reflection.MethodInfo methodInfo = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_InheritFields_Protected_Void_T_0, Il2CppClassPointerStore<ZombieEffect>.NativeClassPtr));
 			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(methodInfo.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments))));
 		}
+	}
+
+	public virtual unsafe void OnFixedUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
