@@ -18,7 +18,7 @@ public class BigSpikeRock : global::SpikeRock
 
     public SpikeState[] spikes;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         // Slots are created once, so UpdateSpikes and OnDisable can iterate them without null
@@ -30,7 +30,7 @@ public class BigSpikeRock : global::SpikeRock
         }
     }
 
-    protected override Collider2D[] Cols
+    public override Collider2D[] Cols
     {
         get
         {
@@ -42,7 +42,7 @@ public class BigSpikeRock : global::SpikeRock
     /// <summary>
     /// Decreases the attack countdown also in charging state
     /// </summary>
-    protected override void UpdateAttackCountDown()
+    public override void UpdateAttackCountDown()
     {
         // While asleep the countdown ticks here without the base method; in Charge the base method
         // is used instead.
@@ -61,12 +61,12 @@ public class BigSpikeRock : global::SpikeRock
         }
     }
 
-    protected override void ReadyToAttack()
+    public override void ReadyToAttack()
     {
         this.aiState = AIState.Excited;
     }
         
-    protected override void AnimAttack()
+    public override void AnimAttack()
     {
         this.StopAttack();
         this.StartAttack();
@@ -141,7 +141,7 @@ public class BigSpikeRock : global::SpikeRock
         spike.sortingGroup.sortingOrder = 1000;
     }
 
-    protected override void OnUpdate()
+    public override void OnUpdate()
     {
         base.OnUpdate();
         this.UpdateSpikes(Time.deltaTime);

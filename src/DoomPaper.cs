@@ -8,7 +8,7 @@ public class DoomPaper : ElitePaperZombie
     
     
     [Overwrite]
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         // The branches in AttributeEvent and SecondArmorBroken test this same value.
@@ -25,7 +25,7 @@ public class DoomPaper : ElitePaperZombie
     
    
     [Overwrite]
-    protected override void AttributeEvent()
+    public override void AttributeEvent()
     {
         if (head)
         {
@@ -88,7 +88,7 @@ public class DoomPaper : ElitePaperZombie
         this.ResetAnimation();
     }
     
-    protected override void SecondArmorBroken()
+    public override void SecondArmorBroken()
     {
         if (head_angry)
         {

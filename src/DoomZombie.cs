@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 public class DoomZombie : Zombie
 {
     [Overwrite]
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         // Set after base.Awake so this id is the one kept.
@@ -14,7 +14,7 @@ public class DoomZombie : Zombie
     }
     
     [Overwrite]
-    protected override void AttributeEvent()
+    public override void AttributeEvent()
     {
         // Plain zombie animation for every id.
         this.spine.skeletonDataAsset = ResistanceHelper.GetAnimData().animations[GameData.AnimZombieName].skeletonDataAsset;

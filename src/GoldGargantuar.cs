@@ -19,17 +19,17 @@ public class GoldGargantuar : Gargantuar
 
     public Coroutine bigger;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }
 
-    protected override void SetWeapon()
+    public override void SetWeapon()
     {
         base.SetWeapon();
 	}
 
-    protected override void FirstArmorBroken()
+    public override void FirstArmorBroken()
     {	
         base.FirstArmorBroken();
     }
@@ -106,7 +106,7 @@ public class GoldGargantuar : Gargantuar
     }
 
 
-    protected override void AnimCrash()
+    public override void AnimCrash()
     {
         bunglerance.state = 2;
         bunglerance.speed = 0.011f;

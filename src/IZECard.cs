@@ -108,7 +108,7 @@ public partial class IZECard : global::CardUI
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43222, XrefRangeEnd = 43225, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
 		// The result is discarded; the call only makes sure this wrapper does not hold a null
 		// native pointer before invoking.
@@ -136,7 +136,7 @@ public partial class IZECard : global::CardUI
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43267, XrefRangeEnd = 43295, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override unsafe void Start()
+    protected override unsafe void Start()
     {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -146,7 +146,7 @@ public partial class IZECard : global::CardUI
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43295, XrefRangeEnd = 43333, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override unsafe void Update()
+    protected override unsafe void Update()
     {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

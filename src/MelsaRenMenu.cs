@@ -28,7 +28,7 @@ public class MelsaRenMenu : BaseMenu {
 		!GameStatus.Editor.IsEditing &&
 		MelsaRenLocalRecognizer.CanUse(out _);
 
-	protected override void Awake() {
+	public override void Awake() {
 		Instance = this;
 		base.Awake();
 		colorButtons = colorButtons ?? Array.Empty<Button>();

@@ -38,7 +38,7 @@ public class PetKirov : MiniPet
 		}
 	}
 
-	protected override void SetTarget()
+	public override void SetTarget()
 	{
 	}
 

@@ -28,7 +28,7 @@ public class SpecialCard : CardUI
 		SpecialCard.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialCard>.NativeClassPtr, 100665714);
 	}
 
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
@@ -38,7 +38,7 @@ public class SpecialCard : CardUI
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public override unsafe void Start()
+	protected override unsafe void Start()
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
@@ -46,7 +46,7 @@ public class SpecialCard : CardUI
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public override unsafe void CDUpdate()
+	protected override unsafe void CDUpdate()
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;

@@ -10,12 +10,12 @@ using UnityEngine;
 
 public class ZombieBoss : Zombie
 {
-	protected override void Start()
+	public override void Start()
 	{
 		base.Start();
 	}
 
-	protected override void Awake()
+	public override void Awake()
 	{
 		base.Awake();
 		this.eye = Bin.Utility.Tool.Find<SpriteRenderer>(base.gameObject, "legion_shot_mouse");
@@ -33,7 +33,7 @@ public class ZombieBoss : Zombie
 		this.bossStatus = ZombieBoss.BossStatus.Summon;
 	}
 
-	protected override void Update()
+	public override void Update()
 	{
 		base.Update();
 		this.BossUpdate();

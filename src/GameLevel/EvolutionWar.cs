@@ -20,7 +20,7 @@ namespace GameLevel
         /// </summary>
         public Dictionary<Stage, WarConfig> configs;
 
-        protected override ChallengeLevel Level => ChallengeLevel.Second;
+        public override ChallengeLevel Level => ChallengeLevel.Second;
 
         public override string Name => "进化战争";
 

@@ -4,7 +4,7 @@ namespace GameLevel.IZ
 {
     public class Day7 : IZLevelData
     {
-        protected override IZlevel Level => IZlevel.ZA;
+        public override IZlevel Level => IZlevel.ZA;
         public override int RedLine => 7;
         public override int StartSun => 50;
         public override string Name => Name = "Day7";
