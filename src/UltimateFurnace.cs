@@ -62,7 +62,7 @@ public partial class UltimateFurnace : SuperFurnace
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93470, XrefRangeEnd = 93476, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public void EssenceUpdate()
+	public unsafe void EssenceUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -109,7 +109,7 @@ public partial class UltimateFurnace : SuperFurnace
 	/// </summary>
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 93558, RefRangeEnd = 93564, XrefRangeStart = 93530, XrefRangeEnd = 93558, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public void DropEssence()
+	public unsafe void DropEssence()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -129,7 +129,7 @@ public partial class UltimateFurnace : SuperFurnace
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93578, XrefRangeEnd = 93579, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public UltimateFurnace()
+	public unsafe UltimateFurnace()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateFurnace>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);

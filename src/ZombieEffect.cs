@@ -215,6 +215,8 @@ public partial class ZombieEffect : BaseEffect
 
 	private sealed partial class MethodInfoStoreGeneric_InheritFields_Protected_Void_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_InheritFields_Protected_Void_T_0()
 		{
 			// The static constructor runs once per T, so each closed generic method is resolved

@@ -42,7 +42,7 @@ namespace AdvBuffData
 			}
 		}
 
-		public override string Description
+		public unsafe override string Description
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234046, XrefRangeEnd = 234048, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -195,6 +195,8 @@ public partial class AppendObjectListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // Builds the concrete native method for one type argument T; T must have a registered

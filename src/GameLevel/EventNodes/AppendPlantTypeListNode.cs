@@ -193,6 +193,8 @@ public partial class AppendPlantTypeListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // Turns the open generic GetPortValue into a closed method for T through native

@@ -234,6 +234,8 @@ public partial class ChangeEventMapNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Each closed type T gets its own native method handle, built once by closing the

@@ -130,6 +130,8 @@ public partial class CompareToolTypeNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Closes the generic native method over T, so T must already have a native class

@@ -193,6 +193,8 @@ public partial class CreateEventObjectNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Runs once per type argument T, so each closed GetPortValue method is resolved a single
 		/// time and cached in Pointer.

@@ -203,6 +203,8 @@ public partial class DeleteGridItemsNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds a closed generic method for each T used with GetPortValue: T's native class

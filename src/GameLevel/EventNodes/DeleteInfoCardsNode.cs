@@ -211,6 +211,8 @@ public partial class DeleteInfoCardsNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // Builds a native method closed over T by reflection, once per T, since the open

@@ -97,6 +97,8 @@ public partial class EventSuggestedNode : EventNodeBase
 
     private sealed partial class MethodInfoStoreGeneric_Input_Protected_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         /// <summary>
         /// Builds the native method instance for one type argument T. This runs once per T and the
         /// result is kept in Pointer. T must already have a native class pointer.
@@ -112,6 +114,8 @@ public partial class EventSuggestedNode : EventNodeBase
 
     private sealed partial class MethodInfoStoreGeneric_Result_Protected_T_Object_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         static MethodInfoStoreGeneric_Result_Protected_T_Object_T_0()
         {
             IntPtr methodObject = IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Result_Protected_T_Object_T_0, Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr);

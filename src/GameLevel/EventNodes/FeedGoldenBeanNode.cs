@@ -152,6 +152,8 @@ public partial class FeedGoldenBeanNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // The generic definition is bound to a concrete T once per type argument, and the

@@ -135,6 +135,8 @@ public partial class FindStringListValueNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the native method for one concrete T on first use of this store and caches

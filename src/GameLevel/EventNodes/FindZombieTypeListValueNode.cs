@@ -131,6 +131,8 @@ public partial class FindZombieTypeListValueNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Specializes the generic native method for T and keeps the resulting pointer; T needs

@@ -117,6 +117,8 @@ public partial class FloatToBoolNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Each closed T gets its own native method pointer, made once by closing the open
 		/// GetPortValue method over T's native type. T needs a registered native class pointer or

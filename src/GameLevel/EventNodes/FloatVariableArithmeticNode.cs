@@ -187,6 +187,8 @@ public partial class FloatVariableArithmeticNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Runs once for each T, so the closed generic method is built only once for each type
 		/// argument.

@@ -166,6 +166,8 @@ public partial class ForEachAllZombiesNode : global::GameLevel.EventNodes.EventS
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static nint Pointer;
+
         /// <summary>
         /// Runs once per T. It wraps the open GetPortValue method as a reflection MethodInfo,
         /// closes it over T's native type and keeps the resulting native method pointer. T must

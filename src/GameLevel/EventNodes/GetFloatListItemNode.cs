@@ -171,6 +171,8 @@ namespace GameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
+
 			/// <summary>
 			/// Each closed T gets its own native generic method, built once per T on first use; T
 			/// must have a registered native class or the pointer is zero.

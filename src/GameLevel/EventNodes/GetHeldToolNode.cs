@@ -165,6 +165,8 @@ namespace GameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
+
 			/// <summary>
 			/// Builds the native generic method for this T once, on first use of that closed type.
 			/// </summary>

@@ -111,6 +111,8 @@ public partial class GetIntListItemNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Builds one closed generic method per type argument T, made through native reflection and
 		/// cached for that T.

@@ -106,6 +106,8 @@ public partial class GetListLengthNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Each type argument T gets its own closed generic method pointer, made via native
 		/// reflection and cached per T.

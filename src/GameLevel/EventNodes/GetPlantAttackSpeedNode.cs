@@ -123,6 +123,8 @@ public partial class GetPlantAttackSpeedNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Builds the closed generic GetPortValue for one T and runs once per T. T must have a
 		/// native class pointer registered, or the type lookup has nothing to resolve.

@@ -122,6 +122,8 @@ public partial class GetPlantAttributeCountdownNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		/// <summary>
 		/// Runs once per closed T. It turns the open GetPortValue definition into the native method
 		/// for that T by building the generic method through reflection. Il2CppClassPointerStore

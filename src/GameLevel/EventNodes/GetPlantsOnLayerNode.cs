@@ -141,6 +141,8 @@ public partial class GetPlantsOnLayerNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Closes GetPortValue over T through reflection, cached once per T by this nested

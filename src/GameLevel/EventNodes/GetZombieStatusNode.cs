@@ -176,6 +176,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// Builds a closed generic method handle for GetPortValue once for each T. T must have
             /// a registered native class pointer, or the lookup fails.

@@ -122,6 +122,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// Specializes GetPortValue for T through native reflection and caches it for each T. T
             /// needs a native class pointer for this to work.

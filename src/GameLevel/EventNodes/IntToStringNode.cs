@@ -165,6 +165,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static System.IntPtr Pointer;
+
             /// <summary>
             /// Each closed generic T gets its own store, so the generic method is instantiated once
             /// per type argument and reused afterwards.

@@ -185,6 +185,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0<T>
         {
+            internal static nint Pointer;
+
             static MethodInfoStoreGeneric_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0()
             {
                 // Takes the open generic method as a reflection object so it can be closed over T.

@@ -216,6 +216,8 @@ namespace GameLevel.EventNodes
 
 			private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 			{
+				internal static IntPtr Pointer;
+
 				/// <summary>
 				/// Each closed T gets its own native method handle, built once per type by
 				/// instantiating the generic GetPortValue through reflection with T's runtime type.

@@ -221,6 +221,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// Runs once per type argument T, building the closed generic native method and caching
             /// its pointer for calls with that T.

@@ -177,6 +177,8 @@ public partial class OnZombieHealthBelowNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the concrete GetPortValue instantiation for T once per T, through native

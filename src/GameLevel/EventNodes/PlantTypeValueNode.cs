@@ -258,6 +258,8 @@ public partial class PlantTypeValueNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
+
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the native method specialised for T once per T, the first time that T is

@@ -150,6 +150,8 @@ public partial class ReplaceZombieTypeListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         /// <summary>
         /// Builds a native method pointer for GetPortValue closed over T, once for each T, through
         /// reflection on the open generic method.

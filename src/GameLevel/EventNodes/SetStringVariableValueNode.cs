@@ -118,6 +118,8 @@ public partial class SetStringVariableValueNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
+
         /// <summary>
         /// One closed method pointer is built per type argument T, on first use of that T, and then
         /// reused from this nested class's static field.

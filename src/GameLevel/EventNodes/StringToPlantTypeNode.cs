@@ -187,6 +187,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// Builds the native instantiation of GetPortValue for one T and caches its pointer, so
             /// the reflection work happens once per type argument.

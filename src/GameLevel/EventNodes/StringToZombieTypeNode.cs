@@ -180,6 +180,8 @@ namespace GameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// Creates and caches the native GetPortValue instantiation for each T, once per type
             /// argument.

@@ -90,6 +90,10 @@ public partial class ShootingManager : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _AsBoss_b__86_1(Zombie a)
