@@ -176,4 +176,8 @@ public partial class MachineNutZombie : Zombie
 			*(MachineNutZombie.MachineType*)destination = value;
 		}
 	}
+
+	public enum MachineType
+	{
+	}
 }

@@ -1,14 +1,13 @@
 using GameLevel.EventNodes;
 using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
-using SimpleFileBrowser;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
 
 namespace GameLevel.EventNodes
 {
-	public class RuntimeEventNodeEditor : MonoBehaviour
+	public partial class RuntimeEventNodeEditor : MonoBehaviour
 	{
 		public ConnectionLine selectedLine { get; set; }
 		public bool isDraggingMultiple { get; set; } = false;
