@@ -7,7 +7,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
 	/// <summary>
 	/// Describes one connection point on a node, identified by nodeId and portName.
 	/// </summary>
-	public class PortData
+	public class PortData : Il2CppSystem.Object
 	{
 		public string nodeId;
 
