@@ -12,6 +12,7 @@ public class Bullet : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_HitCheckPoint;
 	private static readonly IntPtr NativeFieldInfoPtr_Destroyed;
 	private static readonly IntPtr NativeFieldInfoPtr_isSplash;
+	private static readonly IntPtr NativeFieldInfoPtr_ob;
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_Zombie_0;
@@ -43,6 +44,7 @@ public class Bullet : MonoBehaviour
 		Bullet.NativeFieldInfoPtr_HitCheckPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "HitCheckPoint");
 		Bullet.NativeFieldInfoPtr_Destroyed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "Destroyed");
 		Bullet.NativeFieldInfoPtr_isSplash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "isSplash");
+		Bullet.NativeFieldInfoPtr_ob = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "ob");
 		Bullet.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "Awake", "System.Void");
 		Bullet.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "FixedUpdate", "System.Void");
 		Bullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "GetNearestZombie", "Zombie");
@@ -164,6 +166,20 @@ public class Bullet : MonoBehaviour
 		set
 		{
 			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_isSplash)) = value;
+		}
+	}
+
+	public unsafe GameObject ob
+	{
+		get
+		{
+			IntPtr objectPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_ob));
+			return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(objectPtr);
+		}
+		set
+		{
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_ob), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -303,5 +319,10 @@ public class Bullet : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public enum BulletType
+	{
+		Bullet_ultimatePuff
 	}
 }

@@ -7,7 +7,6 @@ public class ThreePeater : Shooter
 {
 	private static readonly IntPtr NativeFieldInfoPtr_bulletPrefab;
 	private static readonly IntPtr NativeFieldInfoPtr_PPpowerup;
-	private static readonly IntPtr NativeMethodInfoPtr_ShootBullet_Public_Bullet_0;
 	private static readonly IntPtr NativeMethodInfoPtr_BulletSetting_Protected_Void_Bullet_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -17,7 +16,6 @@ public class ThreePeater : Shooter
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ThreePeater>.NativeClassPtr);
 		ThreePeater.NativeFieldInfoPtr_bulletPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThreePeater>.NativeClassPtr, "bulletPrefab");
 		ThreePeater.NativeFieldInfoPtr_PPpowerup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThreePeater>.NativeClassPtr, "PPpowerup");
-		ThreePeater.NativeMethodInfoPtr_ShootBullet_Public_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThreePeater>.NativeClassPtr, false, "ShootBullet", "Bullet");
 		ThreePeater.NativeMethodInfoPtr_BulletSetting_Protected_Void_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThreePeater>.NativeClassPtr, false, "BulletSetting", "System.Void", "Bullet");
 		ThreePeater.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThreePeater>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
@@ -59,14 +57,6 @@ public class ThreePeater : Shooter
 		}
 	}
 
-	public unsafe Bullet ShootBullet()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ThreePeater.NativeMethodInfoPtr_ShootBullet_Public_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
-		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);
-	}
-
 	public unsafe void BulletSetting(Bullet bullet)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -74,5 +64,15 @@ public class ThreePeater : Shooter
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(bullet);
 		IL2CPP.il2cpp_runtime_invoke(ThreePeater.NativeMethodInfoPtr_BulletSetting_Protected_Void_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	// Plain code (DoomThreePeater) places its extra shots by the bullet this returns, so the bullet
+	// is made here from bulletPrefab at the plant and set up through the native BulletSetting.
+	public Bullet ShootBullet()
+	{
+		GameObject bulletObject = UnityEngine.Object.Instantiate(bulletPrefab, transform.position, Quaternion.identity);
+		Bullet bullet = bulletObject.GetComponent<Bullet>();
+		BulletSetting(bullet);
+		return bullet;
 	}
 }
