@@ -13,6 +13,8 @@ public class Bullet : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_Destroyed;
 	private static readonly IntPtr NativeFieldInfoPtr_isSplash;
 	private static readonly IntPtr NativeFieldInfoPtr_ob;
+	private static readonly IntPtr NativeFieldInfoPtr_PlantFire;
+	private static readonly IntPtr NativeFieldInfoPtr_Damage;
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_Zombie_0;
@@ -31,6 +33,8 @@ public class Bullet : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetDamage_Public_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static Bullet()
@@ -45,6 +49,8 @@ public class Bullet : MonoBehaviour
 		Bullet.NativeFieldInfoPtr_Destroyed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "Destroyed");
 		Bullet.NativeFieldInfoPtr_isSplash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "isSplash");
 		Bullet.NativeFieldInfoPtr_ob = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "ob");
+		Bullet.NativeFieldInfoPtr_PlantFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "PlantFire");
+		Bullet.NativeFieldInfoPtr_Damage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "Damage");
 		Bullet.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "Awake", "System.Void");
 		Bullet.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "FixedUpdate", "System.Void");
 		Bullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "GetNearestZombie", "Zombie");
@@ -63,6 +69,8 @@ public class Bullet : MonoBehaviour
 		Bullet.NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "OnDeath", "System.Void");
 		Bullet.NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "HitBlock", "System.Void");
 		Bullet.NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "RotateUpdate", "System.Void");
+		Bullet.NativeMethodInfoPtr_SetDamage_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "SetDamage", "System.Void", "System.Single");
+		Bullet.NativeMethodInfoPtr_Destroy_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "Destroy", "System.Void");
 		Bullet.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -180,6 +188,33 @@ public class Bullet : MonoBehaviour
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_ob), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Plant PlantFire
+	{
+		get
+		{
+			IntPtr objectPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_PlantFire));
+			return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(objectPtr);
+		}
+		set
+		{
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_PlantFire), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float Damage
+	{
+		get
+		{
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_Damage);
+			return *(float*)fieldPtr;
+		}
+		set
+		{
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_Damage)) = value;
 		}
 	}
 
@@ -318,6 +353,22 @@ public class Bullet : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public unsafe void SetDamage(float damage)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&damage);
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_SetDamage_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public unsafe void Destroy()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
