@@ -7,7 +7,6 @@ public class PeaShooterSingle : Thrower
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_bulletType_Public_Virtual_New_get_BulletType_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_bulletType2_Public_Virtual_New_get_BulletType_0;
-	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_New_BulletType_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static PeaShooterSingle()
@@ -16,7 +15,6 @@ public class PeaShooterSingle : Thrower
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeaShooterSingle>.NativeClassPtr);
 		PeaShooterSingle.NativeMethodInfoPtr_get_bulletType_Public_Virtual_New_get_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterSingle>.NativeClassPtr, false, "get_bulletType", "BulletType");
 		PeaShooterSingle.NativeMethodInfoPtr_get_bulletType2_Public_Virtual_New_get_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterSingle>.NativeClassPtr, false, "get_bulletType2", "BulletType");
-		PeaShooterSingle.NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_New_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterSingle>.NativeClassPtr, false, "GetBulletType2", "BulletType");
 		PeaShooterSingle.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterSingle>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -50,13 +48,5 @@ public class PeaShooterSingle : Thrower
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(BulletType*)IL2CPP.il2cpp_object_unbox(result);
 		}
-	}
-
-	public virtual unsafe BulletType GetBulletType2()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PeaShooterSingle.NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_New_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
-		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return *(BulletType*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }
