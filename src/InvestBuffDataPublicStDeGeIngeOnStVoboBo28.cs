@@ -73,7 +73,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Invest
 		// hook decides what happens.
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
 #pragma warning disable CS0618
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 		if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
 #pragma warning restore CS0618
 	}
@@ -86,7 +86,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Invest
 		IntPtr* __args = stackalloc IntPtr[1];
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
 #pragma warning disable CS0618
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 		if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
 #pragma warning restore CS0618
 	}
@@ -154,7 +154,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Invest
 #pragma warning disable CS0618
 			// Called directly through its method pointer with no virtual lookup, since the filter
 			// is not overridable.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 			if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
 #pragma warning restore CS0618
 			// The bool result is boxed natively and is unboxed here; it decides whether a plant
@@ -176,7 +176,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Invest
 				// A zero field comes back as null rather than as a wrapper around a zero pointer.
 				return ((value2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InvestBuffDataPublicStDeGeIngeOnStVoboBo28.__c>(value2));
 			}
-			set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+			set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
 		}
 
 		public static unsafe global::Il2CppSystem.Func<global::Plant, bool> __9__3_0
@@ -190,7 +190,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Invest
 				return ((value2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Plant, bool>>(value2));
 			}
 			// Assigning null stores a zero pointer in the native field.
-			set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+			set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
 		}
 	}
 }
