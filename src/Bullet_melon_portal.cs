@@ -58,7 +58,7 @@ public partial class Bullet_melon_portal : Bullet_melon
 		// Only the first slot is filled. A null zombie goes across as a zero pointer rather than
 		// throwing here.
 		void** ptr = stackalloc void*[8];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_melon_portal.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -131,7 +131,7 @@ public partial class Bullet_melon_portal : Bullet_melon
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr;
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(z);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(z);
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet_melon_portal.__c.NativeMethodInfoPtr__Attack_b__2_0_Internal_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);

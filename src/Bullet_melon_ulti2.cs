@@ -36,7 +36,7 @@ public partial class Bullet_melon_ulti2 : Bullet_melon_ulti
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr;
 		void** ptr = stackalloc void*[8];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_melon_ulti2.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -40,7 +40,7 @@ public class SpikeRock : Caltrop
 		// zombie's object pointer, which is null when zombie is null, and the native method
 		// decides what that means.
 		void** ptr = stackalloc void*[IntPtr.Size];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpikeRock.NativeMethodInfoPtr_OnAttack_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -52,7 +52,7 @@ public class SpikeRock : Caltrop
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[IntPtr.Size];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpikeRock.NativeMethodInfoPtr_Blood_Private_UniTask_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The invoke result is the boxed UniTask from the native method, wrapped so callers can
@@ -154,7 +154,7 @@ public class SpikeRock : Caltrop
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[IntPtr.Size];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Unboxed for the same reason as MoveNext; the state machine argument goes in the
 			// single pointer slot.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpikeRock._Blood_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
