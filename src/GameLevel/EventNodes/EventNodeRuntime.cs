@@ -92,6 +92,10 @@ public sealed partial class EventNodeRuntime : global::Il2CppSystem.Object
 
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_ClearObjects_Private_Void_0;
 
+	public EventNodeRuntime(global::System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	static unsafe EventNodeRuntime()
 	{
 		// Resolves the managed class by assembly, namespace and name, and stores the pointer that

@@ -344,4 +344,24 @@ public sealed partial class EventNodeRuntime : global::Il2CppSystem.Object
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    private sealed class MethodInfoStoreGeneric_BindCallback_Public_Action_1_T_Action_1_T_EventNodeBase_0<T>
+    {
+        internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_BindCallback_Public_Action_1_T_Action_1_T_EventNodeBase_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BindCallback_Public_Action_1_T_Action_1_T_EventNodeBase_0, global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameLevel.EventNodes.EventNodeRuntime>.NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+    }
+
+    private sealed class MethodInfoStoreGeneric_GetEntity_Public_T_String_0<T>
+    {
+        internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_GetEntity_Public_T_String_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetEntity_Public_T_String_0, global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameLevel.EventNodes.EventNodeRuntime>.NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+    }
 }
