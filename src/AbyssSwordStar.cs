@@ -184,13 +184,13 @@ public partial class AbyssSwordStar : global::SwordStarfruit
     {
         get
         {
-            IntPtr field;
+            IntPtr @field;
             // The static field holds an object reference, so the value copied out is the raw
             // native pointer. It is zero when no instance has been assigned.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*) &field);
-            IntPtr pointer = field;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*) &@field);
+            IntPtr pointer = @field;
             AbyssSwordStar il2CppObject;
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 il2CppObject = (AbyssSwordStar) null;
             else
                 il2CppObject = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::AbyssSwordStar>(pointer);

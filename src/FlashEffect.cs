@@ -101,13 +101,13 @@ public class FlashEffect : Il2CppSystem.Object
         {
             // The field offset is looked up on every access and added to the object's base
             // address; the value is read in place, not cached.
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flashTimer);
-            return *(float*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flashTimer);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flashTimer);
-            *(float*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flashTimer);
+            *(float*)@field = value;
         }
     }
 
@@ -115,8 +115,8 @@ public class FlashEffect : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers);
+            IntPtr value = *(IntPtr*)@field;
             // A zero pointer means the native field is unset, so null is returned instead of a
             // wrapper.
             if (value == IntPtr.Zero)
@@ -129,10 +129,10 @@ public class FlashEffect : Il2CppSystem.Object
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers);
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers);
             // Writes go through the GC write barrier so the collector sees the new reference; a
             // plain store could let the list be freed while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -77,13 +77,13 @@ public class InputButton : UIButton {
         get {
             // The field is read in place at its native offset, so reads see the game's current
             // binding.
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode);
-            return *(KeyCode*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode);
+            return *(KeyCode*)@field;
         }
         // The write goes straight into native memory, so the game picks up the new key.
         set {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode);
-            *(KeyCode*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode);
+            *(KeyCode*)@field = value;
         }
     }
 }

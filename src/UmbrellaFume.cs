@@ -114,15 +114,15 @@ public partial class UmbrellaFume : CornUmbrella
 		{
 			// The field address is the object pointer plus the offset the runtime reports for
 			// "locked". The offset is read on every access.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume.NativeFieldInfoPtr_locked);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume.NativeFieldInfoPtr_locked);
 			// The field is read as one raw byte; no conversion or validation is applied.
-			return *(bool*)field.ToPointer();
+			return *(bool*)@field.ToPointer();
 		}
 		set
 		{
 			// A plain value field needs no GC write barrier, unlike the reference field in the
 			// nested types.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume.NativeFieldInfoPtr_locked);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume.NativeFieldInfoPtr_locked);
 			*(bool*)field.ToPointer() = value;
 		}
 	}
@@ -206,12 +206,12 @@ public partial class UmbrellaFume : CornUmbrella
 			{
 				// An int at the field offset inside the boxed object; writes through the setter
 				// change the state the native MoveNext reads.
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._AnimShoot_d__7.NativeFieldInfoPtr___1__state);
-				return *(int*)field.ToPointer();
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._AnimShoot_d__7.NativeFieldInfoPtr___1__state);
+				return *(int*)@field.ToPointer();
 			}
 			set
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._AnimShoot_d__7.NativeFieldInfoPtr___1__state);
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._AnimShoot_d__7.NativeFieldInfoPtr___1__state);
 				*(int*)field.ToPointer() = value;
 			}
 		}
@@ -325,12 +325,12 @@ public partial class UmbrellaFume : CornUmbrella
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._ShootUpdate_d__2.NativeFieldInfoPtr___1__state);
-				return *(int*)field.ToPointer();
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._ShootUpdate_d__2.NativeFieldInfoPtr___1__state);
+				return *(int*)@field.ToPointer();
 			}
 			set
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._ShootUpdate_d__2.NativeFieldInfoPtr___1__state);
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._ShootUpdate_d__2.NativeFieldInfoPtr___1__state);
 				*(int*)field.ToPointer() = value;
 			}
 		}

@@ -76,10 +76,10 @@ namespace GameLevel.EventNodes
             set
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                byte* field = (byte*)obj.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EventBulletHandle.NativeFieldInfoPtr_bullet);
+                byte* @field = (byte*)obj.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EventBulletHandle.NativeFieldInfoPtr_bullet);
                 // Reference stores go through the GC write barrier so the collector sees the new
                 // reference; a plain pointer write could let it be freed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, new IntPtr(field), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, new IntPtr(@field), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -135,10 +135,10 @@ namespace GameLevel.EventNodes
                 set
                 {
                     IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    byte* field = (byte*)obj.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EventCardOperations.__c__DisplayClass1_0.NativeFieldInfoPtr_seen);
+                    byte* @field = (byte*)obj.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EventCardOperations.__c__DisplayClass1_0.NativeFieldInfoPtr_seen);
                     // Stores into the closure use the write barrier like any other reference
                     // field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, new IntPtr(field), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, new IntPtr(@field), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -162,8 +162,8 @@ namespace GameLevel.EventNodes
                 set
                 {
                     IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    byte* field = (byte*)obj.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EventCardOperations.__c__DisplayClass1_0.NativeFieldInfoPtr_cards);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, new IntPtr(field), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    byte* @field = (byte*)obj.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EventCardOperations.__c__DisplayClass1_0.NativeFieldInfoPtr_cards);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, new IntPtr(@field), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -22,8 +22,8 @@ namespace GameLevel.RogueShooting
             {
                 // The field offset is read from the native field info at run time, so the layout
                 // is never hard-coded here; this throws if the menu's own native object is gone.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theButton_exit);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theButton_exit);
+                IntPtr value = *(IntPtr*)@field;
                 // A zero pointer means the native field is unset, so null is returned instead of
                 // asking the pool to wrap an empty address.
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TheButton>(value);
@@ -42,8 +42,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitButton);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitButton);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Button>(value);
             }
             set
@@ -57,8 +57,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchInput);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_searchInput);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TMP_InputField>(value);
             }
             set
@@ -72,8 +72,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
             }
             set
@@ -87,8 +87,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicContent);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicContent);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(value);
             }
             set
@@ -102,8 +102,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_routesContent);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_routesContent);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(value);
             }
             set
@@ -117,8 +117,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffsContent);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffsContent);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(value);
             }
             set
@@ -132,8 +132,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_routeTemplate);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_routeTemplate);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(value);
             }
             set
@@ -147,8 +147,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffEntryTemplate);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffEntryTemplate);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(value);
             }
             set
@@ -162,8 +162,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textTemplate);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textTemplate);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(value);
             }
             set
@@ -177,8 +177,8 @@ namespace GameLevel.RogueShooting
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicScroll);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicScroll);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ScrollRect>(value);
             }
             set
