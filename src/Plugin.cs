@@ -24,11 +24,12 @@ public class Plugin : BasePlugin
 			ClassInjector.RegisterTypeInIl2Cpp(type);
 			Log.LogInfo("Registered " + type.FullName);
 		}
+		// What Harmony's PatchAll does, class by class, so the log can say what each patched.
 		Harmony harmony = new Harmony("custom.zombies");
-		harmony.PatchAll(assembly);
-		foreach (MethodBase method in harmony.GetPatchedMethods())
+		foreach (Type type in assembly.GetTypes().Where(t => t.IsDefined(typeof(HarmonyPatch), false)))
 		{
-			Log.LogInfo("Patched " + method.DeclaringType.FullName + "." + method.Name);
+			int patched = harmony.CreateClassProcessor(type).Patch().Count;
+			Log.LogInfo("Applied the Harmony patches of " + type.FullName + ": " + patched + " methods patched");
 		}
 	}
 

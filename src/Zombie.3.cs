@@ -23,6 +23,8 @@ public partial class Zombie : Entity
 	private static readonly IntPtr NativeFieldInfoPtr_garlicSpeed;
 	private static readonly IntPtr NativeFieldInfoPtr_uniqueSpeed;
 	private static readonly IntPtr NativeFieldInfoPtr_holeSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr_statueTime;
+	private static readonly IntPtr NativeMethodInfoPtr_GetState_Public_Int32_0;
 	private static readonly IntPtr NativeFieldInfoPtr_dogeTime;
 	private static readonly IntPtr NativeFieldInfoPtr_attributeCountDown;
 	private static readonly IntPtr NativeFieldInfoPtr_existTime;
@@ -218,6 +220,8 @@ public partial class Zombie : Entity
 		NativeFieldInfoPtr_centerPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "centerPosition");
 		NativeFieldInfoPtr__accumulatedRootMotionDelta = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_accumulatedRootMotionDelta");
 		NativeFieldInfoPtr_subed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "subed");
+		NativeFieldInfoPtr_statueTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "statueTime");
+		NativeMethodInfoPtr_GetState_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetState", "System.Int32");
 		NativeMethodInfoPtr_KillDebuff_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "KillDebuff", "System.Void");
 		NativeMethodInfoPtr_Unfreezing_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Unfreezing", "System.Void");
 		NativeMethodInfoPtr_SetGold_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetGold", "System.Void");
@@ -573,5 +577,20 @@ public partial class Zombie : Entity
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OverRangeDie_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe float statueTime
+	{
+		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statueTime));
+		set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statueTime)) = value;
+	}
+
+	public unsafe int GetState()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }
