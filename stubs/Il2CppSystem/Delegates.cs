@@ -98,13 +98,6 @@ namespace Il2CppSystem
         public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
     }
 
-    public sealed class Action<T1, T2, T3> : MulticastDelegate
-    {
-        public Action(IntPtr pointer) : base(pointer) { }
-        public void Invoke(T1 arg1, T2 arg2, T3 arg3) => Call(arg1, arg2, arg3);
-        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
-    }
-
     public sealed class Func<TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
@@ -125,13 +118,6 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
         public TResult Invoke(T1 arg1, T2 arg2) => Call<TResult>(arg1, arg2);
         public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(d);
-    }
-
-    public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
-    {
-        public Func(IntPtr pointer) : base(pointer) { }
-        public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Call<TResult>(arg1, arg2, arg3);
-        public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(d);
     }
 
     public sealed class Predicate<T> : MulticastDelegate

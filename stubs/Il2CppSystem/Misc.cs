@@ -9,19 +9,6 @@ namespace Il2CppSystem
     public sealed class Nullable<T> : ValueType where T : struct
     {
         public Nullable(IntPtr pointer) : base(pointer) { }
-
-        public Nullable(T value)
-        {
-            SetState(new System.Nullable<T>(value));
-        }
-
-        public bool HasValue => GetState() is T;
-
-        public T Value => GetState() is T value ? value : throw new InvalidOperationException("Nullable object must have a value.");
-
-        public T GetValueOrDefault() => GetState() is T value ? value : default;
-
-        public static implicit operator Nullable<T>(T value) => new Nullable<T>(value);
     }
 
     public sealed class ValueTuple<T1, T2> : ValueType
@@ -81,23 +68,6 @@ namespace Il2CppSystem
     public class Random : Object
     {
         public Random(IntPtr pointer) : base(pointer) { }
-
-        public Random() { }
-
-        public Random(int seed)
-        {
-            SetState(new System.Random(seed));
-        }
-
-        System.Random Generator => State<System.Random>();
-
-        public virtual int Next() => Generator.Next();
-
-        public virtual int Next(int maxValue) => Generator.Next(maxValue);
-
-        public virtual int Next(int minValue, int maxValue) => Generator.Next(minValue, maxValue);
-
-        public virtual double NextDouble() => Generator.NextDouble();
     }
 }
 
@@ -133,7 +103,6 @@ namespace Il2CppSystem.Threading
 
         public void Cancel() => Source.Cancel();
 
-        public void Dispose() => Source.Dispose();
 
         public static CancellationTokenSource CreateLinkedTokenSource(CancellationToken token1, CancellationToken token2)
         {
@@ -183,29 +152,9 @@ namespace Il2CppSystem.Text
 
         System.Text.StringBuilder Text => State<System.Text.StringBuilder>();
 
-        public int Length => Text.Length;
-
-        public StringBuilder Append(string value)
-        {
-            Text.Append(value);
-            return this;
-        }
-
         public StringBuilder AppendLine(string value)
         {
             Text.AppendLine(value);
-            return this;
-        }
-
-        public StringBuilder AppendLine()
-        {
-            Text.AppendLine();
-            return this;
-        }
-
-        public StringBuilder Clear()
-        {
-            Text.Clear();
             return this;
         }
 
@@ -218,15 +167,6 @@ namespace Il2CppSystem.Text.RegularExpressions
     public class Match : Object
     {
         public Match(IntPtr pointer) : base(pointer) { }
-
-        internal Match(System.Text.RegularExpressions.Match match)
-        {
-            SetState(match);
-        }
-
-        public string Value => (GetState() as System.Text.RegularExpressions.Match)?.Value;
-
-        public bool Success => GetState() is System.Text.RegularExpressions.Match match && match.Success;
     }
 
     public sealed class MatchEvaluator : MulticastDelegate
@@ -234,8 +174,6 @@ namespace Il2CppSystem.Text.RegularExpressions
         public MatchEvaluator(IntPtr pointer) : base(pointer) { }
 
         public string Invoke(Match match) => Call<string>(match);
-
-        public static implicit operator MatchEvaluator(System.Func<Match, string> d) => DelegateSupport.ConvertDelegate<MatchEvaluator>(d);
     }
 }
 
@@ -260,10 +198,6 @@ namespace Il2CppSystem.Globalization
     public class CultureInfo : Object
     {
         public CultureInfo(IntPtr pointer) : base(pointer) { }
-
-        CultureInfo() { }
-
-        public static CultureInfo InvariantCulture { get; } = new CultureInfo();
     }
 }
 

@@ -62,8 +62,6 @@ namespace Il2CppSystem
         public Exception()
         {
         }
-
-        public virtual string Message => "il2cpp exception";
     }
 
     public sealed class String : Object
@@ -71,11 +69,5 @@ namespace Il2CppSystem
         public String(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator string(String value) => value == null ? null : IL2CPP.Il2CppStringToManaged(value.Pointer);
-
-        public static implicit operator String(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
-
-        public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
     }
 }

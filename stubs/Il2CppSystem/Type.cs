@@ -43,10 +43,6 @@ namespace Il2CppSystem
 
         public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(IntPtr.Zero) { value = handle };
 
-        public string Name => IL2CPP.ClassName(handle);
-
-        public string FullName => IL2CPP.ClassName(handle);
-
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             var arguments = new IntPtr[typeArguments.Length];
@@ -56,8 +52,6 @@ namespace Il2CppSystem
         }
 
         internal IntPtr Handle => handle;
-
-        public override string ToString() => FullName;
     }
 }
 
@@ -77,7 +71,5 @@ namespace Il2CppSystem.Reflection
             IntPtr method = IL2CPP.MakeGenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), arguments);
             return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
         }
-
-        public string Name => IL2CPP.MethodName(IL2CPP.il2cpp_method_get_from_reflection(Pointer));
     }
 }
