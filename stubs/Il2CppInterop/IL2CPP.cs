@@ -24,8 +24,8 @@ namespace Il2CppInterop.Runtime
 
     public static unsafe class IL2CPP
     {
-        // An object is a 16-byte header (class pointer, monitor) then one slot per field handle.
-        // Calloc'd blocks this size are mapped lazily, so untouched slots cost no memory.
+        // An object is a 16-byte header (class pointer, monitor) then one slot per field handle, so any
+        // object has room for the fields of its class and of all its bases.
         public const int HeaderSize = 16;
         public const int SlotSize = 64;
         public const int MaxFields = 8192;
@@ -48,8 +48,8 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<IntPtr, MethodData> Methods = new();
         static readonly Dictionary<IntPtr, IntPtr> MethodsByReflection = new();
 
-        /// <summary>Every native call made through il2cpp_runtime_invoke, oldest first.</summary>
-        public static readonly List<NativeCall> Calls = new();
+        // Every native call made through il2cpp_runtime_invoke, oldest first.
+        static readonly List<NativeCall> Calls = new();
 
         [ThreadStatic] static IntPtr zeroResult;
 
