@@ -44,7 +44,7 @@ namespace Il2CppSystem
         {
             if (managed == null)
                 return null;
-            var result = (Delegate)Il2CppObjectPool.Get(like.GetType(), IL2CPP.il2cpp_object_new(IntPtr.Zero));
+            var result = (Delegate)Il2CppObjectPool.Get(like.GetType(), IL2CPP.il2cpp_object_new(IL2CPP.il2cpp_object_get_class(like.Pointer)));
             result.ManagedDelegate = managed;
             return result;
         }
