@@ -47,12 +47,5 @@ namespace UnityEngine.EventSystems
         public int pointerId { get; set; } = -1;
         public Vector2 position { get; set; }
         public Camera pressEventCamera { get; set; }
-
-        public enum InputButton
-        {
-            Left = 0,
-            Right = 1,
-            Middle = 2
-        }
     }
 }

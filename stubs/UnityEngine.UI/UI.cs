@@ -44,7 +44,6 @@ namespace UnityEngine.UI
         }
 
         public Sprite sprite { get; set; }
-        public float fillAmount { get; set; } = 1f;
         public override Texture mainTexture => sprite?.texture;
     }
 
@@ -135,7 +134,6 @@ namespace UnityEngine.UI
 
         public float minValue { get; set; }
         public float maxValue { get; set; } = 1f;
-        public bool wholeNumbers { get; set; }
 
         /// <summary>Clamped to [minValue, maxValue]; a change raises onValueChanged, as Unity does.</summary>
         public float value
@@ -144,7 +142,6 @@ namespace UnityEngine.UI
             set
             {
                 float v = Mathf.Clamp(value, minValue, maxValue);
-                if (wholeNumbers) v = Mathf.Round(v);
                 if (v == current) return;
                 current = v;
                 onValueChanged.Invoke(v);
@@ -176,8 +173,6 @@ namespace UnityEngine.UI
         }
 
         public RectTransform content { get; set; }
-        public float verticalNormalizedPosition { get; set; }
-        public float horizontalNormalizedPosition { get; set; }
     }
 
     public class GridLayoutGroup : UIBehaviour
@@ -189,9 +184,5 @@ namespace UnityEngine.UI
         public GridLayoutGroup() : base()
         {
         }
-
-        public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
-        public Vector2 spacing { get; set; }
-        public int constraintCount { get; set; } = 2;
     }
 }

@@ -29,11 +29,6 @@ namespace UnityEngine
 
         public void SetTrigger(string name) => SetTrigger(StringToHash(name));
         public void SetTrigger(int id) => triggers.Add(id);
-        public void ResetTrigger(string name) => triggers.Remove(StringToHash(name));
-        public void SetBool(string name, bool value) => values[StringToHash(name)] = value;
-        public bool GetBool(string name) => values.TryGetValue(StringToHash(name), out object v) && v is bool b && b;
-        public void SetFloat(string name, float value) => values[StringToHash(name)] = value;
-        public float GetFloat(string name) => values.TryGetValue(StringToHash(name), out object v) && v is float f ? f : 0f;
         public void SetInteger(string name, int value) => values[StringToHash(name)] = value;
         public int GetInteger(string name) => values.TryGetValue(StringToHash(name), out object v) && v is int i ? i : 0;
 
@@ -61,8 +56,6 @@ namespace UnityEngine
         internal float m_NormalizedTime;
 
         public bool IsName(string name) => m_Name == Animator.StringToHash(name);
-        public float normalizedTime => m_NormalizedTime;
-        public int shortNameHash => m_Name;
     }
 
     public sealed class ParticleSystem : Component
@@ -74,12 +67,6 @@ namespace UnityEngine
         public ParticleSystem() : base()
         {
         }
-
-        public bool isPlaying { get; private set; }
-
-        public void Play() => isPlaying = true;
-
-        public void Stop() => isPlaying = false;
 
         /// <summary>A module struct that proxies hold boxed, as Il2CppInterop wraps it.</summary>
         public sealed class MainModule : Il2CppSystem.ValueType

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Canvas and CanvasGroup (the engine is not here): they keep their values.
+// Stand-in for UnityEngine.Canvas and CanvasGroup (the engine is not here): the types the proxies name.
 using System;
 
 namespace UnityEngine
@@ -12,8 +12,6 @@ namespace UnityEngine
         public Canvas() : base()
         {
         }
-
-        public int sortingOrder { get; set; }
     }
 
     public sealed class CanvasGroup : Behaviour
@@ -25,9 +23,5 @@ namespace UnityEngine
         public CanvasGroup() : base()
         {
         }
-
-        public float alpha { get; set; } = 1f;
-        public bool interactable { get; set; } = true;
-        public bool blocksRaycasts { get; set; } = true;
     }
 }

@@ -35,27 +35,17 @@ namespace UnityEngine
             set => owner.tag = value;
         }
 
-        public bool CompareTag(string tag) => owner.CompareTag(tag);
-
         public T GetComponent<T>() => owner.GetComponent<T>();
 
         public Component GetComponent(Type type) => owner.GetComponent(type);
 
         public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
 
-        public T[] GetComponents<T>() => owner.GetComponents<T>();
-
         public T GetComponentInChildren<T>() => owner.GetComponentInChildren<T>();
 
         public T GetComponentInChildren<T>(bool includeInactive) => owner.GetComponentInChildren<T>(includeInactive);
 
-        public T[] GetComponentsInChildren<T>() => owner.GetComponentsInChildren<T>();
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive) => owner.GetComponentsInChildren<T>(includeInactive);
-
         public T GetComponentInParent<T>() => owner.GetComponentInParent<T>();
-
-        public void SendMessage(string methodName) => owner.SendMessage(methodName);
 
         internal virtual void DestroyComponent()
         {
@@ -131,13 +121,9 @@ namespace UnityEngine
 
         public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutine(this, routine);
 
-        public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, routine);
-
         public void StopAllCoroutines() => EngineLoop.StopAllCoroutines(this);
 
         public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time, -1f);
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineLoop.Invoke(this, methodName, time, repeatRate);
 
         public void CancelInvoke() => EngineLoop.CancelInvoke(this, null);
 

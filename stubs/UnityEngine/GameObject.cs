@@ -49,15 +49,11 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public int layer { get; set; }
-
         public string tag
         {
             get => tagName;
             set => tagName = value;
         }
-
-        public bool CompareTag(string tag) => tagName == tag;
 
         public bool activeSelf => activeSelfFlag;
 
@@ -125,23 +121,19 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) => componentList.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed);
 
-        public Component GetComponent(string type) => componentList.FirstOrDefault(c => c.GetType().Name == type && !c.destroyed);
-
         public bool TryGetComponent<T>(out T component)
         {
             component = GetComponent<T>();
             return component != null;
         }
 
-        public T[] GetComponents<T>() => componentList.Where(c => c is T && !c.destroyed).Cast<T>().ToArray();
+        internal T[] GetComponents<T>() => componentList.Where(c => c is T && !c.destroyed).Cast<T>().ToArray();
 
         public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
 
         public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
 
-        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             var found = new List<T>();
             CollectInChildren(found, includeInactive);
@@ -166,12 +158,6 @@ namespace UnityEngine
             return default;
         }
 
-        public void SendMessage(string methodName)
-        {
-            foreach (Component c in componentList.ToArray())
-                if (c is MonoBehaviour m) m.CallMessage(methodName);
-        }
-
         public static GameObject Find(string name)
         {
             if (name.Contains('/'))
@@ -188,10 +174,6 @@ namespace UnityEngine
             }
             return all.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
         }
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-        public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 
         public static GameObject[] FindGameObjectsWithTag(string tag) => all.Where(g => g.tagName == tag && g.activeInHierarchy).ToArray();
 
@@ -230,7 +212,7 @@ namespace UnityEngine
 
         GameObject CloneTree(Dictionary<Object, Object> map)
         {
-            var clone = new GameObject(name) { activeSelfFlag = activeSelfFlag, tagName = tagName, layer = layer };
+            var clone = new GameObject(name) { activeSelfFlag = activeSelfFlag, tagName = tagName };
             all.Remove(clone);
             all.Add(clone);
             map[this] = clone;

@@ -21,11 +21,8 @@ namespace UnityEngine
 
         public static void SimulateMouseButton(int button, bool down) => SimulateKey(KeyCode.Mouse0 + button, down);
 
-        public static bool GetKey(KeyCode key) => held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => pressed.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => released.Contains(key);
         public static bool GetMouseButton(int button) => held.Contains(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonDown(int button) => pressed.Contains(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonUp(int button) => released.Contains(KeyCode.Mouse0 + button);
 
         internal static void EndFrame()

@@ -7,11 +7,10 @@ using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest : Il2CppSystem.Object, IDisposable
+    public class UnityWebRequest : Il2CppSystem.Object
     {
         static readonly HttpClient client = new HttpClient();
         readonly HttpRequestMessage message;
-        Task<HttpResponseMessage> sending;
 
         public UnityWebRequest(IntPtr pointer) : base(pointer)
         {
@@ -19,18 +18,11 @@ namespace UnityEngine.Networking
 
         public UnityWebRequest(string url, string method) : base()
         {
-            this.url = url;
-            this.method = method;
             message = new HttpRequestMessage(new HttpMethod(method), url);
         }
 
-        public string url { get; }
-        public string method { get; }
-        public DownloadHandler downloadHandler { get; private set; } = new DownloadHandler();
+        public DownloadHandler downloadHandler { get; } = new DownloadHandler();
         public Result result { get; private set; } = Result.InProgress;
-        public string error { get; private set; }
-        public long responseCode { get; private set; }
-        public bool isDone => result != Result.InProgress;
 
         public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET");
 
@@ -48,40 +40,28 @@ namespace UnityEngine.Networking
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             var op = new UnityWebRequestAsyncOperation(this);
-            Task<string> body = Send();
-            EngineLoop.When(() => body.IsCompleted, () =>
+            Task<(Result, string)> sent = Send();
+            EngineLoop.When(() => sent.IsCompleted, () =>
             {
-                if (body.IsCompletedSuccessfully) downloadHandler = new DownloadHandler { text = body.Result };
+                (result, downloadHandler.text) = sent.Result;
                 op.Finish();
             });
             return op;
         }
 
-        async Task<string> Send()
+        async Task<(Result, string)> Send()
         {
             try
             {
-                sending = client.SendAsync(message);
-                HttpResponseMessage response = await sending.ConfigureAwait(false);
-                responseCode = (long)response.StatusCode;
+                HttpResponseMessage response = await client.SendAsync(message).ConfigureAwait(false);
                 string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                if (response.IsSuccessStatusCode) result = Result.Success;
-                else
-                {
-                    error = $"HTTP/1.1 {responseCode} {response.ReasonPhrase}";
-                    result = Result.ProtocolError;
-                }
-                return text;
+                return (response.IsSuccessStatusCode ? Result.Success : Result.ProtocolError, text);
             }
-            catch (Exception e)
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
             {
-                error = e.Message;
-                result = Result.ConnectionError;
-                throw;
+                return (Result.ConnectionError, "");
             }
         }
-
-        public void Dispose() => message?.Dispose();
 
         public enum Result
         {

@@ -27,8 +27,6 @@ namespace UnityEngine
 
         public HideFlags hideFlags { get; set; }
 
-        public int GetInstanceID() => (int)(Pointer.ToInt64() >> 3);
-
         // Unity's null: a destroyed object compares equal to null and reads false.
         public static implicit operator bool(Object obj) => obj is not null && !obj.destroyed;
 
@@ -68,34 +66,22 @@ namespace UnityEngine
             }
         }
 
-        public static void DontDestroyOnLoad(Object target)
-        {
-        }
-
         public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original, null, false);
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent, false);
 
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
-
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Instantiate((Object)original, position, rotation);
 
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Instantiate((Object)original, position, rotation, parent);
-
-        public static Object Instantiate(Object original) => Instantiate(original, null, false);
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Instantiate(original, position, rotation, null);
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
+        static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            Object clone = Instantiate(original, parent, false);
+            Object clone = Instantiate(original, null, false);
             Transform t = clone is GameObject g ? g.transform : ((Component)clone).transform;
             t.position = position;
             t.rotation = rotation;
             return clone;
         }
 
-        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
+        static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
         {
             if (original is null) throw new ArgumentException("The Object you want to instantiate is null.");
             if (original is GameObject go) return go.Clone(parent, instantiateInWorldSpace);
@@ -114,9 +100,7 @@ namespace UnityEngine
 
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
 
-        public static Object FindObjectOfType(Type type) => FindObjectsOfType(type).FirstOrDefault();
-
-        public static Object[] FindObjectsOfType(Type type)
+        static Object[] FindObjectsOfType(Type type)
         {
             var found = new List<Object>();
             foreach (GameObject go in GameObject.All())
@@ -130,17 +114,9 @@ namespace UnityEngine
         }
     }
 
-    [Flags]
     public enum HideFlags
     {
         None = 0,
-        HideInHierarchy = 1,
-        HideInInspector = 2,
-        DontSaveInEditor = 4,
-        NotEditable = 8,
-        DontSaveInBuild = 16,
-        DontUnloadUnusedAsset = 32,
-        DontSave = 52,
         HideAndDontSave = 61
     }
 }

@@ -31,9 +31,8 @@ namespace UnityEngine
             return qy * qx * qz;
         }
 
-        public static Quaternion AngleAxis(float angle, Vector3 axis)
+        static Quaternion AngleAxis(float angle, Vector3 n)
         {
-            Vector3 n = axis.normalized;
             float half = angle * Mathf.Deg2Rad * 0.5f, s = MathF.Sin(half);
             return new Quaternion(n.x * s, n.y * s, n.z * s, MathF.Cos(half));
         }
@@ -59,52 +58,13 @@ namespace UnityEngine
             return angle >= 359.9999f ? 0f : angle;
         }
 
-        public Quaternion normalized
-        {
-            get
-            {
-                float m = MathF.Sqrt(Dot(this, this));
-                return m < 1E-05f ? identity : new Quaternion(x / m, y / m, z / m, w / m);
-            }
-        }
-
         public static Quaternion Inverse(Quaternion q)
         {
             float n = Dot(q, q);
             return n == 0f ? q : new Quaternion(-q.x / n, -q.y / n, -q.z / n, q.w / n);
         }
 
-        public static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
-
-        public static float Angle(Quaternion a, Quaternion b)
-        {
-            float dot = Math.Min(MathF.Abs(Dot(a, b)), 1f);
-            return dot > 0.999999f ? 0f : MathF.Acos(dot) * 2f * Mathf.Rad2Deg;
-        }
-
-        public static Quaternion Slerp(Quaternion a, Quaternion b, float t) => SlerpUnclamped(a, b, Mathf.Clamp01(t));
-
-        public static Quaternion SlerpUnclamped(Quaternion a, Quaternion b, float t)
-        {
-            float dot = Dot(a, b);
-            if (dot < 0f)
-            {
-                b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
-                dot = -dot;
-            }
-            if (dot > 0.9995f) return LerpUnclamped(a, b, t);
-            float theta = MathF.Acos(dot), sin = MathF.Sin(theta);
-            float wa = MathF.Sin((1f - t) * theta) / sin, wb = MathF.Sin(t * theta) / sin;
-            return new Quaternion(a.x * wa + b.x * wb, a.y * wa + b.y * wb, a.z * wa + b.z * wb, a.w * wa + b.w * wb);
-        }
-
-        public static Quaternion Lerp(Quaternion a, Quaternion b, float t) => LerpUnclamped(a, b, Mathf.Clamp01(t));
-
-        static Quaternion LerpUnclamped(Quaternion a, Quaternion b, float t)
-        {
-            if (Dot(a, b) < 0f) b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
-            return new Quaternion(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t, a.w + (b.w - a.w) * t).normalized;
-        }
+        static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
 
         public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(
             a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,

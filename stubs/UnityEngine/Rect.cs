@@ -20,10 +20,6 @@ namespace UnityEngine
             m_Height = height;
         }
 
-        public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y)
-        {
-        }
-
         public float x { get => m_XMin; set => m_XMin = value; }
         public float y { get => m_YMin; set => m_YMin = value; }
         public float width { get => m_Width; set => m_Width = value; }
@@ -32,13 +28,6 @@ namespace UnityEngine
         public float yMin => m_YMin;
         public float xMax => m_XMin + m_Width;
         public float yMax => m_YMin + m_Height;
-        public Vector2 position => new Vector2(m_XMin, m_YMin);
-        public Vector2 size => new Vector2(m_Width, m_Height);
-        public Vector2 center => new Vector2(m_XMin + m_Width / 2f, m_YMin + m_Height / 2f);
-
-        public bool Contains(Vector2 point) => point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-
-        public bool Overlaps(Rect other) => other.xMax > xMin && other.xMin < xMax && other.yMax > yMin && other.yMin < yMax;
 
         public static bool operator ==(Rect a, Rect b) => a.Equals(b);
         public static bool operator !=(Rect a, Rect b) => !a.Equals(b);

@@ -73,20 +73,12 @@ namespace UnityEngine
         {
         }
 
-        public Color GetPixel(int x, int y) => pixels[Math.Clamp(y, 0, h - 1) * w + Math.Clamp(x, 0, w - 1)];
-
-        public void SetPixel(int x, int y, Color color)
+        void SetPixel(int x, int y, Color color)
         {
             if (x >= 0 && y >= 0 && x < w && y < h) pixels[y * w + x] = color;
         }
 
         public Color[] GetPixels() => (Color[])pixels.Clone();
-
-        public void SetPixels(Color[] colors)
-        {
-            if (colors.Length != pixels.Length) throw new ArgumentException("Array size must be at least width*height");
-            Array.Copy(colors, pixels, pixels.Length);
-        }
 
         /// <summary>Copies a block of the active render texture into this texture at (destX, destY).</summary>
         public void ReadPixels(Rect source, int destX, int destY)
@@ -193,13 +185,10 @@ namespace UnityEngine
             this.shader = shader;
         }
 
-        public Shader shader { get; set; }
+        public Shader shader { get; }
 
         public void SetFloat(string name, float value) => floats[name] = value;
-        public float GetFloat(string name) => floats.TryGetValue(name, out float v) ? v : 0f;
         public void SetTextureScale(string name, Vector2 value) => scales[name] = value;
-        public Vector2 GetTextureScale(string name) => scales.TryGetValue(name, out Vector2 v) ? v : Vector2.one;
         public void SetTextureOffset(string name, Vector2 value) => offsets[name] = value;
-        public Vector2 GetTextureOffset(string name) => offsets.TryGetValue(name, out Vector2 v) ? v : Vector2.zero;
     }
 }

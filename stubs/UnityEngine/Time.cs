@@ -11,6 +11,5 @@ namespace UnityEngine
         public static float fixedDeltaTime { get; set; } = 0.02f;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; internal set; }
-        public static float realtimeSinceStartup => unscaledTime;
     }
 }

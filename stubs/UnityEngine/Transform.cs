@@ -73,12 +73,6 @@ namespace UnityEngine
 
         public Vector3 lossyScale => parentTransform == null ? localScl : Vector3.Scale(parentTransform.lossyScale, localScl);
 
-        public Vector3 right => rotation * Vector3.right;
-
-        public Vector3 up => rotation * Vector3.up;
-
-        public Vector3 forward => rotation * Vector3.forward;
-
         public Vector3 TransformPoint(Vector3 point) => position + rotation * Vector3.Scale(lossyScale, point);
 
         public Vector3 InverseTransformPoint(Vector3 point)
@@ -87,8 +81,6 @@ namespace UnityEngine
             Vector3 p = Quaternion.Inverse(rotation) * (point - position);
             return new Vector3(s.x == 0 ? 0 : p.x / s.x, s.y == 0 ? 0 : p.y / s.y, s.z == 0 ? 0 : p.z / s.z);
         }
-
-        public void Translate(Vector3 translation) => localPos += parentTransform == null ? rotation * translation : Quaternion.Inverse(parentTransform.rotation) * (rotation * translation);
 
         public void Rotate(Vector3 eulers) => localRot = localRot * Quaternion.Euler(eulers);
 
@@ -100,24 +92,9 @@ namespace UnityEngine
             set => SetParent(value, true);
         }
 
-        public Transform root => parentTransform == null ? this : parentTransform.root;
-
         public int childCount => children.Count;
 
         public Transform GetChild(int index) => children[index];
-
-        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-
-        public void SetSiblingIndex(int index)
-        {
-            if (parentTransform == null) return;
-            parentTransform.children.Remove(this);
-            parentTransform.children.Insert(Math.Clamp(index, 0, parentTransform.children.Count), this);
-        }
-
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
-
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 
         public void SetParent(Transform p) => SetParent(p, true);
 
@@ -140,13 +117,6 @@ namespace UnityEngine
             if (owner != null && !owner.destroyed && owner.activeInHierarchy != wasActive) owner.HierarchyActivationChanged(!wasActive);
         }
 
-        public bool IsChildOf(Transform p)
-        {
-            for (Transform t = this; t != null; t = t.parentTransform)
-                if (t == p) return true;
-            return false;
-        }
-
         /// <summary>Finds a descendant by name, or by a path of names separated by '/'.</summary>
         public Transform Find(string n)
         {
@@ -162,11 +132,6 @@ namespace UnityEngine
             return current;
         }
 
-        public void DetachChildren()
-        {
-            foreach (Transform child in children.ToArray()) child.SetParent(null, true);
-        }
-
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }
 
@@ -179,10 +144,6 @@ namespace UnityEngine
         public RectTransform() : base()
         {
         }
-
-        public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
-
-        public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
 
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 
@@ -201,8 +162,6 @@ namespace UnityEngine
             base.CopyFrom(other);
             if (other is RectTransform r)
             {
-                anchorMin = r.anchorMin;
-                anchorMax = r.anchorMax;
                 pivot = r.pivot;
                 sizeDelta = r.sizeDelta;
             }
