@@ -37,7 +37,7 @@ public class PetKirov : MiniPet
 		}
 	}
 
-	protected override void SetTarget()
+	public override void SetTarget()
 	{
 	}
 
