@@ -16,6 +16,8 @@ namespace UnityEngine
 
         public bool enabled { get; set; } = true;
         public int sortingOrder { get; set; }
+        public string sortingLayerName { get; set; } = "Default";
+        public int sortingLayerID { get; set; }
         public Material material { get; set; }
     }
 
