@@ -112,6 +112,13 @@ namespace UnityEngine
             var t = (Transform)EngineObjects.Create(type);
             t.owner = this;
             t.CopyFrom(old);
+            t.parentTransform = old.parentTransform;
+            if (t.parentTransform != null) t.parentTransform.children[t.parentTransform.children.IndexOf(old)] = t;
+            foreach (Transform child in old.children)
+            {
+                child.parentTransform = t;
+                t.children.Add(child);
+            }
             componentList[componentList.IndexOf(old)] = t;
             transformComponent = t;
             old.destroyed = true;

@@ -92,6 +92,7 @@ namespace UnityEngine
             }
             Object copy = EngineObjects.Create(original.GetType());
             EngineObjects.CopyFields(original, copy, null);
+            if (copy is Texture texture) texture.pixels = (Color[])texture.pixels.Clone();
             copy.name = original.name + "(Clone)";
             return copy;
         }
