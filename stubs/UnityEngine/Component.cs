@@ -37,13 +37,9 @@ namespace UnityEngine
 
         public T GetComponent<T>() => owner.GetComponent<T>();
 
-        public Component GetComponent(Type type) => owner.GetComponent(type);
-
         public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
 
         public T GetComponentInChildren<T>() => owner.GetComponentInChildren<T>();
-
-        public T GetComponentInChildren<T>(bool includeInactive) => owner.GetComponentInChildren<T>(includeInactive);
 
         public T GetComponentInParent<T>() => owner.GetComponentInParent<T>();
 
@@ -51,7 +47,7 @@ namespace UnityEngine
         {
             if (destroyed) return;
             if (owner != null && owner.activeInHierarchy) (this as Behaviour)?.Disable();
-            (this as MonoBehaviour)?.CallMessage("OnDestroy");
+            if (this is MonoBehaviour { awoken: true } m) m.CallMessage("OnDestroy");
             destroyed = true;
             owner?.componentList.Remove(this);
             EngineLoop.Forget(this);
@@ -115,7 +111,7 @@ namespace UnityEngine
         }
 
         /// <summary>Calls the Unity message of that name on this component, if its type has one.</summary>
-        internal void CallMessage(string message, params object[] args) => EngineMessages.Call(this, message, args);
+        internal void CallMessage(string message) => EngineMessages.Call(this, message);
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
 
@@ -123,9 +119,7 @@ namespace UnityEngine
 
         public void StopAllCoroutines() => EngineLoop.StopAllCoroutines(this);
 
-        public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time, -1f);
-
-        public void CancelInvoke() => EngineLoop.CancelInvoke(this, null);
+        public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time);
 
         public void CancelInvoke(string methodName) => EngineLoop.CancelInvoke(this, methodName);
 

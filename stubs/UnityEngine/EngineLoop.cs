@@ -83,7 +83,7 @@ namespace UnityEngine
         }
 
         /// <summary>Runs an action once the scaled time has advanced by the delay (Destroy with a delay).</summary>
-        internal static void Delay(float delay, Action action) => invocations.Add(new Invocation { due = Time.time + delay, repeat = -1f, action = action });
+        internal static void Delay(float delay, Action action) => invocations.Add(new Invocation { due = Time.time + delay, action = action });
 
         /// <summary>Runs an action on the main loop, in the first frame in which ready() holds (work
         /// finished on another thread, such as a web request, completes there, as in Unity).</summary>
@@ -103,10 +103,10 @@ namespace UnityEngine
             foreach (var w in due) w.then();
         }
 
-        internal static void Invoke(MonoBehaviour owner, string method, float time, float repeat) =>
-            invocations.Add(new Invocation { owner = owner, method = method, due = Time.time + time, repeat = repeat });
+        internal static void Invoke(MonoBehaviour owner, string method, float time) =>
+            invocations.Add(new Invocation { owner = owner, method = method, due = Time.time + time });
 
-        internal static void CancelInvoke(MonoBehaviour owner, string method) => invocations.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
+        internal static void CancelInvoke(MonoBehaviour owner, string method) => invocations.RemoveAll(i => i.owner == owner && i.method == method);
 
         internal static bool IsInvoking(MonoBehaviour owner, string method) => invocations.Any(i => i.owner == owner && i.method == method);
 
@@ -116,7 +116,7 @@ namespace UnityEngine
             {
                 if (!invocations.Contains(i) || i.due > Time.time + 1E-06f) continue;
                 if (i.owner != null && (i.owner.destroyed || !i.owner.gameObject.activeInHierarchy)) continue;
-                if (i.repeat > 0f) i.due += i.repeat; else invocations.Remove(i);
+                invocations.Remove(i);
                 if (i.action != null) i.action(); else i.owner.CallMessage(i.method);
             }
         }
@@ -129,7 +129,7 @@ namespace UnityEngine
                 Debug.LogError($"Coroutine couldn't be started because the the game object '{owner.name}' is inactive!");
                 return null;
             }
-            var r = new Routine { owner = owner, handle = new Coroutine(), root = routine };
+            var r = new Routine { owner = owner, handle = new Coroutine() };
             r.stack.Push(routine);
             routines.Add(r);
             r.Advance();
@@ -139,11 +139,6 @@ namespace UnityEngine
         internal static void StopCoroutine(MonoBehaviour owner, Coroutine handle)
         {
             foreach (Routine r in routines.Where(r => r.owner == owner && r.handle == handle).ToArray()) r.Finish();
-        }
-
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (Routine r in routines.Where(r => r.owner == owner && r.root == routine).ToArray()) r.Finish();
         }
 
         internal static void StopAllCoroutines(MonoBehaviour owner)
@@ -170,7 +165,6 @@ namespace UnityEngine
             public MonoBehaviour owner;
             public string method;
             public float due;
-            public float repeat;
             public Action action;
         }
 
@@ -178,23 +172,12 @@ namespace UnityEngine
         {
             public MonoBehaviour owner;
             public Coroutine handle;
-            public IEnumerator root;
             public readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
             object waitingOn;
-            float resumeAt;
             int startedFrame;
 
-            public bool Ready(bool endOfFrame)
-            {
-                switch (waitingOn)
-                {
-                    case WaitForEndOfFrame: return endOfFrame;
-                    case WaitForSeconds: return Time.time + 1E-06f >= resumeAt;
-                    case Coroutine c: return c.isDone;
-                    case AsyncOperation op: return op.isDone;
-                    default: return !endOfFrame && Time.frameCount > startedFrame;
-                }
-            }
+            /// <summary>A WaitForEndOfFrame resumes after LateUpdate; anything else (null) on the next frame.</summary>
+            public bool Ready(bool endOfFrame) => waitingOn is WaitForEndOfFrame ? endOfFrame : !endOfFrame && Time.frameCount > startedFrame;
 
             public void Advance()
             {
@@ -225,8 +208,7 @@ namespace UnityEngine
                     }
                     waitingOn = current;
                     startedFrame = Time.frameCount;
-                    if (current is WaitForSeconds s) resumeAt = Time.time + s.seconds;
-                    if (!Ready(false) || current == null || current is WaitForEndOfFrame || current is WaitForSeconds) return;
+                    return;
                 }
                 Finish();
             }
@@ -254,63 +236,18 @@ namespace UnityEngine
     public sealed class Coroutine : YieldInstruction
     {
         internal bool isDone;
-    }
 
-    public sealed class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float seconds;
+        public Coroutine(IntPtr pointer) : base(pointer)
+        {
+        }
 
-        public WaitForSeconds(float seconds) => this.seconds = seconds;
+        internal Coroutine() : base()
+        {
+        }
     }
 
     public sealed class WaitForEndOfFrame : YieldInstruction
     {
-    }
-
-    public class CustomYieldInstruction : IEnumerator
-    {
-        public virtual bool keepWaiting => false;
-        public object Current => null;
-        public bool MoveNext() => keepWaiting;
-        public virtual void Reset()
-        {
-        }
-    }
-
-    public class WaitForSecondsRealtime : CustomYieldInstruction
-    {
-        float resumeAt = -1f;
-
-        public WaitForSecondsRealtime(float time) => waitTime = time;
-
-        public float waitTime { get; set; }
-
-        public override bool keepWaiting
-        {
-            get
-            {
-                if (resumeAt < 0f) resumeAt = Time.unscaledTime + waitTime;
-                return Time.unscaledTime + 1E-06f < resumeAt;
-            }
-        }
-    }
-
-    public sealed class WaitUntil : CustomYieldInstruction
-    {
-        readonly Func<bool> predicate;
-
-        public WaitUntil(Func<bool> predicate) => this.predicate = predicate;
-
-        public override bool keepWaiting => !predicate();
-    }
-
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> predicate;
-
-        public WaitWhile(Func<bool> predicate) => this.predicate = predicate;
-
-        public override bool keepWaiting => predicate();
     }
 
     public class AsyncOperation : YieldInstruction

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace UnityEngine
 {
-    internal static partial class EngineObjects
+    internal static class EngineObjects
     {
         /// <summary>Constructs an engine object as AddComponent does: a class injected with ClassInjector
         /// (or one with only an (IntPtr) constructor) on a new native object of its class, any other
@@ -57,10 +57,7 @@ namespace UnityEngine
                 }
             }
         }
-    }
 
-    internal static partial class EngineObjects
-    {
         /// <summary>The proxy fields live in the object's native memory: copies its words, with pointers
         /// into the copied tree mapped to their copies. Only the words in use are touched.</summary>
         static unsafe void CopyNativeFields(Object from, Object to, Dictionary<Object, Object> map)
@@ -81,30 +78,26 @@ namespace UnityEngine
 
     internal static class EngineMessages
     {
-        static readonly Dictionary<(Type, string, int), MethodInfo> cache = new Dictionary<(Type, string, int), MethodInfo>();
+        static readonly Dictionary<(Type, string), MethodInfo> cache = new Dictionary<(Type, string), MethodInfo>();
 
-        static MethodInfo Find(Type type, string message, int argCount)
+        /// <summary>The message's method without parameters, declared on the type or a base below
+        /// MonoBehaviour, at any access level; the most derived one wins.</summary>
+        static MethodInfo Find(Type type, string message)
         {
-            if (cache.TryGetValue((type, message, argCount), out MethodInfo m)) return m;
-            for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(ScriptableObject) && m == null; t = t.BaseType)
-                foreach (MethodInfo candidate in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (candidate.Name == message && candidate.GetParameters().Length == argCount && !candidate.IsGenericMethodDefinition)
-                    {
-                        m = candidate;
-                        break;
-                    }
-            if (m == null && argCount > 0) m = Find(type, message, 0);
-            return cache[(type, message, argCount)] = m;
+            if (cache.TryGetValue((type, message), out MethodInfo m)) return m;
+            for (Type t = type; t != null && t != typeof(MonoBehaviour) && m == null; t = t.BaseType)
+                m = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+            return cache[(type, message)] = m;
         }
 
         /// <summary>Calls the message on the behaviour if its type has it; an exception is logged, as Unity does.</summary>
-        internal static void Call(Object target, string message, object[] args)
+        internal static void Call(MonoBehaviour target, string message)
         {
-            MethodInfo m = Find(target.GetType(), message, args.Length);
+            MethodInfo m = Find(target.GetType(), message);
             if (m == null) return;
             try
             {
-                m.Invoke(target, m.GetParameters().Length == 0 ? null : args);
+                m.Invoke(target, null);
             }
             catch (TargetInvocationException e)
             {

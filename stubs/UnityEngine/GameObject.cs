@@ -20,10 +20,6 @@ namespace UnityEngine
             Init(null, false);
         }
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name) : base()
         {
             this.name = name;

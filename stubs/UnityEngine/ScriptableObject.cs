@@ -12,14 +12,5 @@ namespace UnityEngine
         public ScriptableObject() : base()
         {
         }
-
-        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
-
-        public static ScriptableObject CreateInstance(Type type)
-        {
-            var obj = (ScriptableObject)EngineObjects.Create(type);
-            EngineMessages.Call(obj, "Awake", Array.Empty<object>());
-            return obj;
-        }
     }
 }
