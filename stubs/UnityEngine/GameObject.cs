@@ -17,13 +17,13 @@ namespace UnityEngine
 
         public GameObject(IntPtr pointer) : base(pointer)
         {
-            Init(null, false);
+            Init();
         }
 
         public GameObject(string name) : base()
         {
             this.name = name;
-            Init(null, false);
+            Init();
         }
 
         public GameObject(string name, params Type[] components) : this(name)
@@ -31,10 +31,10 @@ namespace UnityEngine
             foreach (Type t in components) AddComponent(t);
         }
 
-        void Init(Type transformType, bool _)
+        void Init()
         {
             all.Add(this);
-            transformComponent = (Transform)EngineObjects.Create(transformType ?? typeof(Transform));
+            transformComponent = new Transform();
             transformComponent.owner = this;
             componentList.Add(transformComponent);
         }
@@ -165,12 +165,11 @@ namespace UnityEngine
         {
             if (name.Contains('/'))
             {
-                foreach (GameObject root in all.Where(g => g.transform.parent == null && g.activeInHierarchy).ToArray())
+                // A path: from a root object (a leading '/' names one), then down by child names.
+                string[] parts = name.TrimStart('/').Split('/', 2);
+                foreach (GameObject root in all.Where(g => g.transform.parent == null && g.activeInHierarchy && g.name == parts[0]).ToArray())
                 {
-                    string path = name.TrimStart('/');
-                    int slash = path.IndexOf('/');
-                    if (root.name != path.Substring(0, slash)) continue;
-                    Transform found = root.transform.Find(path.Substring(slash + 1));
+                    Transform found = parts.Length == 1 ? root.transform : root.transform.Find(parts[1]);
                     if (found != null && found.gameObject.activeInHierarchy) return found.gameObject;
                 }
                 return null;
@@ -216,8 +215,6 @@ namespace UnityEngine
         GameObject CloneTree(Dictionary<Object, Object> map)
         {
             var clone = new GameObject(name) { activeSelfFlag = activeSelfFlag, tagName = tagName };
-            all.Remove(clone);
-            all.Add(clone);
             map[this] = clone;
             if (transformComponent.GetType() != typeof(Transform)) clone.ReplaceTransform(transformComponent.GetType());
             clone.transformComponent.CopyFrom(transformComponent);

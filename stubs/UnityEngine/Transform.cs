@@ -35,12 +35,6 @@ namespace UnityEngine
             set => localPos = value;
         }
 
-        public Quaternion localRotation
-        {
-            get => localRot;
-            set => localRot = value;
-        }
-
         public Vector3 localScale
         {
             get => localScl;
