@@ -1,6 +1,6 @@
 // Stand-in for TextMesh Pro (TMPro): the text components keep their text, the input field its
 // text (raising onValueChanged when it changes), the dropdown its options and chosen value
-// (raising onValueChanged); nothing is drawn.
+// (raising onValueChanged when a host picks one); nothing is drawn.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -62,14 +62,7 @@ namespace TMPro
 		{
 		}
 
-		public class SubmitEvent : UnityEvent<string>
-		{
-		}
-
 		public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-
-		/// <summary>Raised by the host when editing ends, with the text.</summary>
-		public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
 
 		public string text
 		{
@@ -101,10 +94,6 @@ namespace TMPro
 
 		public class OptionData
 		{
-			public OptionData()
-			{
-			}
-
 			public OptionData(string text)
 			{
 				this.text = text;
@@ -118,6 +107,14 @@ namespace TMPro
 		}
 
 		public List<OptionData> options { get; set; } = new List<OptionData>();
+
+		public void AddOptions(List<string> options)
+		{
+			foreach (string option in options)
+			{
+				this.options.Add(new OptionData(option));
+			}
+		}
 
 		public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
 
