@@ -38,7 +38,7 @@ namespace Cysharp.Threading.Tasks
 
 	public class UnityWebRequestException : Exception
 	{
-		public UnityWebRequestException(UnityWebRequest unityWebRequest) : base(unityWebRequest.error)
+		public UnityWebRequestException(UnityWebRequest unityWebRequest) : base(unityWebRequest.result.ToString())
 		{
 			UnityWebRequest = unityWebRequest;
 		}
