@@ -1,35 +1,33 @@
 // The engine stand-in's frame driver running a plain MonoBehaviour of the first commit.
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class EngineTests
 {
     [Fact]
-    public void JobSwitchTogglesEachComponentOncePerKeyPress()
+    public void GardenMoneyClosesOnItsTargetEachFrameAndKeepsTheFirstInstance()
     {
-        var go = new GameObject("Switches");
-        var jobSwitch = go.AddComponent<JobSwitch>();
-        jobSwitch.m1 = go.AddComponent<Button>();
-        jobSwitch.m2 = go.AddComponent<Image>();
+        var target = new GameObject("MoneyTarget");
+        target.transform.position = new Vector3(4f, 2f, 0f);
+        var go = new GameObject("GardenMoney");
+        var money = go.AddComponent<GardenMoney>();
+        money.pos = target.transform;
+        Assert.Same(money, GardenMoney.Instance);
 
-        Input.SimulateKey(KeyCode.F8, true);
-        EngineLoop.Step();
-        Assert.False(jobSwitch.m1.enabled);
-        Assert.True(jobSwitch.m2.enabled);
+        // One 0.02 s frame closes 8 × 0.02 = 16% of the gap.
+        EngineLoop.Step(0.02f);
+        Assert.Equal(0.64f, go.transform.localPosition.x, 4);
+        Assert.Equal(0.32f, go.transform.localPosition.y, 4);
+        EngineLoop.RunFrames(200, 0.02f);
+        Assert.True(go.transform.localPosition == target.transform.position);
 
-        // Holding the key does not toggle again; a new press does.
-        EngineLoop.Step();
-        Assert.False(jobSwitch.m1.enabled);
-        Input.SimulateKey(KeyCode.F8, false);
-        Input.SimulateKey(KeyCode.F8, true);
-        Input.SimulateKey(KeyCode.F9, true);
-        EngineLoop.Step();
-        Assert.True(jobSwitch.m1.enabled);
-        Assert.False(jobSwitch.m2.enabled);
+        // A second one destroys its own object in Awake.
+        var second = new GameObject("SecondMoney").AddComponent<GardenMoney>();
+        Assert.True(second == null);
+        Assert.Same(money, GardenMoney.Instance);
 
-        Input.SimulateKey(KeyCode.F8, false);
-        Input.SimulateKey(KeyCode.F9, false);
         Object.Destroy(go);
+        Object.Destroy(target);
+        GardenMoney.Instance = null;
     }
 }
