@@ -25,7 +25,7 @@ namespace UnityEngine
         public static int StringToHash(string name) => name.GetHashCode(StringComparison.Ordinal);
 
         public void Play(string stateName, int layer = -1, float normalizedTime = 0f) =>
-            state = new AnimatorStateInfo { m_Name = StringToHash(stateName), m_NormalizedTime = normalizedTime };
+            state = new AnimatorStateInfo { m_Name = StringToHash(stateName) };
 
         public void SetTrigger(string name) => SetTrigger(StringToHash(name));
         public void SetTrigger(int id) => triggers.Add(id);
@@ -53,7 +53,6 @@ namespace UnityEngine
     public struct AnimatorStateInfo
     {
         internal int m_Name;
-        internal float m_NormalizedTime;
 
         public bool IsName(string name) => m_Name == Animator.StringToHash(name);
     }

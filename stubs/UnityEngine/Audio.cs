@@ -1,6 +1,7 @@
-// Stand-in for UnityEngine's audio components (the engine is not here): they keep their clip and
-// play state; no sound is made.
+// Stand-in for UnityEngine's audio components (the engine is not here): a source keeps its clip and
+// the one-shots played on it; no sound is made.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -24,7 +25,7 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
 
         /// <summary>The clips played with PlayOneShot, with their volume, in order.</summary>
-        public System.Collections.Generic.List<(AudioClip clip, float volume)> OneShots { get; } = new System.Collections.Generic.List<(AudioClip, float)>();
+        public List<(AudioClip clip, float volume)> OneShots { get; } = new List<(AudioClip, float)>();
 
         public void PlayOneShot(AudioClip clip, float volumeScale) => OneShots.Add((clip, volumeScale));
     }

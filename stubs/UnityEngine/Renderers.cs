@@ -44,6 +44,5 @@ namespace UnityEngine
         public LineRenderer() : base()
         {
         }
-
     }
 }

@@ -41,21 +41,17 @@ namespace UnityEngine
 
     public enum TextureFormat
     {
-        RGBA32 = 4,
         RGBAHalf = 17
     }
 
     public enum RenderTextureFormat
     {
-        ARGB32 = 0,
         ARGBHalf = 2
     }
 
     public enum FilterMode
     {
-        Point = 0,
-        Bilinear = 1,
-        Trilinear = 2
+        Bilinear = 1
     }
 
     public sealed class Texture2D : Texture
@@ -141,7 +137,6 @@ namespace UnityEngine
 
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public Vector2 pivot { get; private set; }
 
         /// <summary>A sprite over a region of a texture; a RenderTexture source is copied into a Texture2D.</summary>
         public static Sprite Create(Texture texture, Rect rect, Vector2 pivot)
@@ -153,7 +148,7 @@ namespace UnityEngine
                 Array.Copy(texture.pixels, t2.pixels, t2.pixels.Length);
                 t2.name = texture.name;
             }
-            return new Sprite { texture = t2, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height) };
+            return new Sprite { texture = t2, rect = rect };
         }
     }
 
