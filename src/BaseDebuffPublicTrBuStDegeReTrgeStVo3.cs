@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;
 using System.Timers;
 using Il2CppInterop.Runtime.Runtime;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 
 public partial class BedRockTallNut : WallNut
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 public partial class BigChomper : Chomper
 {

@@ -6,7 +6,6 @@ using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 
 public partial class BigPumpkin : JackboxPumpkin

@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using Unity.VisualScripting;
 using TMPro;
 using Il2CppSystem.Linq;
 using UniTaskPublic = Cysharp.Threading.Tasks.UniTask;

@@ -1,11 +1,8 @@
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.U2D;
-using UnityEngine.SceneManagement;
 using Spine.Unity;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Unity.Burst;
 using Unity.Collections;
 using Unity.Jobs;
 using UnityEngine;
-using Unity.Mathematics;
 
 public class JobTest : MonoBehaviour
 {

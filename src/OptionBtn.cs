@@ -2,7 +2,6 @@ using Core;
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.UIElements;
 
 public class OptionBtn : UIBtn
 {

@@ -4,10 +4,8 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.Injection;
-using Unity.VisualScripting;
 using Spine;
 using Spine.Unity;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// Enemy that swaps its own kind for a random one when RandomEvent runs. The pick is made from a

@@ -4,7 +4,6 @@ using System.Reflection;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Unity.VisualScripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -12,7 +11,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using Il2CppSystem;
 
 public partial class SuperGatlingPumpkin : SuperGatling

@@ -6,7 +6,6 @@ using I2.Loc;
 using Spine.Unity;
 using UnityEngine.Rendering;
 using Operation;
-using UnityEngine.Scripting;
 
 public class SuperHorse : Zombie
 {

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 public partial class TorchMine : TorchWood
 {
     private static readonly IntPtr NativeFieldInfoPtr_count;

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityEngine.Serialization;
 using Object = System.Object;
 using TMPro;
 using Il2CppInterop.Common.Attributes;
@@ -10,7 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.SceneManagement;
 
 
 public partial class TowerUpgradeMenu : BaseMenu

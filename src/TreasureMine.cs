@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using Il2CppSystem.Collections.Generic;
 public partial class TreasureMine : Plant
 {

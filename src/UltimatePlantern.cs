@@ -18,8 +18,6 @@ using Spine.Unity;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.Playables;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 public class UltimatePlantern : Plantern

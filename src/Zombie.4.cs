@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Jobs;
 using UnityEngine.Rendering;
 
 public partial class Zombie : Entity

@@ -5,7 +5,6 @@ using Il2CppCP = Il2CppSystem.Collections.Generic;
 using UnityEngine.EventSystems;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Text;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.UI;
 using System.Runtime.ConstrainedExecution;

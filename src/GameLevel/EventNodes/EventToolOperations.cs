@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using System;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 
 namespace GameLevel.EventNodes;
 

@@ -3,7 +3,6 @@ using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 using Newtonsoft.Json;
 using static UnityEngine.UI.GridLayoutGroup;
-using Unity.VisualScripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -6,7 +6,6 @@ using System;
 using UI;
 using UI.EmbarkUI.RoguePatch;
 using UI.Track;
-using Unity.VisualScripting;
 using UnityEngine;
 using Action = Il2CppSystem.Action;
 using Object = UnityEngine.Object;

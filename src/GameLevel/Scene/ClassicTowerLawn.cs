@@ -3,7 +3,6 @@ using GameLevel.Scene;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 using TMPro;
