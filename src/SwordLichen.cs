@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
+using YieldAwaitable = Cysharp.Threading.Tasks.YieldAwaitable;
 
 
 public partial class SwordLichen : Lichen
