@@ -39,6 +39,7 @@ namespace LanlaRen.Runtime
         #pragma warning restore CS0414
         
         public string                    gameId;
+        public string                    startUrl = "http://livelink.example/api/start";
 
         ConnectData data;
 
@@ -50,7 +51,7 @@ namespace LanlaRen.Runtime
 
         public async void LinkStart()
         {
-            var url = "http://livelink.example/api/start";
+            var url = startUrl;
             var httpRequest = UnityWebRequest.Get(url);
             httpRequest.SetRequestHeader("content-type", "application/json");
             // The response text is read only after the request completes. That string is the JSON
@@ -66,15 +67,18 @@ namespace LanlaRen.Runtime
         public async UniTask LinkEnd()
         {
             ConnectData twres = data;
-            // Only the first entry of wss_link is used, and auth_body is passed to the client
+            // The client connects to the first entry of wss_link, and auth_body is passed to it
             // unchanged.
-            m_WebSocketBLiveClient = new WebSocketBLiveClient(twres.data.websocket_info.wss_link[0], twres.data.websocket_info.auth_body);
+            m_WebSocketBLiveClient = new WebSocketBLiveClient(twres.data.websocket_info.wss_link, twres.data.websocket_info.auth_body);
                     
             m_WebSocketBLiveClient.OnGift         += WebSocketBLiveClientOnGift;     //礼物消息事件
             m_WebSocketBLiveClient.OnDanmaku      += WebSocketBLiveClientOnDanmaku;  //弹幕消息事件
             m_WebSocketBLiveClient.OnLiveEnd      += WebSocketBLiveClient_OnLiveEnd;
             m_WebSocketBLiveClient.OnLiveStart    += WebSocketBLiveClient_OnLiveStart;
             m_WebSocketBLiveClient.OnEnter        += WebSocketBLiveClient_OnEnter;
+            m_WebSocketBLiveClient.OnSuperChat    += WebSocketBLiveClientOnSuperChat;
+            m_WebSocketBLiveClient.OnLike         += WebSocketBLiveClient_OnLike;
+            m_WebSocketBLiveClient.OnGuardBuy     += WebSocketBLiveClientOnGuardBuy;
 
             // All handlers are attached before Connect, so no incoming message is raised without a
             // subscriber.

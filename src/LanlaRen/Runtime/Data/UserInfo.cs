@@ -6,6 +6,7 @@ namespace LanlaRen.Runtime.Data {
 		private static readonly nint NativeFieldInfoPtr_openId;
 		private static readonly nint NativeFieldInfoPtr_userName;
 		private static readonly nint NativeFieldInfoPtr_userFace;
+		private static readonly nint NativeFieldInfoPtr_uname;
 		public unsafe long uid
 		{
 			get {
@@ -61,6 +62,18 @@ namespace LanlaRen.Runtime.Data {
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, objectPointer, global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+		public unsafe string uname
+		{
+			get {
+				global::System.IntPtr objectPointer = (nint) (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this).Pointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LanlaRen.Runtime.Data.UserInfo.NativeFieldInfoPtr_uname));
+				return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) objectPointer);
+			}
+	        set {
+			        global::System.IntPtr thisPtr = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this).Pointer;
+					global::System.IntPtr objectPointer = (nint) (thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LanlaRen.Runtime.Data.UserInfo.NativeFieldInfoPtr_uname));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, objectPointer, global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
 		/// <summary>
 		/// Wraps an existing native instance without allocating, so reads and writes go to that
 		/// instance.
@@ -87,6 +100,7 @@ namespace LanlaRen.Runtime.Data {
 			LanlaRen.Runtime.Data.UserInfo.NativeFieldInfoPtr_openId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::LanlaRen.Runtime.Data.UserInfo>.NativeClassPtr, "openId");
 			LanlaRen.Runtime.Data.UserInfo.NativeFieldInfoPtr_userName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::LanlaRen.Runtime.Data.UserInfo>.NativeClassPtr, "userName");
 			LanlaRen.Runtime.Data.UserInfo.NativeFieldInfoPtr_userFace = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::LanlaRen.Runtime.Data.UserInfo>.NativeClassPtr, "userFace");
+			LanlaRen.Runtime.Data.UserInfo.NativeFieldInfoPtr_uname = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::LanlaRen.Runtime.Data.UserInfo>.NativeClassPtr, "uname");
 		}
 	}
 }
