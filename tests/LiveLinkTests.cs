@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using LanlaRen.Runtime;
 using LanlaRen.Runtime.Data;
 using LiveServer;
@@ -24,7 +25,7 @@ public class LiveLinkTests
 	}
 
 	[Fact]
-	public void ConnectTurnsTheRoomsPacketsIntoPointsAndCounters()
+	public async Task ConnectTurnsTheRoomsPacketsIntoPointsAndCounters()
 	{
 		using Server server = Server.Start();
 		var go = new GameObject("live");
@@ -36,12 +37,12 @@ public class LiveLinkTests
 
 		link.Connect();
 		RunFramesUntil(() => server.Connected.IsCompleted);
-		server.Notice("LIVE_OPEN_PLATFORM_DM", new { uname = "ann", msg = "hi", face = "" }).Wait();
-		server.Notice("LIVE_OPEN_PLATFORM_LIVE_ROOM_ENTER", new { uname = "ann" }, Server.Zlib).Wait();
-		server.Notice("LIVE_OPEN_PLATFORM_LIKE", new { uname = "bob" }, Server.Brotli).Wait();
-		server.Broadcast(Server.NoticePacket("LIVE_OPEN_PLATFORM_SEND_GIFT", new { uname = "bob", giftName = "rose", giftNum = 2, price = 5000 }), frames: 3).Wait();
-		server.Notice("LIVE_OPEN_PLATFORM_SUPER_CHAT", new { uname = "cat", message = "yo", rmb = 30 }, Server.Zlib).Wait();
-		server.Notice("LIVE_OPEN_PLATFORM_GUARD", new { userInfo = new { uname = "dan" }, guardLevel = "3", price = 198000 }, Server.Brotli).Wait();
+		await server.Notice("LIVE_OPEN_PLATFORM_DM", new { uname = "ann", msg = "hi", face = "" });
+		await server.Notice("LIVE_OPEN_PLATFORM_LIVE_ROOM_ENTER", new { uname = "ann" }, Server.Zlib);
+		await server.Notice("LIVE_OPEN_PLATFORM_LIKE", new { uname = "bob" }, Server.Brotli);
+		await server.Broadcast(Server.NoticePacket("LIVE_OPEN_PLATFORM_SEND_GIFT", new { uname = "bob", giftName = "rose", giftNum = 2, price = 5000 }), frames: 3);
+		await server.Notice("LIVE_OPEN_PLATFORM_SUPER_CHAT", new { uname = "cat", message = "yo", rmb = 30 }, Server.Zlib);
+		await server.Notice("LIVE_OPEN_PLATFORM_GUARD", new { userInfo = new { uname = "dan" }, guardLevel = "3", price = 198000 }, Server.Brotli);
 		RunFramesUntil(() => tools.fansInfo.ContainsKey("dan"));
 
 		Assert.Equal(501, tools.fansInfo["ann"].point);
@@ -53,6 +54,7 @@ public class LiveLinkTests
 		Assert.Equal(new[] { "cat - yo" }, tools.鱼_3.WordSends);
 		Assert.Contains(Ling1.fans, f => f.name == "dan" && f.giftname == "开通舰长-总价¥198");
 		lock (UnityEngine.Debug.Logged) Assert.Contains(UnityEngine.Debug.Logged, l => l.message == "礼物（best）bob:rosex2(5)");
+		UnityEngine.Object.Destroy(go);
 	}
 
 	class Client : WebSocketBLiveClient
