@@ -10,6 +10,8 @@ namespace GameLevel.RogueShooting
 {
 	public class BaseBuff : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_attachedPlant;
+
 		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_String_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_String_0;
@@ -34,6 +36,7 @@ namespace GameLevel.RogueShooting
 		{
 			Il2CppClassPointerStore<BaseBuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "BaseBuff");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr);
+			NativeFieldInfoPtr_attachedPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, "attachedPlant");
 			NativeMethodInfoPtr_get_Title_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "get_Title", "System.String");
 			NativeMethodInfoPtr_get_Description_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "get_Description", "System.String");
 			NativeMethodInfoPtr_get_ShowType_Public_Virtual_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "get_ShowType", "PlantType");
@@ -44,6 +47,20 @@ namespace GameLevel.RogueShooting
 			NativeMethodInfoPtr_get_Passive_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "get_Passive", "System.Boolean");
 			NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "OnGet", "System.Void");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		public unsafe global::Plant attachedPlant
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attachedPlant));
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Plant>(intPtr);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attachedPlant)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
 		}
 
 		public virtual unsafe string Title

@@ -4,10 +4,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
-using PvZR.Symbiote;
 using UI;
 using UnityEngine;
-using static PvZR.Symbiote.RogueImports;
+using static RogueImports;
 using Action = Il2CppSystem.Action;
 using Random = System.Random;
 using Object = System.Object;
@@ -104,7 +103,7 @@ public partial class MelonNut : BaseConfig
                 // reaches 100 or more, nothing is added.
                 var realNeed = 100 - need;
                 playerData.whenHasMelonNutStoreDamage += realNeed;
-                playerData.whenHasMelonNutHealth += realNeed / melonNutAddStoreDamageHealth;
+                playerData.whenHasMelonNutHealth = (playerData.whenHasMelonNutHealth ?? 0) + realNeed / melonNutAddStoreDamageHealth;
             }
             // The handler is attached on every pick, even when the threshold blocks the stat
             // change, so repeated picks stack handlers.

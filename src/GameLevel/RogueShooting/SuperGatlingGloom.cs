@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem.Collections.Generic;
 using System;
 using UI;
-using UI.EmbarkUI.RoguePatch;
-using UI.Track;
 using UnityEngine;
 using Action = Il2CppSystem.Action;
 using Object = UnityEngine.Object;

@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UI;
@@ -47,7 +47,7 @@ namespace GameLevel.RogueShooting
 			if (plant != null && plant.Data != null)
 			{
 				// Each call adds 10 and repeated calls stack, e.g. 20 becomes 30, then 40.
-				plant.Data.AttackDamage += 10;
+				plant.Data.attackDamage += 10;
 				
 				await UniTask.Yield();
 			}
