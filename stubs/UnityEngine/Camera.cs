@@ -13,6 +13,12 @@ namespace UnityEngine
         public Camera() : base()
         {
         }
+
+        /// <summary>The first enabled camera tagged "MainCamera", as Unity finds it.</summary>
+        public static Camera main => System.Linq.Enumerable.FirstOrDefault(FindObjectsOfType<Camera>(), c => c.enabled && c.CompareTag("MainCamera"));
+
+        /// <summary>Screen and world are the same space in the stand-in: the point as it is.</summary>
+        public Vector3 ScreenToWorldPoint(Vector3 position) => position;
     }
 
     public static class RectTransformUtility

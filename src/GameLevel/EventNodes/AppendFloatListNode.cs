@@ -25,9 +25,9 @@ namespace GameLevel.EventNodes
         [
             new() { name = "array", type = typeof(List<float>) },
         ];
-        public override PortDefinition[] GetInputPorts() => inputs;
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetInputPorts() => inputs;
 
-        public override PortDefinition[] GetOutputPorts() => outputs;
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetOutputPorts() => outputs;
         
         public override void Execute()
         {

@@ -190,9 +190,9 @@ namespace GameLevel.EventNodes
 		/// Runs the branch behind a port: for an input port, the node connected to it, whose output is
 		/// returned; for an output port, every node connected to it, and this node's value on it.
 		/// </summary>
-		public KeyValuePair<string, object> ExecuteBranch(string portName, System.Threading.CancellationToken token = default(System.Threading.CancellationToken))
+		public KeyValuePair<string, object> ExecuteBranch(string portName, Il2CppSystem.Threading.CancellationToken token = null)
 		{
-			token.ThrowIfCancellationRequested();
+			ThrowIfCancelled(token);
 			object value;
 			if (inputLinks.TryGetValue(portName, out KeyValuePair<EventNodeBase, string> link))
 			{
@@ -204,13 +204,39 @@ namespace GameLevel.EventNodes
 			{
 				foreach (EventNodeBase target in targets.ToArray())
 				{
-					token.ThrowIfCancellationRequested();
+					ThrowIfCancelled(token);
 					target.Execute();
 				}
 			}
 			TryReadOutput(portName, out value);
 			return new KeyValuePair<string, object>(portName, value);
 		}
+
+		private static void ThrowIfCancelled(Il2CppSystem.Threading.CancellationToken token)
+		{
+			if (token != null && token.IsCancellationRequested)
+			{
+				throw new OperationCanceledException();
+			}
+		}
+
+		/// <summary>
+		/// The editor's UI pack; some nodes draw their fields only in the packs that support them.
+		/// </summary>
+		public static UIPack selectedUIPack { get; set; } = new UIPack();
+
+		private Il2CppSystem.Threading.CancellationTokenSource stopSource;
+
+		/// <summary>
+		/// Cancelled when the runtime stops this node; the tokens of the branches it runs are linked to it.
+		/// </summary>
+		public Il2CppSystem.Threading.CancellationTokenSource stops => stopSource ??= new Il2CppSystem.Threading.CancellationTokenSource();
+
+		/// <summary>
+		/// Called when a pass of a node has finished: runs the branch behind its "Finished" output port,
+		/// which the token stops.
+		/// </summary>
+		public Action<EventNodeBase, Il2CppSystem.Threading.CancellationToken> finished = (node, token) => node.ExecuteBranch("Finished", token);
 
 		/// <summary>
 		/// Leaves this node through its first output port, running the branch connected to it.

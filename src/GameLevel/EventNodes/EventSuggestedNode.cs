@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 
 namespace GameLevel.EventNodes;
 

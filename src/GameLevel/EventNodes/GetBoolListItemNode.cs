@@ -31,8 +31,8 @@ namespace GameLevel.EventNodes
             new PortDefinition("item", true, false)
         };
 
-        public override PortDefinition[] GetInputPorts() => inputs;
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetInputPorts() => inputs;
 
-        public override PortDefinition[] GetOutputPorts() => outputs;
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetOutputPorts() => outputs;
     }
 }

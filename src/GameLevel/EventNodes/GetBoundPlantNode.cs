@@ -31,13 +31,13 @@ namespace GameLevel.EventNodes
             return 1;
         }
 
-        public override PortDefinition[] GetInputPorts() => new[]
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetInputPorts() => new[]
         {
             new PortDefinition("next", false, true),
             new PortDefinition("binding", typeof(string)),
         };
 
-        public override PortDefinition[] GetOutputPorts() => new[]
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetOutputPorts() => new[]
         {
             new PortDefinition("next", false, false),
             new PortDefinition("plantId", typeof(int)),

@@ -34,15 +34,15 @@ public class RepeatUntilNode : EventSuggestedNode
         while (true)
         {
             pending ??= new CancellationTokenSource();
-            // Linking stops.token with pending means the token handed to finished is cancelled by
+            // Linking stops.Token with pending means the token handed to finished is cancelled by
             // either a runtime-wide stop or this node's own Cancel.
             var source = CancellationTokenSource.CreateLinkedTokenSource(
-                stops.token,
+                stops.Token,
                 pending!.Token
             );
 
             // Assumes the Condition branch yields a boxed bool; a null Value throws here.
-            var condition = ExecuteBranch(inputs[0].Name.ToString(), default).Value!.Unbox<bool>();
+            var condition = (bool)ExecuteBranch(inputs[0].Name.ToString(), default).Value!;
             // Cleared each pass so the next iteration builds a fresh source instead of reusing one
             // that may already be cancelled.
             pending = null;
