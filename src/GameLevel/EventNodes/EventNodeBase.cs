@@ -153,7 +153,7 @@ namespace GameLevel.EventNodes
 
 		/// <summary>
 		/// Reads a port: through its connection from the other node's output, else the value set
-		/// directly, else <paramref name="defaultValue"/>.
+		/// directly, else the default value of the node's input port, else <paramref name="defaultValue"/>.
 		/// </summary>
 		public virtual T GetPortValue<T>(string portName, T defaultValue = default(T))
 		{
@@ -165,7 +165,7 @@ namespace GameLevel.EventNodes
 					return defaultValue;
 				}
 			}
-			else if (!portValues.TryGetValue(portName, out value))
+			else if (!portValues.TryGetValue(portName, out value) && !TryGetInputDefault(portName, out value))
 			{
 				return defaultValue;
 			}
@@ -178,6 +178,25 @@ namespace GameLevel.EventNodes
 				return (T)Convert.ChangeType(value, typeof(T));
 			}
 			return defaultValue;
+		}
+
+		// The default value that the node's definition of an input port gives.
+		private bool TryGetInputDefault(string portName, out object value)
+		{
+			value = null;
+			Il2CppReferenceArray<PortDefinition> inputs = GetInputPorts();
+			if (inputs != null)
+			{
+				foreach (PortDefinition port in inputs)
+				{
+					if (port != null && port.portName == portName)
+					{
+						value = port.defaultValue;
+						break;
+					}
+				}
+			}
+			return value != null;
 		}
 
 		// An output port's value: what Execute wrote to Outputs, else what was set on the port.

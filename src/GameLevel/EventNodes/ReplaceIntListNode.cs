@@ -66,14 +66,20 @@ public override Il2CppReferenceArray<GameLevel.EventNodes.PortDefinition> GetInp
 public override Il2CppReferenceArray<GameLevel.EventNodes.PortDefinition> GetOutputPorts() => outputs;
 
 /// <summary>
-/// Reads the four inputs by port name and sets Success to true.
+/// Replaces the items of List from ReplaceStart up to (not including) ReplaceEnd with those of
+/// ReplaceWith, in place; Success tells whether the range lay within the list.
 /// </summary>
 public override void Execute() {
-var list = GetPortValue<Il2CppSystem.Collections.Generic.List<int>>("List");
+var list = GetPortValue<List<int>>("List");
 int replaceStart = GetPortValue<int>("ReplaceStart");
 int replaceEnd = GetPortValue<int>("ReplaceEnd");
-var replaceWithList = GetPortValue<Il2CppSystem.Collections.Generic.List<int>>("ReplaceWith");
-SetPortValue("Success", true);
+var replaceWithList = GetPortValue<List<int>>("ReplaceWith");
+bool success = list != null && replaceWithList != null && replaceStart >= 0 && replaceStart <= replaceEnd && replaceEnd <= list.Count;
+if (success) {
+list.RemoveRange(replaceStart, replaceEnd - replaceStart);
+list.InsertRange(replaceStart, replaceWithList);
+}
+SetPortValue("Success", success);
 }
 }
 }
