@@ -84,6 +84,16 @@ public class EventNodeTests
         Assert.Equal(4, condition.runs);
         Assert.Equal(3, body.runs);
         Assert.Equal(1, after.runs);
+
+        // Leaving the stage cancels the tokens handed to the passes' branches.
+        var tokens = new List<Il2CppSystem.Threading.CancellationToken>();
+        repeat.finished = (node, token) => { tokens.Add(token); node.ExecuteBranch("Finished", token); };
+        condition.runs = 0;
+        repeat.Execute();
+        Assert.Equal(3, tokens.Count);
+        Assert.DoesNotContain(tokens, t => t.IsCancellationRequested);
+        repeat.OnStageExited();
+        Assert.All(tokens, t => Assert.True(t.IsCancellationRequested));
     }
 
     [Fact]

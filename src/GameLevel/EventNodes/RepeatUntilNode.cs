@@ -43,9 +43,6 @@ public class RepeatUntilNode : EventSuggestedNode
 
             // Assumes the Condition branch yields a boxed bool; a null Value throws here.
             var condition = (bool)ExecuteBranch(inputs[0].Name.ToString(), default).Value!;
-            // Cleared each pass so the next iteration builds a fresh source instead of reusing one
-            // that may already be cancelled.
-            pending = null;
             if (!condition)
             {
                 Exit();
@@ -61,10 +58,14 @@ public class RepeatUntilNode : EventSuggestedNode
     public override void Execute() => _Execute().Forget();
 
     /// <summary>
-    /// Cancels only the source currently held; once the condition has been read pending is null, so
-    /// a stop between iterations has nothing to cancel here.
+    /// Cancels the branches this node has run; cleared, so that the next run builds a fresh source
+    /// instead of reusing a cancelled one.
     /// </summary>
-    public void Cancel() => pending?.Cancel();
+    public void Cancel()
+    {
+        pending?.Cancel();
+        pending = null;
+    }
 
     public override void OnRuntimeStopped() => Cancel();
 
