@@ -247,7 +247,7 @@ namespace GameLevel.EventNodes
 		private Il2CppSystem.Threading.CancellationTokenSource stopSource;
 
 		/// <summary>
-		/// Cancelled when the runtime stops this node; the tokens of the branches it runs are linked to it.
+		/// The node's stop: cancelling it stops the branches the node has run, whose tokens are linked to it.
 		/// </summary>
 		public Il2CppSystem.Threading.CancellationTokenSource stops => stopSource ??= new Il2CppSystem.Threading.CancellationTokenSource();
 

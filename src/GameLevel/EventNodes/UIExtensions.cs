@@ -17,7 +17,7 @@ public static class UIExtensions
 	}
 
 	/// <summary>
-	/// Gives the control a tooltip: a hidden label under it with the text, shown while it is pointed at.
+	/// Gives the control its tooltip: a label under it, hidden until shown, that holds the text.
 	/// </summary>
 	public static T AddTooltip<T>(this T control, string text) where T : Component
 	{
