@@ -17,17 +17,13 @@ namespace UnityEngine
 
         public GameObject(IntPtr pointer) : base(pointer)
         {
-            Init(null, false);
-        }
-
-        public GameObject() : this("New Game Object")
-        {
+            Init();
         }
 
         public GameObject(string name) : base()
         {
             this.name = name;
-            Init(null, false);
+            Init();
         }
 
         public GameObject(string name, params Type[] components) : this(name)
@@ -35,10 +31,10 @@ namespace UnityEngine
             foreach (Type t in components) AddComponent(t);
         }
 
-        void Init(Type transformType, bool _)
+        void Init()
         {
             all.Add(this);
-            transformComponent = (Transform)EngineObjects.Create(transformType ?? typeof(Transform));
+            transformComponent = new Transform();
             transformComponent.owner = this;
             componentList.Add(transformComponent);
         }
@@ -49,15 +45,11 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public int layer { get; set; }
-
         public string tag
         {
             get => tagName;
             set => tagName = value;
         }
-
-        public bool CompareTag(string tag) => tagName == tag;
 
         public bool activeSelf => activeSelfFlag;
 
@@ -116,6 +108,13 @@ namespace UnityEngine
             var t = (Transform)EngineObjects.Create(type);
             t.owner = this;
             t.CopyFrom(old);
+            t.parentTransform = old.parentTransform;
+            if (t.parentTransform != null) t.parentTransform.children[t.parentTransform.children.IndexOf(old)] = t;
+            foreach (Transform child in old.children)
+            {
+                child.parentTransform = t;
+                t.children.Add(child);
+            }
             componentList[componentList.IndexOf(old)] = t;
             transformComponent = t;
             old.destroyed = true;
@@ -125,23 +124,19 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) => componentList.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed);
 
-        public Component GetComponent(string type) => componentList.FirstOrDefault(c => c.GetType().Name == type && !c.destroyed);
-
         public bool TryGetComponent<T>(out T component)
         {
             component = GetComponent<T>();
             return component != null;
         }
 
-        public T[] GetComponents<T>() => componentList.Where(c => c is T && !c.destroyed).Cast<T>().ToArray();
+        internal T[] GetComponents<T>() => componentList.Where(c => c is T && !c.destroyed).Cast<T>().ToArray();
 
         public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
 
         public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
 
-        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             var found = new List<T>();
             CollectInChildren(found, includeInactive);
@@ -166,32 +161,21 @@ namespace UnityEngine
             return default;
         }
 
-        public void SendMessage(string methodName)
-        {
-            foreach (Component c in componentList.ToArray())
-                if (c is MonoBehaviour m) m.CallMessage(methodName);
-        }
-
         public static GameObject Find(string name)
         {
             if (name.Contains('/'))
             {
-                foreach (GameObject root in all.Where(g => g.transform.parent == null && g.activeInHierarchy).ToArray())
+                // A path: from a root object (a leading '/' names one), then down by child names.
+                string[] parts = name.TrimStart('/').Split('/', 2);
+                foreach (GameObject root in all.Where(g => g.transform.parent == null && g.activeInHierarchy && g.name == parts[0]).ToArray())
                 {
-                    string path = name.TrimStart('/');
-                    int slash = path.IndexOf('/');
-                    if (root.name != path.Substring(0, slash)) continue;
-                    Transform found = root.transform.Find(path.Substring(slash + 1));
+                    Transform found = parts.Length == 1 ? root.transform : root.transform.Find(parts[1]);
                     if (found != null && found.gameObject.activeInHierarchy) return found.gameObject;
                 }
                 return null;
             }
             return all.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
         }
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-        public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 
         public static GameObject[] FindGameObjectsWithTag(string tag) => all.Where(g => g.tagName == tag && g.activeInHierarchy).ToArray();
 
@@ -230,9 +214,7 @@ namespace UnityEngine
 
         GameObject CloneTree(Dictionary<Object, Object> map)
         {
-            var clone = new GameObject(name) { activeSelfFlag = activeSelfFlag, tagName = tagName, layer = layer };
-            all.Remove(clone);
-            all.Add(clone);
+            var clone = new GameObject(name) { activeSelfFlag = activeSelfFlag, tagName = tagName };
             map[this] = clone;
             if (transformComponent.GetType() != typeof(Transform)) clone.ReplaceTransform(transformComponent.GetType());
             clone.transformComponent.CopyFrom(transformComponent);
