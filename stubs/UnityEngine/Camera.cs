@@ -15,7 +15,7 @@ namespace UnityEngine
         }
 
         /// <summary>The first enabled camera tagged "MainCamera", as Unity finds it.</summary>
-        public static Camera main => System.Linq.Enumerable.FirstOrDefault(FindObjectsOfType<Camera>(), c => c.enabled && c.CompareTag("MainCamera"));
+        public static Camera main => System.Linq.Enumerable.FirstOrDefault(FindObjectsOfType<Camera>(), c => c.enabled && c.tag == "MainCamera");
 
         /// <summary>Screen and world are the same space in the stand-in: the point as it is.</summary>
         public Vector3 ScreenToWorldPoint(Vector3 position) => position;
