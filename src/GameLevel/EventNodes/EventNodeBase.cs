@@ -153,7 +153,7 @@ namespace GameLevel.EventNodes
 
 		/// <summary>
 		/// Reads a port: through its connection from the other node's output, else the value set
-		/// directly, else <paramref name="defaultValue"/>.
+		/// directly, else the default value of the node's input port, else <paramref name="defaultValue"/>.
 		/// </summary>
 		public virtual T GetPortValue<T>(string portName, T defaultValue = default(T))
 		{
@@ -165,7 +165,7 @@ namespace GameLevel.EventNodes
 					return defaultValue;
 				}
 			}
-			else if (!portValues.TryGetValue(portName, out value))
+			else if (!portValues.TryGetValue(portName, out value) && !TryGetInputDefault(portName, out value))
 			{
 				return defaultValue;
 			}
@@ -180,6 +180,25 @@ namespace GameLevel.EventNodes
 			return defaultValue;
 		}
 
+		// The default value that the node's definition of an input port gives.
+		private bool TryGetInputDefault(string portName, out object value)
+		{
+			value = null;
+			Il2CppReferenceArray<PortDefinition> inputs = GetInputPorts();
+			if (inputs != null)
+			{
+				foreach (PortDefinition port in inputs)
+				{
+					if (port != null && port.portName == portName)
+					{
+						value = port.defaultValue;
+						break;
+					}
+				}
+			}
+			return value != null;
+		}
+
 		// An output port's value: what Execute wrote to Outputs, else what was set on the port.
 		private bool TryReadOutput(string portName, out object value)
 		{
@@ -190,9 +209,9 @@ namespace GameLevel.EventNodes
 		/// Runs the branch behind a port: for an input port, the node connected to it, whose output is
 		/// returned; for an output port, every node connected to it, and this node's value on it.
 		/// </summary>
-		public KeyValuePair<string, object> ExecuteBranch(string portName, System.Threading.CancellationToken token = default(System.Threading.CancellationToken))
+		public KeyValuePair<string, object> ExecuteBranch(string portName, Il2CppSystem.Threading.CancellationToken token = null)
 		{
-			token.ThrowIfCancellationRequested();
+			ThrowIfCancelled(token);
 			object value;
 			if (inputLinks.TryGetValue(portName, out KeyValuePair<EventNodeBase, string> link))
 			{
@@ -204,13 +223,39 @@ namespace GameLevel.EventNodes
 			{
 				foreach (EventNodeBase target in targets.ToArray())
 				{
-					token.ThrowIfCancellationRequested();
+					ThrowIfCancelled(token);
 					target.Execute();
 				}
 			}
 			TryReadOutput(portName, out value);
 			return new KeyValuePair<string, object>(portName, value);
 		}
+
+		private static void ThrowIfCancelled(Il2CppSystem.Threading.CancellationToken token)
+		{
+			if (token != null && token.IsCancellationRequested)
+			{
+				throw new OperationCanceledException();
+			}
+		}
+
+		/// <summary>
+		/// The editor's UI pack; some nodes draw their fields only in the packs that support them.
+		/// </summary>
+		public static UIPack selectedUIPack { get; set; } = new UIPack();
+
+		private Il2CppSystem.Threading.CancellationTokenSource stopSource;
+
+		/// <summary>
+		/// The node's stop: cancelling it stops the branches the node has run, whose tokens are linked to it.
+		/// </summary>
+		public Il2CppSystem.Threading.CancellationTokenSource stops => stopSource ??= new Il2CppSystem.Threading.CancellationTokenSource();
+
+		/// <summary>
+		/// Called when a pass of a node has finished: runs the branch behind its "Finished" output port,
+		/// which the token stops.
+		/// </summary>
+		public Action<EventNodeBase, Il2CppSystem.Threading.CancellationToken> finished = (node, token) => node.ExecuteBranch("Finished", token);
 
 		/// <summary>
 		/// Leaves this node through its first output port, running the branch connected to it.
