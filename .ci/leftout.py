@@ -3,7 +3,7 @@
 
 Run from the project's root: python3 .ci/leftout.py
 Compiles src/ and stubs/ together with ../shared/tools/allerrors, leaves out every src/ file that
-has an error, and repeats until nothing errs. Files on the "copies" list stay out whatever happens.
+has an error, and repeats until nothing errs. Files on the "copies" and "cannot compile" lists stay out whatever happens.
 Errors in stubs/ are printed and stop the run: the stand-ins must always compile.
 """
 import glob, os, re, subprocess, sys
@@ -14,7 +14,9 @@ TOOL = "/tmp/allerrors/allerrors.dll"
 if not os.path.exists(TOOL):
     subprocess.run(["dotnet", "build", "../shared/tools/allerrors", "-o", "/tmp/allerrors"], check=True, capture_output=True)
 text = open(CSPROJ, encoding="utf-8").read()
-copies = re.findall(r'<Compile Remove="([^"]+)" />', re.search(r'<ItemGroup Label="copies">(.*?)</ItemGroup>', text, re.S).group(1)) if 'Label="copies"' in text else []
+# The fixed groups ("copies", "cannot compile") stay out whatever happens.
+copies = [f for label, body in re.findall(r'<ItemGroup Label="([^"]+)">(.*?)</ItemGroup>', text, re.S) if label != "not yet built"
+          for f in re.findall(r'<Compile Remove="([^"]+)" />', body)]
 refs = []
 home = os.path.expanduser("~/.nuget/packages")
 for pkg, pat in (("newtonsoft.json", "lib/net6.0/Newtonsoft.Json.dll"), ("litjson", "lib/net8.0/LitJSON.dll"), ("lib.harmony", "lib/net10.0/0Harmony.dll")):
@@ -46,4 +48,4 @@ items = "".join(f'\n    <Compile Remove="{p}" />' for p in notyet)
 text = re.sub(r'(<ItemGroup Label="not yet built">).*?(\n  </ItemGroup>)', lambda m: m.group(1) + items + m.group(2), text, flags=re.S)
 open(CSPROJ, "w", encoding="utf-8").write(text)
 total = len(glob.glob("src/**/*.cs", recursive=True))
-print(f"{total - len(left)} of {total} files built; {len(notyet)} not yet built, {len(copies)} copies left out")
+print(f"{total - len(left)} of {total} files built; {len(notyet)} not yet built, {len(copies)} left out for good")
