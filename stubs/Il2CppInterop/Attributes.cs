@@ -17,10 +17,10 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
+        public long RefRangeStart;
+        public long RefRangeEnd;
+        public long XrefRangeStart;
+        public long XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }
