@@ -20,6 +20,9 @@ namespace Il2CppSystem
             IL2CPP.SetClassOf(Pointer, GetType());
         }
 
+        /// <summary>The runtime's Object.Equals: the same object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         /// <summary>The managed state kept for this object's pointer (a collection's items, a delegate's target, ...).</summary>
         internal TState State<TState>() where TState : class, new()
         {
