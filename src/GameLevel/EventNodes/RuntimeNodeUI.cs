@@ -16,6 +16,8 @@ namespace GameLevel.EventNodes
 
 		private static readonly IntPtr NativeFieldInfoPtr_height;
 
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe GameObject ui
 		{
 			get
@@ -52,6 +54,7 @@ namespace GameLevel.EventNodes
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr);
 			NativeFieldInfoPtr_ui = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, "ui");
 			NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, "height");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, false, ".ctor", "System.Void");
 		}
 
 		// Height of one row of controls, in the units of height.
@@ -131,6 +134,15 @@ namespace GameLevel.EventNodes
 			dropdown.interactable = interactable;
 			dropdown.onValueChanged.AddListener(index => onChanged?.Invoke(index));
 			return dropdown;
+		}
+
+		[CallerCount(0)]
+		public unsafe RuntimeNodeUI()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr))
+		{
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public RuntimeNodeUI(IntPtr pointer)
