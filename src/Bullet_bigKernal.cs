@@ -12,13 +12,20 @@ using Il2CppSystem.Linq;
 using UniTaskPublic = Cysharp.Threading.Tasks.UniTask;
 using Cysharp.Threading.Tasks;
 using System.Diagnostics.CodeAnalysis;
-using UltimateSurvival;
 using Spine.Unity;
 using Object = Il2CppSystem.Object;
 using IL2CPPOptions = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>;
 
 public partial class Bullet_bigKernal : Bullet_sunCabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	
 	/// <summary>
 	/// Forwards pierce setup to the native override, with the same dispatch and error handling as

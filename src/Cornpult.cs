@@ -1,10 +1,13 @@
 using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
-using SgLibrary;
 
 public class Cornpult : PeaShooterSingle
 {
+	public Cornpult(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Subclasses pick their two bullet types by overriding GetBulletType and GetBulletType2.
 	/// </summary>

@@ -9,6 +9,14 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class GatlingDoomScaredy : ScaredyDoom
 {
+	private static readonly IntPtr NativeFieldInfoPtr_doomTimes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes the native int field in place, at the offset the runtime reports. No native
 	/// setter runs and no range check applies, so any value is stored as given.
@@ -49,7 +57,7 @@ public partial class GatlingDoomScaredy : ScaredyDoom
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GatlingDoomScaredy.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), GatlingDoomScaredy.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr val2 = intPtr;
 		// A zero pointer from native code becomes null. Otherwise the pool supplies a managed
@@ -63,7 +71,7 @@ public partial class GatlingDoomScaredy : ScaredyDoom
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GatlingDoomScaredy.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GatlingDoomScaredy.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -10,6 +10,72 @@ using UnityEngine;
 
 public partial class UltimatePaperZombie : Zombie
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shoot2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_paperCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_restCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_turnZombie;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetTargetPlant_Private_Plant_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Revive_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TurnZombie_Private_Void_Zombie_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanTurn_Private_Boolean_Zombie_ZombieType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Every wrapper in this class forwards to the native method on the object at base.Pointer. exc
 	/// starts at zero and is set only when the native side throws. RaiseExceptionIfNecessary then
@@ -24,7 +90,7 @@ public partial class UltimatePaperZombie : Zombie
 		// The method is resolved through the object's own class, so an override in a native
 		// subclass runs instead of this class's body. Invoking the cached method pointer directly
 		// would skip that override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -33,7 +99,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void Start()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -42,7 +108,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void AttributeEvent()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -55,7 +121,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe void AnimShoot()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -64,7 +130,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe Plant GetTargetPlant()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_GetTargetPlant_Private_Plant_0, base.Pointer, null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_GetTargetPlant_Private_Plant_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native side found no plant, and it is returned as null instead
 		// of being passed to the object pool.
@@ -84,7 +150,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe void AnimShoot2()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot2_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_AnimShoot2_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -93,7 +159,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void KillByCaltrop()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +168,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void SecondArmorBroken()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,7 +177,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void SecondArmorFall()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -123,7 +189,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe void Revive()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_Revive_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_Revive_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,7 +206,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0, base.Pointer, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0, base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -149,7 +215,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe override void FirstArmorBroken()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -164,7 +230,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A native bool comes back boxed. The result is unboxed and read as a single bool.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -179,7 +245,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, base.Pointer, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,7 +259,7 @@ public partial class UltimatePaperZombie : Zombie
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(arm);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimatePaperZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), base.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -207,7 +273,7 @@ public partial class UltimatePaperZombie : Zombie
 	public unsafe UltimatePaperZombie() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimatePaperZombie>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -340,6 +406,14 @@ public partial class UltimatePaperZombie : Zombie
 	[ObfuscatedName("UltimatePaperZombie+<>c__DisplayClass12_0")]
 	public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_target;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// Native nested type holding __4__this and target. _SecondArmorFall_b__0 tests one Zombie
 		/// against it. The constructor allocates the object and then runs the native constructor on
@@ -350,7 +424,7 @@ public partial class UltimatePaperZombie : Zombie
 		public unsafe __c__DisplayClass12_0() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimatePaperZombie.__c__DisplayClass12_0>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -365,7 +439,7 @@ public partial class UltimatePaperZombie : Zombie
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(z);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0, base.Pointer, ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0, base.Pointer, ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -427,6 +501,18 @@ public partial class UltimatePaperZombie : Zombie
 	[ObfuscatedName("UltimatePaperZombie+<SecondArmorFall>d__12")]
 	public sealed partial class _SecondArmorFall_d__12 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// This wraps a native value type, and base.Pointer refers to a boxed instance of it. Field
 		/// offsets below are applied to that box pointer.
@@ -453,7 +539,7 @@ public partial class UltimatePaperZombie : Zombie
 			// The native method runs on a value type, so it needs a pointer to the struct's data.
 			// The boxed object is unboxed first. Passing base.Pointer itself would hand it the
 			// box, not the fields.
-			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(base.Pointer), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(base.Pointer), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -467,7 +553,7 @@ public partial class UltimatePaperZombie : Zombie
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2Cpp_Utils;
 using UnityEngine;
 
 namespace GameLevel.IZ;
@@ -21,7 +20,8 @@ public enum IZlevel
 	Day6 = 7,
 	Day7 = 8,
 	Day8 = 9,
-	Day9 = 10
+	Day9 = 10,
+	ZA = 11
 }
 public enum RuleType
 {
