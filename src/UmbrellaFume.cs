@@ -123,7 +123,7 @@ public partial class UmbrellaFume : CornUmbrella
 			// A plain value field needs no GC write barrier, unlike the reference field in the
 			// nested types.
 			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume.NativeFieldInfoPtr_locked);
-			*(bool*)field.ToPointer() = value;
+			*(bool*)@field.ToPointer() = value;
 		}
 	}
 
@@ -212,7 +212,7 @@ public partial class UmbrellaFume : CornUmbrella
 			set
 			{
 				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._AnimShoot_d__7.NativeFieldInfoPtr___1__state);
-				*(int*)field.ToPointer() = value;
+				*(int*)@field.ToPointer() = value;
 			}
 		}
 
@@ -331,7 +331,7 @@ public partial class UmbrellaFume : CornUmbrella
 			set
 			{
 				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UmbrellaFume._ShootUpdate_d__2.NativeFieldInfoPtr___1__state);
-				*(int*)field.ToPointer() = value;
+				*(int*)@field.ToPointer() = value;
 			}
 		}
 

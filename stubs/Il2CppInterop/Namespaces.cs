@@ -13,3 +13,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Fields { public interface IIl2CppFi
 namespace Il2CppInterop.Common.Runtime { public interface IRuntimeInfo { } }
 namespace Il2CppInterop.Common.XrefScans { public enum XrefType { Global, Method } }
 namespace Il2CppInterop.Common.Maps { public interface IMethodAddressMap { } }
+// The runtime's method info, which a proxy passes as a null pointer.
+namespace Il2CppInterop.Runtime.Runtime { public struct Il2CppMethodInfo { } }

@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using UnityEngine.Events;
 using Object = Il2CppSystem.Object;
+using Attributes = Il2CppInterop.Common.Attributes;
 
 namespace GameLevel.EventNodes;
 
