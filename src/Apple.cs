@@ -8,6 +8,8 @@ public class Apple : global::Plant
 {
 	public SpriteRenderer shield;
 
+	public SpriteRenderer appleSprite;
+
 	public override void Start()
 	{
 		base.Start();

@@ -52,7 +52,7 @@ public partial class GatlingDoomScaredy : ScaredyDoom
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 102560L, XrefRangeEnd = 102588L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102560, XrefRangeEnd = 102588, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Bullet Shoot1()
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
@@ -66,7 +66,7 @@ public partial class GatlingDoomScaredy : ScaredyDoom
 	}
 
 	[CallerCount(8)]
-	[CachedScanResults(RefRangeStart = 75435L, RefRangeEnd = 75443L, XrefRangeStart = 75435L, XrefRangeEnd = 75443L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 75435, RefRangeEnd = 75443, XrefRangeStart = 75435, XrefRangeEnd = 75443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GatlingDoomScaredy()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr))
 	{

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.UI;
 using Random = System.Random;
 

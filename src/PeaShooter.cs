@@ -20,7 +20,7 @@ public partial class PeaShooter : Shooter
 	/// rather than this class's entry.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 105602L, XrefRangeEnd = 105614L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 105602, XrefRangeEnd = 105614, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe Bullet Shoot1()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -47,7 +47,7 @@ public partial class PeaShooter : Shooter
 	/// an existing object without running one.
 	/// </summary>
 	[CallerCount(49)]
-	[CachedScanResults(RefRangeStart = 60296L, RefRangeEnd = 60345L, XrefRangeStart = 60296L, XrefRangeEnd = 60345L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 60296, RefRangeEnd = 60345, XrefRangeStart = 60296, XrefRangeEnd = 60345, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe PeaShooter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr))
 	{
 		IntPtr intPtr2;

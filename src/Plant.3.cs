@@ -9,6 +9,11 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetRayDirection_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInput_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_isConnected;
 
 	private static readonly IntPtr NativeFieldInfoPtr_keepShooting;
@@ -249,6 +254,10 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_OnCrash_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnCrash", "System.Boolean");
 		NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByIceShroom", "System.Void");
 		NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByBigsnow", "System.Void");
+		NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetSpriteRenderer", "UnityEngine.SpriteRenderer", "System.Int32");
+		NativeMethodInfoPtr_SetRayDirection_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetRayDirection", "System.Void");
+		NativeMethodInfoPtr_GetInput_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetInput", "System.Void");
+		NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnAfterToolTipAdded", "System.Void");
 	}
 
 	/// <summary>
@@ -919,5 +928,50 @@ public partial class Plant : Entity
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe SpriteRenderer GetSpriteRenderer(int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&index);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpriteRenderer>(result);
+	}
+
+	public unsafe void SetRayDirection()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRayDirection_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void GetInput()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void OnAfterToolTipAdded()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	// Managed: the tooltip the plant shows, its text built each time it is read.
+	public ToolTipData toolTipData = new ToolTipData();
+
+	public string returnString;
+
+	public string GetPlantName()
+	{
+		return base.gameObject.name;
 	}
 }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using UnityEngine;
