@@ -6,6 +6,12 @@ using UnityEngine;
 
 public class DoubleCherry : Shooter
 {
+    public Vector3 position;
+
+    public List<bool> AttackSyncPoints;
+
+    public bool explode2;
+
     public DoubleCherry(IntPtr pointer) : base(pointer)
     {
     }

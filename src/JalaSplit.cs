@@ -5,6 +5,8 @@ using Random = System.Random;
 
 public class JalaSplit : SplitPea
 {
+    public JalaStar shootHandHave;
+    public int shootType;
     public override void Awake()
     {
         base.Awake();

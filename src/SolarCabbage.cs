@@ -11,6 +11,8 @@ public class SolarCabbage : Thrower
 	}
 
 	public SortingGroup back;
+	public float reviveTime;
+	public float deathTime;
 	public GameObject solarBombPrefab;
 
 	public override void Awake()

@@ -9,6 +9,9 @@ using Il2CppInterop.Runtime.Runtime;
 /// </summary>
 public class Thrower : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SuperStart_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperEnd_Public_Void_0;
+
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 112757, RefRangeEnd = 112761, XrefRangeStart = 112756, XrefRangeEnd = 112757, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Awake()
@@ -273,6 +276,8 @@ public class Thrower : Shooter
 		Thrower.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thrower>.NativeClassPtr, 100671243);
 		Thrower.NativeMethodInfoPtr__MelonShoot_b__11_0_Private_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thrower>.NativeClassPtr, 100671244);
 		Thrower.NativeMethodInfoPtr__MelonShoot_b__11_1_Private_Single_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thrower>.NativeClassPtr, 100671245);
+		NativeMethodInfoPtr_SuperStart_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Thrower>.NativeClassPtr, false, "SuperStart", "System.Void");
+		NativeMethodInfoPtr_SuperEnd_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Thrower>.NativeClassPtr, false, "SuperEnd", "System.Void");
 	}
 
 	/// <summary>
@@ -317,4 +322,20 @@ public class Thrower : Shooter
 	private static readonly IntPtr NativeMethodInfoPtr__MelonShoot_b__11_0_Private_Boolean_Zombie_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__MelonShoot_b__11_1_Private_Single_Zombie_0;
+
+	public unsafe void SuperStart()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuperStart_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void SuperEnd()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuperEnd_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }

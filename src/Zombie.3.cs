@@ -5,6 +5,9 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_poisonLevel;
 	private static readonly IntPtr NativeFieldInfoPtr_attributeCount;
 	private static readonly IntPtr NativeFieldInfoPtr_awardLevel;
@@ -291,6 +294,8 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_MoveUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "MoveUpdate", "System.Void");
 		NativeMethodInfoPtr_ZombieUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombieUpdate", "System.Void");
 		NativeMethodInfoPtr_OverRangeDie_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "OverRangeDie", "System.Void");
+		NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ColdOrHot_Damage", "System.Void");
+		NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Stand_Cold_Start", "System.Void");
 	}
 
 	/// <summary>
@@ -572,6 +577,22 @@ public partial class Zombie : Entity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OverRangeDie_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void ColdOrHot_Damage()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void Stand_Cold_Start()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
