@@ -25,15 +25,10 @@ namespace UnityEngine
         public static int StringToHash(string name) => name.GetHashCode(StringComparison.Ordinal);
 
         public void Play(string stateName, int layer = -1, float normalizedTime = 0f) =>
-            state = new AnimatorStateInfo { m_Name = StringToHash(stateName), m_NormalizedTime = normalizedTime };
+            state = new AnimatorStateInfo { m_Name = StringToHash(stateName) };
 
         public void SetTrigger(string name) => SetTrigger(StringToHash(name));
         public void SetTrigger(int id) => triggers.Add(id);
-        public void ResetTrigger(string name) => triggers.Remove(StringToHash(name));
-        public void SetBool(string name, bool value) => values[StringToHash(name)] = value;
-        public bool GetBool(string name) => values.TryGetValue(StringToHash(name), out object v) && v is bool b && b;
-        public void SetFloat(string name, float value) => values[StringToHash(name)] = value;
-        public float GetFloat(string name) => values.TryGetValue(StringToHash(name), out object v) && v is float f ? f : 0f;
         public void SetInteger(string name, int value) => values[StringToHash(name)] = value;
         public int GetInteger(string name) => values.TryGetValue(StringToHash(name), out object v) && v is int i ? i : 0;
 
@@ -58,11 +53,8 @@ namespace UnityEngine
     public struct AnimatorStateInfo
     {
         internal int m_Name;
-        internal float m_NormalizedTime;
 
         public bool IsName(string name) => m_Name == Animator.StringToHash(name);
-        public float normalizedTime => m_NormalizedTime;
-        public int shortNameHash => m_Name;
     }
 
     public sealed class ParticleSystem : Component
@@ -74,12 +66,6 @@ namespace UnityEngine
         public ParticleSystem() : base()
         {
         }
-
-        public bool isPlaying { get; private set; }
-
-        public void Play() => isPlaying = true;
-
-        public void Stop() => isPlaying = false;
 
         /// <summary>A module struct that proxies hold boxed, as Il2CppInterop wraps it.</summary>
         public sealed class MainModule : Il2CppSystem.ValueType
