@@ -54,12 +54,12 @@ public class PlantTests
 	[Fact]
 	public void ShootersNameTheirBulletTypes()
 	{
-		Assert.Equal(BulletType.Type_snow, new GameObject().AddComponent<SnowPeaShooter>().GetBulletType());
-		Assert.Equal(BulletType.Type_snow, new GameObject().AddComponent<SnowSplit>().GetBulletType());
-		Assert.Equal(BulletType.CherryBulletType, new GameObject().AddComponent<DoubleCherry>().GetBulletType());
-		Assert.Equal(BulletType.PeaBulletType, new GameObject().AddComponent<DoubleShooter>().GetBulletType());
-		Assert.Equal(BulletMoveWay.Double, new GameObject().AddComponent<DoubleShooter>().GetBulletMoveWay());
-		Assert.Equal(BulletType.LobType, new GameObject().AddComponent<DoomThreePeater>().GetBulletType());
-		Assert.Equal(BulletType.Acid, new GameObject().AddComponent<SolarCabbage>().GetBulletType());
+		Assert.Equal(BulletType.Type_snow, new GameObject("plant").AddComponent<SnowPeaShooter>().GetBulletType());
+		Assert.Equal(BulletType.Type_snow, new GameObject("plant").AddComponent<SnowSplit>().GetBulletType());
+		Assert.Equal(BulletType.CherryBulletType, new GameObject("plant").AddComponent<DoubleCherry>().GetBulletType());
+		Assert.Equal(BulletType.PeaBulletType, new GameObject("plant").AddComponent<DoubleShooter>().GetBulletType());
+		Assert.Equal(BulletMoveWay.Double, new GameObject("plant").AddComponent<DoubleShooter>().GetBulletMoveWay());
+		Assert.Equal(BulletType.LobType, new GameObject("plant").AddComponent<DoomThreePeater>().GetBulletType());
+		Assert.Equal(BulletType.Acid, new GameObject("plant").AddComponent<SolarCabbage>().GetBulletType());
 	}
 }

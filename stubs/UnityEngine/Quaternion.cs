@@ -41,12 +41,14 @@ namespace UnityEngine
         {
             get
             {
-                // Inverse of Euler (Y * X * Z): pitch about X first, then yaw and roll.
-                float sinX = 2f * (w * x - y * z);
-                float ex = MathF.Abs(sinX) >= 1f ? MathF.CopySign(MathF.PI / 2f, sinX) : MathF.Asin(sinX);
-                float ey = MathF.Atan2(2f * (w * y + x * z), 1f - 2f * (x * x + y * y));
-                float ez = MathF.Atan2(2f * (w * z + x * y), 1f - 2f * (x * x + z * z));
-                return new Vector3(Wrap(ex * Mathf.Rad2Deg), Wrap(ey * Mathf.Rad2Deg), Wrap(ez * Mathf.Rad2Deg));
+                // Inverse of Euler (Y * X * Z): pitch about X first, then yaw and roll. Worked in
+                // double so that a set angle reads back as set (90 gives 90, not 89.99999).
+                double qx = x, qy = y, qz = z, qw = w, deg = 180.0 / Math.PI;
+                double sinX = 2.0 * (qw * qx - qy * qz);
+                double ex = Math.Abs(sinX) >= 1.0 ? Math.CopySign(Math.PI / 2.0, sinX) : Math.Asin(sinX);
+                double ey = Math.Atan2(2.0 * (qw * qy + qx * qz), 1.0 - 2.0 * (qx * qx + qy * qy));
+                double ez = Math.Atan2(2.0 * (qw * qz + qx * qy), 1.0 - 2.0 * (qx * qx + qz * qz));
+                return new Vector3(Wrap((float)(ex * deg)), Wrap((float)(ey * deg)), Wrap((float)(ez * deg)));
             }
             set => this = Euler(value);
         }
