@@ -1,4 +1,5 @@
 // Job 5: plant behaviours, run as the engine and the game call them.
+using System.Linq;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -61,5 +62,28 @@ public class PlantTests
 		Assert.Equal(BulletMoveWay.Double, new GameObject("plant").AddComponent<DoubleShooter>().GetBulletMoveWay());
 		Assert.Equal(BulletType.LobType, new GameObject("plant").AddComponent<DoomThreePeater>().GetBulletType());
 		Assert.Equal(BulletType.Acid, new GameObject("plant").AddComponent<SolarCabbage>().GetBulletType());
+	}
+	static Vector3[] DoomShots(int power, string tag, int frames)
+	{
+		var prefab = new GameObject("pea") { tag = tag };
+		prefab.AddComponent<Bullet>();
+		var plant = new GameObject("DoomThreePeater").AddComponent<DoomThreePeater>();
+		plant.transform.position = new Vector3(100f, 0f, 0f);
+		plant.bulletPrefab = prefab;
+		plant.PPpowerup = power;
+		plant.Shoot1();
+		EngineLoop.RunFrames(frames);
+		return GameObject.FindGameObjectsWithTag(tag).Where(g => g != prefab).Select(g => g.transform.position).ToArray();
+	}
+
+	[Fact]
+	public void DoomThreePeaterAddsShotsByPower()
+	{
+		Assert.Equal(new[] { new Vector3(100f, 0f, 0f) }, DoomShots(1, "doom1", 0));
+		Assert.Equal(new[] { new Vector3(100f, 0f, 0f), new Vector3(112.75f, 60f, 0f) }, DoomShots(2, "doom2", 0));
+		Assert.Equal(new[] { new Vector3(100f, 0f, 0f), new Vector3(112.75f, 60f, 0f), new Vector3(112.75f, -120f, 0f) }, DoomShots(3, "doom3", 0));
+		// Only power 4 adds the two delayed shots, 0.3 s and 0.6 s later.
+		Assert.Equal(3, DoomShots(3, "doom3b", 40).Length);
+		Assert.Equal(5, DoomShots(4, "doom4", 40).Length);
 	}
 }
