@@ -216,4 +216,7 @@ public class Corner : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_GetDirection_Public_Static_Towards_Corner_Corner_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// Managed: the corner's place on the grid, column then row, as plain code averages it.
+	public Vector2Int gridPos => new Vector2Int(theColumn, theRow);
 }
