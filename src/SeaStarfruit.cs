@@ -5,6 +5,12 @@ using UnityEngine;
 /// </summary>
 public class SeaStarfruit : StarFruit
 {
+    public System.Collections.Generic.List<Transform> shooter = new System.Collections.Generic.List<Transform>();
+    public UnityEngine.UI.Button button;
+    public GameObject bulletHollder;
+    public BulletMoveWay BulletMoveWay;
+    public CardBase cardBase = new CardBase();
+
     public override void Start()
     {
         base.Start();

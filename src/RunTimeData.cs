@@ -1,0 +1,7 @@
+/// <summary>
+/// The data of the running game: the card data of the plant being played.
+/// </summary>
+public static class RunTimeData
+{
+	public static CardData CardData;
+}
