@@ -115,6 +115,17 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
 
+        /// <summary>
+        /// A proxy method's coroutine (an Il2CppSystem enumerator): its steps are native code, which
+        /// the il2cpp stand-in does not run, so it ends at its first step.
+        /// </summary>
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.StartCoroutine(this, NativeSteps(routine));
+
+        static IEnumerator NativeSteps(Il2CppSystem.Collections.IEnumerator routine)
+        {
+            yield break;
+        }
+
         public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutine(this, routine);
 
         public void StopAllCoroutines() => EngineLoop.StopAllCoroutines(this);
