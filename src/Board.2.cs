@@ -6,6 +6,9 @@ using global::UnityEngine;
 public unsafe partial class Board : MonoBehaviour
 
 {
+    private static readonly IntPtr NativeFieldInfoPtr_boardIdx;
+    private static readonly IntPtr NativeFieldInfoPtr_mBoardSfxPrefabs;
+
     private static readonly IntPtr NativeFieldInfoPtr_theMaxWave;
 
     private static readonly IntPtr NativeFieldInfoPtr_theSurvivalMaxRound;
@@ -118,6 +121,8 @@ public unsafe partial class Board : MonoBehaviour
         NativeFieldInfoPtr_lastRandomBuffTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "lastRandomBuffTime");
         NativeFieldInfoPtr_randomPresentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "randomPresentTime");
         NativeFieldInfoPtr_isEveStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "isEveStart");
+        NativeFieldInfoPtr_boardIdx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "boardIdx");
+        NativeFieldInfoPtr_mBoardSfxPrefabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "mBoardSfxPrefabs");
     }
 
     /// <summary>
@@ -612,5 +617,38 @@ public unsafe partial class Board : MonoBehaviour
         {
             *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_isEveStart)) = value;
         }
+    }
+
+    public unsafe int boardIdx
+    {
+        get
+        {
+            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardIdx));
+        }
+        set
+        {
+            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardIdx)) = value;
+        }
+    }
+
+    public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> mBoardSfxPrefabs
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mBoardSfxPrefabs));
+            return intPtr == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>>(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mBoardSfxPrefabs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // Managed: a point kept within the board's bounds (x and y; z stays).
+    public Vector3 JudgmentBoundaries(Vector3 position)
+    {
+        position.x = Mathf.Clamp(position.x, boardMinX, boardMaxX);
+        position.y = Mathf.Clamp(position.y, boardMinY, boardMaxY);
+        return position;
     }
 }
