@@ -9,6 +9,10 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Spine;
+	private static readonly IntPtr NativeFieldInfoPtr_themeType;
+	private static readonly IntPtr NativeMethodInfoPtr_SingleShoot_Public_Bullet_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SetRayDirection_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetInput_Public_Void_0;
@@ -258,6 +262,9 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_SetRayDirection_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetRayDirection", "System.Void");
 		NativeMethodInfoPtr_GetInput_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetInput", "System.Void");
 		NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnAfterToolTipAdded", "System.Void");
+		NativeFieldInfoPtr_Spine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Spine");
+		NativeFieldInfoPtr_themeType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "themeType");
+		NativeMethodInfoPtr_SingleShoot_Public_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SingleShoot", "Bullet");
 	}
 
 	/// <summary>
@@ -970,8 +977,44 @@ public partial class Plant : Entity
 
 	public string returnString;
 
+	public GameRoot root;
+
 	public string GetPlantName()
 	{
 		return base.gameObject.name;
+	}
+
+	public unsafe Spine.Unity.SkeletonAnimation Spine
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Spine));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Spine.Unity.SkeletonAnimation>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Spine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe ThemeType themeType
+	{
+		get
+		{
+			return *(ThemeType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_themeType));
+		}
+		set
+		{
+			*(ThemeType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_themeType)) = value;
+		}
+	}
+
+	public unsafe Bullet SingleShoot()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SingleShoot_Public_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);
 	}
 }

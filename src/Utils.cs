@@ -24,4 +24,10 @@ public static class Utils
 		float width = (board.boardMaxX - board.boardMinX) / board.columnNum;
 		return Mathf.Clamp((int)((x - board.boardMinX) / width), 0, board.columnNum - 1);
 	}
+
+	// Dresses the spine in the named skin.
+	public static void ChangeSkin(Spine.Unity.SkeletonAnimation spine, string skin)
+	{
+		spine.initialSkinName = skin;
+	}
 }

@@ -5,6 +5,13 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_theDeathType;
+	private static readonly IntPtr NativeFieldInfoPtr_IsDie;
+	private static readonly IntPtr NativeFieldInfoPtr_ZombieType;
+	private static readonly IntPtr NativeFieldInfoPtr_theZombieHead;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0;
 
@@ -300,6 +307,12 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_OverRangeDie_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "OverRangeDie", "System.Void");
 		NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ColdOrHot_Damage", "System.Void");
 		NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Stand_Cold_Start", "System.Void");
+		NativeFieldInfoPtr_theDeathType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theDeathType");
+		NativeFieldInfoPtr_IsDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "IsDie");
+		NativeFieldInfoPtr_ZombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "ZombieType");
+		NativeFieldInfoPtr_theZombieHead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theZombieHead");
+		NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeLayer", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddDebuff", "System.Void", "ZombieEffect", "System.Double");
 	}
 
 	/// <summary>
@@ -613,5 +626,75 @@ public partial class Zombie : Entity
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe ZombieDeathType theDeathType
+	{
+		get
+		{
+			return *(ZombieDeathType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theDeathType));
+		}
+		set
+		{
+			*(ZombieDeathType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theDeathType)) = value;
+		}
+	}
+
+	public unsafe bool IsDie
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDie));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDie)) = value;
+		}
+	}
+
+	public unsafe ZombieType ZombieType
+	{
+		get
+		{
+			return *(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieType));
+		}
+		set
+		{
+			*(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieType)) = value;
+		}
+	}
+
+	public unsafe ZombieHead theZombieHead
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieHead));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ZombieHead>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieHead)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe void ChangeLayer(bool on)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&on);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void AddDebuff(ZombieEffect debuff, double time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(debuff);
+		args[1] = (IntPtr)(&time);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public class ZombieHead : MonoBehaviour
 {
+    // No head: what a zombie without one holds.
+    public static readonly ZombieHead None;
+
     /// <summary>
     /// Unity calls this only when the particle system sends collision messages.
     /// </summary>

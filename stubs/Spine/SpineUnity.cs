@@ -31,6 +31,7 @@ namespace Spine.Unity
 
 		public SkeletonDataAsset skeletonDataAsset;
 		public string startingAnimation = "";
+		public string initialSkinName = "default";
 		public bool startingLoop;
 		public float timeScale = 1f;
 		public AnimationState state;
