@@ -9,6 +9,9 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_OnChargeByFire;
+	private static readonly IntPtr NativeFieldInfoPtr_OnStepOnPlantEvent;
+
 	private static readonly IntPtr NativeFieldInfoPtr_Spine;
 	private static readonly IntPtr NativeFieldInfoPtr_themeType;
 	private static readonly IntPtr NativeMethodInfoPtr_SingleShoot_Public_Bullet_0;
@@ -265,6 +268,8 @@ public partial class Plant : Entity
 		NativeFieldInfoPtr_Spine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Spine");
 		NativeFieldInfoPtr_themeType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "themeType");
 		NativeMethodInfoPtr_SingleShoot_Public_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SingleShoot", "Bullet");
+		NativeFieldInfoPtr_OnChargeByFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "OnChargeByFire");
+		NativeFieldInfoPtr_OnStepOnPlantEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "OnStepOnPlantEvent");
 	}
 
 	/// <summary>
@@ -979,6 +984,12 @@ public partial class Plant : Entity
 
 	public GameRoot root;
 
+	// The lawn row the plant stands in.
+	public LawnRow GetCurrentRow()
+	{
+		return LawnRow.Get(thePlantRow);
+	}
+
 	public string GetPlantName()
 	{
 		return base.gameObject.name;
@@ -1016,5 +1027,31 @@ public partial class Plant : Entity
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SingleShoot_Public_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);
+	}
+
+	public unsafe UnityEngine.Events.UnityEvent OnChargeByFire
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnChargeByFire));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnChargeByFire)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.Events.UnityEvent OnStepOnPlantEvent
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStepOnPlantEvent));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStepOnPlantEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using Cysharp.Threading.Tasks;
 using UnityEngine;
 
 /// <summary>
@@ -31,5 +32,25 @@ public class SoundManager : MonoBehaviour
 		{
 			source.clip = null;
 		}
+	}
+
+	// Plays a clip at a point of the scene, at a volume, after a delay in seconds.
+	public static void PlaySoundAt(AudioClip clip, Vector3 position, float volume, float delay)
+	{
+		if (clip == null || instance == null)
+		{
+			return;
+		}
+		instance.transform.position = position;
+		instance.PlayLater(clip, volume, delay).Forget();
+	}
+
+	private async UniTaskVoid PlayLater(AudioClip clip, float volume, float delay)
+	{
+		if (delay > 0f)
+		{
+			await UniTask.Delay((int)(delay * 1000f));
+		}
+		source.PlayOneShot(clip, volume);
 	}
 }

@@ -5,6 +5,9 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_shadow;
+	private static readonly IntPtr NativeFieldInfoPtr_zombieData;
+
 	private static readonly IntPtr NativeFieldInfoPtr_theDeathType;
 	private static readonly IntPtr NativeFieldInfoPtr_IsDie;
 	private static readonly IntPtr NativeFieldInfoPtr_ZombieType;
@@ -313,6 +316,8 @@ public partial class Zombie : Entity
 		NativeFieldInfoPtr_theZombieHead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theZombieHead");
 		NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeLayer", "System.Void", "System.Boolean");
 		NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddDebuff", "System.Void", "ZombieEffect", "System.Double");
+		NativeFieldInfoPtr_shadow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shadow");
+		NativeFieldInfoPtr_zombieData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieData");
 	}
 
 	/// <summary>
@@ -696,5 +701,31 @@ public partial class Zombie : Entity
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe Transform shadow
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe ZombieDataManager.ZombieData zombieData
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieData));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ZombieDataManager.ZombieData>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

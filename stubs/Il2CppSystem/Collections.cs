@@ -88,6 +88,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public new int Count => Items.Count;
 
+        /// <summary>The list's backing array, as il2cpp's List exposes it (here exactly Count long).</summary>
+        public T[] _items => Items.ToArray();
+
         public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
 
         public new T this[int index] { get => Items[index]; set => Items[index] = value; }
