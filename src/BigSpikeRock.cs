@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Rendering;
 
@@ -30,7 +31,7 @@ public class BigSpikeRock : global::SpikeRock
         }
     }
 
-    public override Collider2D[] Cols
+    public override Il2CppReferenceArray<Collider2D> Cols
     {
         get
         {

@@ -12,6 +12,16 @@ using Il2CppSystem.Runtime.CompilerServices;
 /// </summary>
 public class SpikeRock : Caltrop
 {
+	private static readonly IntPtr NativeFieldInfoPtr_aiState;
+	private static readonly IntPtr NativeFieldInfoPtr_attackCountDown;
+	private static readonly IntPtr NativeFieldInfoPtr_mAnim;
+	private static readonly IntPtr NativeFieldInfoPtr_inCenter;
+	private static readonly IntPtr NativeFieldInfoPtr_mFaceIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_hitSfx;
+	private static readonly IntPtr NativeMethodInfoPtr_StopAttack_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartAttack_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FaceTarget_Public_Void_Vector3_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89532, XrefRangeEnd = 89534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void FixedUpdate()
@@ -107,6 +117,15 @@ public class SpikeRock : Caltrop
 		SpikeRock.NativeMethodInfoPtr_KillCar_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, 100668834);
 		SpikeRock.NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, 100668835);
 		SpikeRock.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, 100668836);
+		NativeFieldInfoPtr_aiState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, "aiState");
+		NativeFieldInfoPtr_attackCountDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, "attackCountDown");
+		NativeFieldInfoPtr_mAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, "mAnim");
+		NativeFieldInfoPtr_inCenter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, "inCenter");
+		NativeFieldInfoPtr_mFaceIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, "mFaceIndex");
+		NativeFieldInfoPtr_hitSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, "hitSfx");
+		NativeMethodInfoPtr_StopAttack_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, false, "StopAttack", "System.Void");
+		NativeMethodInfoPtr_StartAttack_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, false, "StartAttack", "System.Void");
+		NativeMethodInfoPtr_FaceTarget_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpikeRock>.NativeClassPtr, false, "FaceTarget", "System.Void", "UnityEngine.Vector3");
 	}
 
 	/// <summary>
@@ -339,4 +358,109 @@ public class SpikeRock : Caltrop
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
+
+	public unsafe AIState aiState
+	{
+		get
+		{
+			return *(AIState*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiState));
+		}
+		set
+		{
+			*(AIState*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiState)) = value;
+		}
+	}
+
+	public unsafe float attackCountDown
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCountDown));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCountDown)) = value;
+		}
+	}
+
+	public unsafe UnityEngine.Animator mAnim
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAnim));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Animator>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mAnim)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool inCenter
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inCenter));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inCenter)) = value;
+		}
+	}
+
+	public unsafe int mFaceIndex
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mFaceIndex));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mFaceIndex)) = value;
+		}
+	}
+
+	public unsafe UnityEngine.AudioSource hitSfx
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitSfx));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.AudioSource>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitSfx)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe void StopAttack()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAttack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void StartAttack()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartAttack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void FaceTarget(UnityEngine.Vector3 position)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&position);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FaceTarget_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	// Plain: what stops the attack animation, and the navigation graph whose config sizes the spikes.
+	public AnimStopper mAnimStopper;
+
+	public NavGraph navGraph = new NavGraph();
 }

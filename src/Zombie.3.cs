@@ -5,6 +5,11 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_hp;
+	private static readonly IntPtr NativeFieldInfoPtr_rb2d;
+	private static readonly IntPtr NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_shadow;
 	private static readonly IntPtr NativeFieldInfoPtr_zombieData;
 
@@ -318,6 +323,10 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddDebuff", "System.Void", "ZombieEffect", "System.Double");
 		NativeFieldInfoPtr_shadow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shadow");
 		NativeFieldInfoPtr_zombieData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieData");
+		NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "hp");
+		NativeFieldInfoPtr_rb2d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb2d");
+		NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isHelmetLess", "System.Boolean");
+		NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ApplyCrippled", "System.Void", "System.Single");
 	}
 
 	/// <summary>
@@ -727,5 +736,55 @@ public partial class Zombie : Entity
 		{
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe float hp
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp)) = value;
+		}
+	}
+
+	public unsafe Rigidbody2D rb2d
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb2d));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rigidbody2D>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb2d)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool isHelmetLess()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void ApplyCrippled(float time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&time);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	// Managed: a hurt takes its damage off the zombie's hp.
+	public void Damage(Hurt hurt)
+	{
+		hp -= hurt.damage;
 	}
 }

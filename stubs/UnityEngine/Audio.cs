@@ -28,5 +28,9 @@ namespace UnityEngine
         public List<(AudioClip clip, float volume)> OneShots { get; } = new List<(AudioClip, float)>();
 
         public void PlayOneShot(AudioClip clip, float volumeScale) => OneShots.Add((clip, volumeScale));
+
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = true;
     }
 }
