@@ -1,4 +1,5 @@
 using System;
+using DG.Tweening;
 using SgLibrary;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
@@ -6,6 +7,8 @@ using Il2CppInterop.Runtime;
 
 public class DoomFume : Plant
 {
+    public int bulletRight;
+
     public override void AttributeEvent()
     {
         base.AttributeEvent();

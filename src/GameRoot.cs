@@ -7,6 +7,24 @@ public class GameRoot
 	public MainArg _mainArg;
 
 	public MachineControl machineControl = new MachineControl();
+
+	public LevelState level = new LevelState();
+}
+
+/// <summary>
+/// The level being played and its camera.
+/// </summary>
+public class LevelState
+{
+	public LevelCamera cameraControl = new LevelCamera();
+}
+
+/// <summary>
+/// The level's camera control, which also picks the zombie a doom fume's shot calls up.
+/// </summary>
+public class LevelCamera
+{
+	public int randomZombieId;
 }
 
 /// <summary>

@@ -9,6 +9,10 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_OnChargeByFire;
 	private static readonly IntPtr NativeFieldInfoPtr_OnStepOnPlantEvent;
 
@@ -270,6 +274,9 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_SingleShoot_Public_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SingleShoot", "Bullet");
 		NativeFieldInfoPtr_OnChargeByFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "OnChargeByFire");
 		NativeFieldInfoPtr_OnStepOnPlantEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "OnStepOnPlantEvent");
+		NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "CustomAudioClip", "UnityEngine.AudioClip", "System.String");
+		NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetAttackedZombie", "Zombie");
+		NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetForwardZ", "System.Int32", "Zombie");
 	}
 
 	/// <summary>
@@ -984,6 +991,11 @@ public partial class Plant : Entity
 
 	public GameRoot root;
 
+	public GameRoot G_game;
+
+	// The card the plant was played from.
+	public CardBase Owner;
+
 	// The lawn row the plant stands in.
 	public LawnRow GetCurrentRow()
 	{
@@ -1053,5 +1065,36 @@ public partial class Plant : Entity
 		{
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStepOnPlantEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe AudioClip CustomAudioClip(string name)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioClip>(result);
+	}
+
+	public unsafe Zombie GetAttackedZombie()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
+	}
+
+	public unsafe int GetForwardZ(Zombie zombie)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

@@ -53,4 +53,16 @@ public class SoundManager : MonoBehaviour
 		}
 		source.PlayOneShot(clip, volume);
 	}
+
+	// Plays a clip for the game at a point, at a volume and pitch.
+	public static void PlayNewSound(GameRoot root, AudioClip clip, Vector3 position, float volume, float pitch)
+	{
+		if (clip == null || instance == null)
+		{
+			return;
+		}
+		instance.transform.position = position;
+		instance.source.pitch = pitch;
+		instance.source.PlayOneShot(clip, volume);
+	}
 }

@@ -24,6 +24,8 @@ namespace UnityEngine
 
         public AudioClip clip { get; set; }
 
+        public float pitch { get; set; } = 1f;
+
         /// <summary>The clips played with PlayOneShot, with their volume, in order.</summary>
         public List<(AudioClip clip, float volume)> OneShots { get; } = new List<(AudioClip, float)>();
 
