@@ -24,9 +24,15 @@ namespace UnityEngine
 
         public AudioClip clip { get; set; }
 
+        public float pitch { get; set; } = 1f;
+
         /// <summary>The clips played with PlayOneShot, with their volume, in order.</summary>
         public List<(AudioClip clip, float volume)> OneShots { get; } = new List<(AudioClip, float)>();
 
         public void PlayOneShot(AudioClip clip, float volumeScale) => OneShots.Add((clip, volumeScale));
+
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = true;
     }
 }
