@@ -2,6 +2,7 @@
 using System.Linq;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.Rendering;
 using Xunit;
 
 public class PlantTests
@@ -85,5 +86,129 @@ public class PlantTests
 		// Only power 4 adds the two delayed shots, 0.3 s and 0.6 s later.
 		Assert.Equal(3, DoomShots(3, "doom3b", 40).Length);
 		Assert.Equal(5, DoomShots(4, "doom4", 40).Length);
+	}
+	static int Calls(string method, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase target) =>
+		IL2CPP.RecordedCalls().Count(c => (c.Method == method || c.Method.StartsWith(method + "_")) && c.Target == target.Pointer);
+
+	static Zombie TiedZombie(float x, float y, bool head)
+	{
+		var go = new GameObject("zombie") { tag = "Zombie" };
+		go.transform.position = new Vector3(x, y, 0f);
+		var zombie = go.AddComponent<Zombie>();
+		zombie.theDeathType = ZombieDeathType.TYPE_1;
+		zombie.theZombieHead = head ? go.AddComponent<ZombieHead>() : ZombieHead.None;
+		return zombie;
+	}
+
+	[Fact]
+	public void DoomCornTiesTheFirstFittingZombieAndShootsByItsConditions()
+	{
+		var corn = new GameObject("DoomCorn").AddComponent<DoomCorn>();
+		corn.transform.position = new Vector3(0f, 7777f, 0f);
+		corn.root = new GameRoot { _mainArg = new MainArg { ZombieLinking = true } };
+		Zombie headless = TiedZombie(100f, 7780f, false), far = TiedZombie(400f, 7777f, true);
+		Zombie first = TiedZombie(100f, 7800f, true), second = TiedZombie(50f, 7760f, true);
+		corn.OnAfterInitText();
+		Assert.Equal(2, Calls("AddDebuff", first));
+		Assert.False(first.isMindControlled);
+		Assert.Equal(0, Calls("AddDebuff", headless) + Calls("AddDebuff", far) + Calls("AddDebuff", second));
+
+		// No zombie in line (the native answer here): the cob goes out.
+		corn.Shoot2();
+		Assert.Equal(1, Calls("SingleShoot2", corn));
+		Assert.Equal(0, Calls("SingleShoot", corn));
+		corn.DieEventMustExecute(DieReason.Shovel);
+		Assert.Equal(27, corn.root.machineControl.cost);
+	}
+
+	[Fact]
+	public void UltimateCattailChargesForACloseZombie()
+	{
+		var cattail = new GameObject("UltimateCattail").AddComponent<UltimateCattail>();
+		cattail.plant = cattail;
+		cattail.thePlantRow = 91;
+		cattail.animator = cattail.gameObject.AddComponent<Animator>();
+		cattail.AttributeEvent();
+		Assert.Equal(1, cattail.activeSkillAnim);
+		Assert.Equal(3, cattail.attackAnimationForTwoMode);
+
+		Zombie Walker(float x)
+		{
+			var zombie = new GameObject("zombie").AddComponent<Zombie>();
+			zombie.shadow = zombie.transform;
+			zombie.transform.position = new Vector3(x, 0f, 0f);
+			LawnRow.Get(91).zombiesInRow.Add(zombie);
+			return zombie;
+		}
+		Walker(3f);
+		cattail.plant.OnChargeByFire.Invoke();
+		Assert.Equal(0, Calls("ChargeByFire", cattail));
+		Walker(1f).zombieData = new LobEtitZombieData();
+		cattail.plant.OnChargeByFire.Invoke();
+		Assert.Equal(0, Calls("ChargeByFire", cattail));
+		Walker(1f);
+		Walker(0.5f);
+		cattail.plant.OnChargeByFire.Invoke();
+		Assert.Equal(1, Calls("ChargeByFire", cattail));
+	}
+
+	[Fact]
+	public void ChompersFollowTheirHerosBuffs()
+	{
+		var potato = new GameObject("PotatoChomper").AddComponent<PotatoChomper>();
+		potato.mHero = new GameObject("hero");
+		Character hero = potato.mHero.AddComponent<Character>();
+		Assert.Equal(0f, potato.ChompRange);
+		hero.mBuffs.Add(new BuffChocoHeroFire());
+		Assert.Equal(200f, potato.ChompRange);
+		potato.isReady = true;
+		Assert.Equal(0f, potato.ChompRange);
+
+		var sniper = new GameObject("SniperChomper").AddComponent<SniperChomper>();
+		Character self = sniper.gameObject.AddComponent<Character>();
+		sniper.currentLevel = 3;
+		sniper.mAttackPoint = new GameObject("point");
+		sniper.CurrentEffect = new GameObject("aim");
+		sniper.Shoot1();
+		Assert.Equal(0f, sniper.DelayReloadTime);
+		self.mBuffs.Add(new BuffChocoHeroSnipeReady());
+		Assert.Null(sniper.Shoot1());
+		Assert.Equal(0.2f, sniper.DelayReloadTime, 5);
+		Assert.Equal(1, Calls("RealShow", sniper));
+	}
+
+	[Fact]
+	public void SolarCabbageSuperStartDropsABombAndEnds()
+	{
+		var cabbage = new GameObject("SolarCabbage").AddComponent<SolarCabbage>();
+		cabbage.transform.position = new Vector3(2f, 3f, 0f);
+		cabbage.back = new GameObject("back").AddComponent<SortingGroup>();
+		cabbage.solarBombPrefab = new GameObject("solarBomb") { tag = "solarBomb" };
+		cabbage.SuperStart();
+		Assert.Equal(new Vector3(2f, 3f, 0f), GameObject.FindGameObjectsWithTag("solarBomb").Last().transform.position);
+		Assert.Equal(2, GameObject.FindGameObjectsWithTag("solarBomb").Length);
+		Assert.Equal(1, cabbage.back.sortingOrder);
+		Assert.Equal(0f, cabbage.reviveTime);
+		Assert.Equal(-1f, cabbage.deathTime);
+		Assert.Equal(1, Calls("SuperStart", cabbage));
+		Assert.Equal(1, Calls("SuperEnd", cabbage));
+	}
+
+	[Fact]
+	public void SeaStarfruitGrowsOnce()
+	{
+		new GameObject("sound").AddComponent<SoundManager>();
+		var grown = new CardData();
+		RunTimeData.CardData = new CardData { 导致植物转变的判断 = grown };
+		RunTimeData.CardData.导致植物转变的条件对应的ID.Add(5f);
+		var star = new GameObject("SeaStarfruit").AddComponent<SeaStarfruit>();
+		star.Grow();
+		Assert.Equal(5, star.growLevel);
+		Assert.Same(grown, star.cardBase.data);
+		RunTimeData.CardData.导致植物转变的条件对应的ID[0] = 9f;
+		RunTimeData.CardData.导致植物转变的判断 = null;
+		star.Grow();
+		Assert.Equal(5, star.growLevel);
+		Assert.Same(grown, star.cardBase.data);
 	}
 }
