@@ -1,5 +1,7 @@
 // Job 5: plant behaviours, run as the engine and the game call them.
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -210,5 +212,96 @@ public class PlantTests
 		star.Grow();
 		Assert.Equal(5, star.growLevel);
 		Assert.Same(grown, star.cardBase.data);
+	}
+	[Fact]
+	public void BigSpikeRockWakesAndRaisesSpikes()
+	{
+		var rock = new GameObject("BigSpikeRock").AddComponent<BigSpikeRock>();
+		Assert.Equal(3, rock.spikes.Length);
+		rock.attackCountDown = 0.05f;
+		for (int i = 0; i < 2; i++)
+		{
+			EngineLoop.Step(0.02f);
+			rock.UpdateAttackCountDown();
+		}
+		Assert.Equal(AIState.Sleep, rock.aiState);
+		EngineLoop.Step(0.02f);
+		rock.UpdateAttackCountDown();
+		Assert.Equal(AIState.Excited, rock.aiState);
+		rock.aiState = AIState.Charge;
+		rock.UpdateAttackCountDown();
+		Assert.Equal(1, Calls("UpdateAttackCountDown", rock));
+
+		var prefab = new GameObject("bigSpike");
+		new GameObject("sprite").transform.SetParent(prefab.transform);
+		prefab.AddComponent<Animator>();
+		prefab.AddComponent<SortingGroup>();
+		rock.bigSpikePrefab = prefab;
+		rock.mAnim = rock.gameObject.AddComponent<Animator>();
+		rock.mAnimStopper = rock.gameObject.AddComponent<AnimStopper>();
+		rock.hitSfx = rock.gameObject.AddComponent<AudioSource>();
+		Zombie Car(float x)
+		{
+			var car = new GameObject("car").AddComponent<Zombie>();
+			car.transform.position = new Vector3(x, 0f, 0f);
+			BattleMgr.entity.cars.Add(car);
+			return car;
+		}
+		Car(9f);
+		Zombie near = Car(2f);
+		rock.AnimAttack();
+		rock.AnimAttack();
+		Assert.Same(near, rock.spikes[0].target);
+		Assert.Same(near, rock.spikes[1].target);
+		Assert.Null(rock.spikes[2].instance);
+		Assert.Equal(1000, rock.spikes[0].sortingGroup.sortingOrder);
+
+		// A spike is hit-checked for 0.2 s and gone after 0.6 s, which frees its slot.
+		for (int i = 0; i < 40; i++)
+		{
+			EngineLoop.Step(0.02f);
+			rock.OnUpdate();
+		}
+		Assert.All(rock.spikes, spike => Assert.Null(spike.instance));
+		Assert.True(rock.spikes[0].hit);
+		Assert.True(rock.hitSfx.isPlaying);
+	}
+
+	static void Stay(MonoBehaviour river, Collider2D other) =>
+		river.GetType().GetMethod("OnTriggerStay2D", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(river, new object[] { other });
+
+	[Fact]
+	public void RiversMoveWhatStaysInThem()
+	{
+		var water = new GameObject("water").AddComponent<RiverWater>();
+		var walker = new GameObject("walker");
+		walker.AddComponent<Character>();
+		walker.transform.position = new Vector3(1f, 2f, 3f);
+		Stay(water, walker.AddComponent<BoxCollider2D>());
+		Assert.Equal(new Vector3(1.05f, 2f, 3f), walker.transform.position);
+		var stone = new GameObject("stone").AddComponent<BoxCollider2D>();
+		Stay(water, stone);
+		Assert.Equal(Vector3.zero, stone.transform.position);
+
+		Corner At(int column)
+		{
+			var corner = new GameObject("corner").AddComponent<Corner>();
+			corner.theColumn = column;
+			return corner;
+		}
+		var block = new GameObject("block").AddComponent<RiverBlock>();
+		block.position = new Vector2Int(2, 1);
+		block.team = (Team)1;
+		block.targetRows = new List<Corner> { At(2), At(3) };
+		var spell = new GameObject("spell");
+		spell.AddComponent<Spell>().team = (Team)1;
+		spell.transform.position = new Vector3(7f, 4f, 0f);
+		var enemy = new GameObject("enemy");
+		enemy.AddComponent<Spell>().team = (Team)2;
+		enemy.transform.position = new Vector3(7f, 4f, 0f);
+		Stay(block, spell.AddComponent<BoxCollider2D>());
+		Stay(block, enemy.AddComponent<BoxCollider2D>());
+		Assert.Equal(new Vector3(2.5f, 4f, 0f), spell.transform.position);
+		Assert.Equal(new Vector3(7f, 4f, 0f), enemy.transform.position);
 	}
 }
