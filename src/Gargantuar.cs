@@ -61,4 +61,43 @@ public class Gargantuar : Zombie
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Gargantuar.NativeMethodInfoPtr_SetWeapon_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
+
+	// Managed: the gargantuar's health and crash state as GoldGargantuar keeps them; nothing native
+	// holds these.
+	public int maxHp;
+
+	public int currentHp;
+
+	public bool havejalaed;
+
+	public int stageNumber;
+
+	public int era;
+
+	public System.Collections.Generic.List<GameObject> era3spearpass = new System.Collections.Generic.List<GameObject>();
+
+	public GargantuarBunglerance bunglerance = new GargantuarBunglerance();
+
+	/// <summary>
+	/// The maximum health of the kind: that of the kind's prefab (Dictionaries.allZombieDictionary),
+	/// or this gargantuar's own when the kind has no gargantuar prefab.
+	/// </summary>
+	public int GetMaxHealth(ZombieType type)
+	{
+		if (Dictionaries.allZombieDictionary.TryGetValue(type, out GameObject prefab) && prefab != null)
+		{
+			Gargantuar gargantuar = prefab.GetComponent<Gargantuar>();
+			if (gargantuar != null)
+			{
+				return gargantuar.maxHp;
+			}
+		}
+		return maxHp;
+	}
+
+	/// <summary>Takes the damage, at most maxDamage of it, off the current health.</summary>
+	public void TakeNewDamage(int damage, float maxDamage)
+	{
+		currentHp -= (int)Mathf.Min(damage, maxDamage);
+	}
 }

@@ -70,8 +70,8 @@ public class GoldGargantuar : Gargantuar
     {
         if (bigCrash)
         {
-            ILGenerator.Get().InvokeDelay(StartBigger, 0.18000881f * PvZTweaks.isBarragerise, 1.1296296f / PvZTweaks.isBarragerise);
-            ILGenerator.Get().InvokeDelay(EndABigger, 0.18000881f * PvZTweaks.isBarragerise + 1.28f / PvZTweaks.isBarragerise, -1);
+            ILGenerator.Get().InvokeDelay(StartBigger, 0.18000881f * GameTweaks.isBarragerise, 1.1296296f / GameTweaks.isBarragerise);
+            ILGenerator.Get().InvokeDelay(EndABigger, 0.18000881f * GameTweaks.isBarragerise + 1.28f / GameTweaks.isBarragerise, -1);
             ILGenerator.Get().InvokeDelay(EndABigger, 0, -1);
         }
     }
@@ -82,7 +82,7 @@ public class GoldGargantuar : Gargantuar
         while (true)
         {
             yield return new WaitForEndOfFrame();
-            timer += 0.01f * PvZTweaks.isBarragerise;
+            timer += 0.01f * GameTweaks.isBarragerise;
             if ((body.GetComponent<Animator>() != null) && (body.GetComponent<Animator>().GetInteger("state") == 1))
             {
 				// The timer grows every frame, not only in state 1; at a factor of 1 it passes 1

@@ -394,4 +394,11 @@ public class TypeMgr : Il2CppSystem.Object
     public TypeMgr(nint pointer) : base(pointer)
     {
     }
+
+    // Managed: the one type manager and the catalogue of plants it reads (every plant loaded).
+    private static TypeMgr instance;
+
+    public static TypeMgr Instance => instance ??= new TypeMgr();
+
+    public Plant[] Plants => UnityEngine.Resources.FindObjectsOfTypeAll<Plant>();
 }

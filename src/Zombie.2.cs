@@ -7,6 +7,12 @@ using UnityEngine;
 
 public partial class Zombie : Entity
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Cold_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Purify_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetFirstPointLine_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSecondPointLine_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetAnimation_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDirectDamage_Public_Void_Single_Single_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 138128, XrefRangeEnd = 138132, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void FlashUpdate()
@@ -310,6 +316,174 @@ public partial class Zombie : Entity
         // Takes no arguments and returns nothing. Its effect shows only through the native
         // object's state.
         num = IL2CPP.il2cpp_runtime_invoke(Zombie.NativeMethodInfoPtr_Scared_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    // Managed: what the zombie scripts (JackboxZombie, BlackJackbox, FlagFootball, GoldGargantuar,
+    // RandomZombie, DoomZombie, DoomPaper, LostPenguin, SuperHorse, ZombieBoss) keep on a zombie;
+    // nothing native holds these.
+    public ZombieType type;
+
+    /// <summary>The zombie's kind, as RandomZombie reads and changes it: the same value as type.</summary>
+    public ZombieType Type
+    {
+        get => type;
+        set => type = value;
+    }
+
+    public ZombieCoordinate crdt = new ZombieCoordinate();
+    public Vector3 pos;
+    public ZombieLevel CurrentZombieLevel;
+    public PlayingLevel PlayingLevel => LevelManager.Instance.playingLevel;
+    public System.Collections.Generic.List<Plant> Plants = new System.Collections.Generic.List<Plant>();
+    public bool DestroyBC;
+    public int state;
+    public Animator animator;
+    public int Health;
+    public int hp;
+    public long curHp;
+    public long shield;
+    public string key;
+    public float speed;
+    public float overflowX;
+    public float overflowY;
+    public int normalRowOrder;
+    public float PosX;
+    public int RowIdx;
+    public float ZombieTargetX;
+    public int LoseHeadLevel;
+    public int ArmorCap;
+    public ZombieArmor FirstArmor;
+    public ZombieArmor SecondArmor;
+    public ZombieArmor TheFirstArmor;
+    public AudioSource sound;
+    public bool coldDebuffed;
+    public bool poisonDebuffed;
+    public GameObject body;
+    public Spine.Unity.SkeletonAnimation spine;
+    public ZombieDataManager.ZombieData data = new ZombieDataManager.ZombieData();
+    public bool isDead;
+    public bool destroy;
+    public bool destoryed;
+    public bool destoryFlag;
+
+    /// <summary>The id of the zombie's base kind: the one its data carries.</summary>
+    public int baseId
+    {
+        get => data.data.baseId;
+        set => data.data.baseId = value;
+    }
+
+    /// <summary>A number from min (inclusive) to max (exclusive), drawn for the named event.</summary>
+    public int GetRandom(string eventName, int min, int max)
+    {
+        return UnityEngine.Random.Range(min, max);
+    }
+
+    public void LogWarning(string message)
+    {
+        Debug.LogWarning(message);
+    }
+
+    public void LogError(string message)
+    {
+        Debug.LogError(message);
+    }
+
+    /// <summary>
+    /// Spawns the zombie class named key on the zombie's board at x in the row: a new zombie object
+    /// with that component, its place and levels set.
+    /// </summary>
+    public Zombie NewZombie(string key, float x, int row, int level, int firstArmor, int headLevel, int armorCap, int secondArmor, Transform parent)
+    {
+        System.Type zombieClass = typeof(Zombie).Assembly.GetType(key);
+        GameObject go = new GameObject(key);
+        go.transform.SetParent(parent, false);
+        go.transform.position = new Vector3(x, transform.position.y, transform.position.z);
+        Zombie zombie = (Zombie)go.AddComponent(zombieClass);
+        zombie.PosX = x;
+        zombie.RowIdx = row;
+        zombie.crdt.row = row;
+        zombie.LoseHeadLevel = headLevel;
+        zombie.ArmorCap = armorCap;
+        return zombie;
+    }
+
+    /// <summary>Scales the zombie's object by the factor.</summary>
+    public void Scaled(float factor)
+    {
+        transform.localScale = transform.localScale * factor;
+    }
+
+    /// <summary>Places a copy of the hand prefab at x in the row, at the sorting order given.</summary>
+    public GameObject newhandprefab(GameObject prefab, float x, int row, int sortingOrder)
+    {
+        GameObject hand = Instantiate(prefab);
+        hand.transform.position = new Vector3(x, transform.position.y, transform.position.z);
+        SpriteRenderer renderer = hand.GetComponent<SpriteRenderer>();
+        if (renderer != null)
+        {
+            renderer.sortingOrder = sortingOrder;
+        }
+        return hand;
+    }
+
+    /// <summary>
+    /// The thrown plant's blast: a frame after the throw, the plant that landed on the animal goes
+    /// off and is gone.
+    /// </summary>
+    public System.Collections.IEnumerator CoExplode(Plant thrown, Animal animal, Plant target)
+    {
+        yield return null;
+        if (target != null)
+        {
+            Destroy(target.gameObject);
+        }
+    }
+
+    // Native: what the zombie scripts call on the native zombie for its effect alone.
+    public unsafe void Cold()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cold_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void Purify()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Purify_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void GetFirstPointLine()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstPointLine_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void GetSecondPointLine()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSecondPointLine_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void ResetAnimation()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void TakeDirectDamage(float damage, float maxDamage)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&maxDamage);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDirectDamage_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 }

@@ -41,6 +41,72 @@ public class ZombieDataManager : Il2CppSystem.Object
 			: base(pointer)
 		{
 		}
+
+		// Managed: the zombie's runtime settings as the zombie scripts read and write them
+		// (RandomPlusZombie rolls them, DoomPaper reads the base id); nothing native holds them.
+		public ZombieBaseData data = new ZombieBaseData();
+		public int speedPercent;
+		public int mapSpeedPercent;
+		public int freezeTimePercent;
+		public int healthPercent;
+		public int armorPercent;
+		public bool canFreeze;
+		public int hitRange;
+		public int hitPositionX;
+		public float monsterSize;
+		public long dyingExplode;
+		public bool canSpeedPower;
+		public long speedPowerRatio;
+		public long speedPowerAcceleration;
+		public long rigidity;
+		public DamageType immuneType;
+		public bool onlyDieAnimInUltimateGargatuar;
+		public bool walkRandomPitch;
+		public long sprintFrequency;
+		public float monsterHeadRatio;
+		public int DisabledDirNumber;
+		public double DisableZombieMinX;
+		public double DisableZombieMaxX;
+		public double DisableZombieXRandomRange;
+		public double DisableZombieMinY;
+		public double DisableZombieMaxY;
+		public double DisableZombieYRandomRange;
+		public bool TempSpeedUp;
+		public bool TempSpeedUpRange;
+		public int TempSpeedUpMinNum;
+		public int TempSpeedUpMaxNum;
+		public double TempSpeedUpRateMin;
+		public double TempSpeedUpRateMax;
+		public double TempSpeedUpKeepMin;
+		public double TempSpeedUpKeepMax;
+		public bool AccumulateBattle;
+		public bool ChangeSpeed;
+		public double ChangeSpeedMinDuration;
+		public double ChangeSpeedMaxDuration;
+		public bool ChangeSpeedForward;
+		public bool LowSpiritChangeSpeed;
+		public bool LowSpiritUseRate;
+		public double LowSpiritMaxSpeed;
+		public double LowSpiritMinSpeed;
+		public bool BubbleAway;
+		public double BubbleAwayMin;
+		public double BubbleAwayMax;
+		public bool WaitAPausePosition;
+		public double WaitAPausePositionMin;
+		public double WaitAPausePositionMax;
+		public bool WaitAPausePositionForward;
+		public bool FreezeHideDmg;
+		public bool RandomWait;
+		public long RandomWaitMinDuration;
+		public long RandomWaitMaxDuration;
+		public long RandomWaitMinInterval;
+		public long RandomWaitMaxInterval;
+		public bool FoodSmell;
+		public double FoodSmellSpeedUpRange;
+		public double FoodSmellSpeedUpRateMin;
+		public double FoodSmellSpeedUpRateMax;
+		public double FoodSmellSpeedUpKeepMin;
+		public double FoodSmellSpeedUpKeepMax;
 	}
 
 	[CallerCount(0)]
