@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime.Attributes;
+using Spine.Unity;
 using UnityEngine;
 
 public class DoomPaper : ElitePaperZombie

@@ -32,4 +32,31 @@ public class PaperZombie : Zombie
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PaperZombie.NativeMethodInfoPtr_AngrySound_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
+
+	// Managed: the paper zombie's name card and leg animation as DoomPaper uses them; nothing native
+	// holds these.
+	public bool _information_inited;
+
+	public string story_name_key;
+
+	public string informationName;
+
+	public string informationDescription;
+
+	public Spine.AnimationState animationState => spine.AnimationState;
+
+	/// <summary>Sets the name and description the zombie shows.</summary>
+	public void SetInformation(string name, string description)
+	{
+		informationName = name;
+		informationDescription = description;
+	}
+
+	/// <summary>Whether the legs walk with the default animation (track 0) rather than their own.</summary>
+	public bool defaultLegAnimAction = true;
+
+	public bool IsDefaultLegAnimAction()
+	{
+		return defaultLegAnimAction;
+	}
 }

@@ -49,22 +49,4 @@ public partial class Plant : Entity
     public bool isCrashed;
     public bool melonSputter;
     public bool dieMeansLose;
-
-    // Managed: what the zombie scripts (BlackJackbox, the football zombies) read on a plant.
-    public PlantAttribute m_Attribute;
-    public string m_AttName;
-    public bool m_IsFakeTween;
-    public bool m_Die;
-    public PlantState m_PlantState;
-    public bool m_CanBeTarget;
-    public GridItem m_GridItem;
-    public Vector3 m_Pos;
-    public Vector3 m_IsoPos;
-    public bool isHypnotized;
-
-    /// <summary>The plant takes a football thrown at it, then the thrower's follow-up runs.</summary>
-    public void GetFootball(GameObject football, Action then)
-    {
-        then?.Invoke();
-    }
 }

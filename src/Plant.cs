@@ -529,4 +529,22 @@ public partial class Plant : Entity
             *(UnityEngine.Vector3*)(nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPos)) = value;
         }
     }
+
+    // Managed: what the zombie scripts (BlackJackbox, the football zombies) read on a plant.
+    public PlantAttribute m_Attribute;
+    public string m_AttName;
+    public bool m_IsFakeTween;
+    public bool m_Die;
+    public PlantState m_PlantState;
+    public bool m_CanBeTarget;
+    public GridItem m_GridItem;
+    public UnityEngine.Vector3 m_Pos;
+    public UnityEngine.Vector3 m_IsoPos;
+    public bool isHypnotized;
+
+    /// <summary>The plant takes a football thrown at it, then the thrower's follow-up runs.</summary>
+    public void GetFootball(UnityEngine.GameObject football, Action then)
+    {
+        then?.Invoke();
+    }
 }

@@ -360,12 +360,17 @@ public partial class Zombie : Entity
     public bool coldDebuffed;
     public bool poisonDebuffed;
     public GameObject body;
-    public Spine.Unity.SkeletonAnimation spine;
+    public ZombieSpine spine;
     public ZombieDataManager.ZombieData data = new ZombieDataManager.ZombieData();
     public bool isDead;
+    public ZombieAudioMgr zombieAudioMgr = new ZombieAudioMgr();
     public bool destroy;
     public bool destoryed;
     public bool destoryFlag;
+    public Transform bonusProjectilePosition;
+    public Transform horseTransform;
+    public System.Collections.Generic.List<Bookmark> NormalBookmarks = new System.Collections.Generic.List<Bookmark>();
+    public BookmarkList horseShot = new BookmarkList();
 
     /// <summary>The id of the zombie's base kind: the one its data carries.</summary>
     public int baseId

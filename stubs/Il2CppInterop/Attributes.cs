@@ -44,4 +44,10 @@ namespace Il2CppInterop.Runtime.Attributes
     public class HideFromIl2CppAttribute : Attribute
     {
     }
+
+    /// <summary>Marks a member of an injected class that takes the place of the native one it overrides.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class OverwriteAttribute : Attribute
+    {
+    }
 }

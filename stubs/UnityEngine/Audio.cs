@@ -27,6 +27,8 @@ namespace UnityEngine
         /// <summary>The clips played with PlayOneShot, with their volume, in order.</summary>
         public List<(AudioClip clip, float volume)> OneShots { get; } = new List<(AudioClip, float)>();
 
+        public void PlayOneShot(AudioClip clip) => PlayOneShot(clip, 1f);
+
         public void PlayOneShot(AudioClip clip, float volumeScale) => OneShots.Add((clip, volumeScale));
     }
 }
