@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -18,7 +17,7 @@ public class GridItem
 	/// <summary>The level of the normal target on the cell (0 when there is none).</summary>
 	public static int GetNormalLevel(Vector3 position, int row, int column)
 	{
-		NormalTarget target = Object.FindObjectsOfType<NormalTarget>().FirstOrDefault(t => t.row == row && t.column == column);
+		NormalTarget target = NormalTarget.GetValidNormalPlant(row, column);
 		return target != null ? target.level : 0;
 	}
 }

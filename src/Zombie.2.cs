@@ -7,6 +7,9 @@ using UnityEngine;
 
 public partial class Zombie : Entity
 {
+    private static readonly IntPtr NativeMethodInfoPtr_age2_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RvPositionUpdate_Public_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAnimatorDuration_Public_Single_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_Cold_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_Purify_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetFirstPointLine_Public_Void_0;
@@ -371,12 +374,43 @@ public partial class Zombie : Entity
     public Transform horseTransform;
     public System.Collections.Generic.List<Bookmark> NormalBookmarks = new System.Collections.Generic.List<Bookmark>();
     public BookmarkList horseShot = new BookmarkList();
+    public int dieState;
+    public bool IsDisappear;
+    public bool IsFreeze;
+    public GameObject model;
+    public bool buttered;
+    public bool garliced;
+    public float time;
+    public float stateStartTime;
+    public bool IgnoreMushroom;
+    public IDamageable target;
+    public Sound rendererSound2;
 
     /// <summary>The id of the zombie's base kind: the one its data carries.</summary>
     public int baseId
     {
         get => data.data.baseId;
         set => data.data.baseId = value;
+    }
+
+    public Vector3 GetPosition()
+    {
+        return transform.position;
+    }
+
+    /// <summary>Plays the clip once on the zombie's source, at the volume given.</summary>
+    public void PlayConfigSound(AudioClip clip, float volume)
+    {
+        sound?.PlayOneShot(clip, volume);
+    }
+
+    /// <summary>The eye stays on the target while the bungee attack (AtkState 2) lasts.</summary>
+    public System.Collections.IEnumerator EyeLikeTarget()
+    {
+        while (target != null && animator != null && animator.GetInteger("AtkState") == 2)
+        {
+            yield return null;
+        }
     }
 
     /// <summary>A number from min (inclusive) to max (exclusive), drawn for the named event.</summary>
@@ -490,5 +524,32 @@ public partial class Zombie : Entity
         args[1] = (IntPtr)(&maxDamage);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDirectDamage_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void age2()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_age2_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void RvPositionUpdate(int row, int column)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&row);
+        args[1] = (IntPtr)(&column);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RvPositionUpdate_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe float GetAnimatorDuration(string clipName)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(clipName);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimatorDuration_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

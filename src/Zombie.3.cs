@@ -203,6 +203,9 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_GetFirstPointLine_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetFirstPointLine", "System.Void");
 		NativeMethodInfoPtr_GetSecondPointLine_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetSecondPointLine", "System.Void");
 		NativeMethodInfoPtr_ResetAnimation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ResetAnimation", "System.Void");
+		NativeMethodInfoPtr_age2_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "age2", "System.Void");
+		NativeMethodInfoPtr_RvPositionUpdate_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RvPositionUpdate", "System.Void", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_GetAnimatorDuration_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAnimatorDuration", "System.Single", "System.String");
 		NativeMethodInfoPtr_TakeDirectDamage_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDirectDamage", "System.Void", "System.Single", "System.Single");
 		NativeFieldInfoPtr_rb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb");
 		NativeFieldInfoPtr_col = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "col");

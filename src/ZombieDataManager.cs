@@ -45,6 +45,9 @@ public class ZombieDataManager : Il2CppSystem.Object
 		// Managed: the zombie's runtime settings as the zombie scripts read and write them
 		// (RandomPlusZombie rolls them, DoomPaper reads the base id); nothing native holds them.
 		public ZombieBaseData data = new ZombieBaseData();
+		public BattleData battleData = new BattleData();
+		public PlayData playData = new PlayData();
+		public GiantLogicAttribute giantLogicAttribute = new GiantLogicAttribute();
 		public int speedPercent;
 		public int mapSpeedPercent;
 		public int freezeTimePercent;
