@@ -18,7 +18,7 @@ public static class NewZombieManager
 	{
 		GameObject go = Object.Instantiate(prefab);
 		Zombie zombie = go.GetComponent<Zombie>();
-		zombie.crdt.row = row;
+		zombie.crdt = new ZombieCoordinate { row = row };
 		zombie.pos = new Vector3(column, zombie.pos.y, zombie.pos.z);
 		scripts.Add(new ZombieScript { sc = zombie });
 		return zombie;
