@@ -67,12 +67,64 @@ public partial class CollapseRule : Il2CppSystem.Object
     {
     }
 
+    public unsafe CollapseRule(PlantType plantType, Il2CppReferenceArray<Rule> rules)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollapseRule>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &plantType;
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(rules);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlantType_Il2CppReferenceArray_1_Rule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// The layout rule that the levels write in managed code: the plant (as its number) and the
+    /// cells (column, row) it may take.
+    /// </summary>
+    public CollapseRule(Func<int, int, bool> canPlace, int plantType)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollapseRule>.NativeClassPtr))
+    {
+        thePlantType = (PlantType)plantType;
+        Constraints.Plant = thePlantType;
+        Constraints.PositionFilter = canPlace;
+    }
+
+    /// <summary>
+    /// The values are read in the order of PlantConstraints: plant, minimum, maximum, row minimum,
+    /// row maximum; those left out stay unbounded. The comparison is the cells (column, row) the
+    /// plant may take.
+    /// </summary>
+    public CollapseRule(int[] values, Func<int, int, bool> comparison)
+        : this(comparison, values[0])
+    {
+        if (values.Length > 1) Constraints.Minimum = values[1];
+        if (values.Length > 2) Constraints.Maximum = values[2];
+        if (values.Length > 3) Constraints.RowMinimum = values[3];
+        if (values.Length > 4) Constraints.RowMaximum = values[4];
+    }
+
+    /// <summary>
+    /// What the wave-function collapse reads of this rule; kept on the managed wrapper.
+    /// </summary>
+    public PlantWaveFunctionCollapse.PlantConstraints Constraints { get; } = new() { Maximum = int.MaxValue, RowMaximum = int.MaxValue };
+
     /// <summary>
     /// Wraps an existing native object without running any native constructor.
     /// </summary>
     public CollapseRule(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    public unsafe void SetRule(PlantType plantType, Il2CppReferenceArray<Rule> rules)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &plantType;
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(rules);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRule_Public_Void_PlantType_Il2CppReferenceArray_1_Rule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public void SetRule(PlantType plantType, params Rule[] rules)

@@ -12,7 +12,7 @@ namespace GameLevel.IZ
         public override int StartSun => base.StartSun;
         public override string Name => "Day5";
         public override List<CollapseRule> Rules { get; set; }
-        public override List<ZombieType> SpawnZombies { get; }
+        public override List<ZombieType> SpawnZombies { get; set; }
 
         /// <summary>
         /// Creates a new native object for this injected class; the body call must run so the
