@@ -26,6 +26,7 @@ public partial class AbyssSwordStar : global::SwordStarfruit
     private static readonly IntPtr NativeMethodInfoPtr_CheckStatus_Public_Boolean_Zombie_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_Vector2_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
 
@@ -72,6 +73,14 @@ public partial class AbyssSwordStar : global::SwordStarfruit
         // SetSwords is private and not virtual, so its method pointer is invoked directly without
         // a virtual-table lookup.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::AbyssSwordStar.NativeMethodInfoPtr_SetSwords_Private_Void_0, instance, (void**) null, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe void Attack()
+    {
+        IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IntPtr exception;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::AbyssSwordStar.NativeMethodInfoPtr_Attack_Public_Void_0, instance, (void**) null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -175,6 +184,7 @@ public partial class AbyssSwordStar : global::SwordStarfruit
         global::AbyssSwordStar.NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, 100669833);
         global::AbyssSwordStar.NativeMethodInfoPtr_CheckStatus_Public_Boolean_Zombie_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, 100669834);
         global::AbyssSwordStar.NativeMethodInfoPtr_AttackZombie_Private_Void_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, 100669835);
+        global::AbyssSwordStar.NativeMethodInfoPtr_Attack_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, false, "Attack", "System.Void");
         global::AbyssSwordStar.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, 100669836);
         global::AbyssSwordStar.NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, 100669837);
         global::AbyssSwordStar.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AbyssSwordStar>.NativeClassPtr, 100669838);

@@ -78,6 +78,10 @@ public unsafe partial class Board : MonoBehaviour
 
     private static readonly IntPtr NativeFieldInfoPtr_isEveStart;
 
+    private static readonly IntPtr NativeMethodInfoPtr_Battle_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0;
+
     static Board()
     {
         Il2CppClassPointerStore<Board>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board");
@@ -118,6 +122,8 @@ public unsafe partial class Board : MonoBehaviour
         NativeFieldInfoPtr_lastRandomBuffTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "lastRandomBuffTime");
         NativeFieldInfoPtr_randomPresentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "randomPresentTime");
         NativeFieldInfoPtr_isEveStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "isEveStart");
+        NativeMethodInfoPtr_Battle_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Battle", "System.Void");
+        NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Summon", "System.Void", "ZombieType", "UnityEngine.Vector2Int", "System.Boolean", "System.Int32");
     }
 
     /// <summary>
@@ -612,5 +618,28 @@ public unsafe partial class Board : MonoBehaviour
         {
             *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_isEveStart)) = value;
         }
+    }
+
+    /// <summary>
+    /// Starts the battle on this board.
+    /// </summary>
+    public void Battle()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Battle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Summons a zombie of the type into the box, at the height given.
+    /// </summary>
+    public void Summon(ZombieType type, Vector2Int box, bool summoned, int height)
+    {
+        void** args = stackalloc void*[4];
+        args[0] = &type;
+        args[1] = &box;
+        args[2] = &summoned;
+        args[3] = &height;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

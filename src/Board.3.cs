@@ -71,4 +71,30 @@ public partial class Board : MonoBehaviour
     public bool isHugeWave;
     public bool goldHypnoAward;
     public bool fakeTrophy;
+
+    // Board Logic shared with the levels and events
+    public static Board Instance;
+    /// <summary>
+    /// Whether the running level is a survival one; EvolutionWar's timer runs only then.
+    /// </summary>
+    public static bool isSurvival;
+    public Record record = new Record();
+    public System.Random pseudorandom = new System.Random();
+    /// <summary>
+    /// The ground's height at each x (its index), and the height the gameplay keeps there;
+    /// max_x and max_y are the board's offsets.
+    /// </summary>
+    public int[] mark;
+    public int[] gameplayMark;
+    public int max_x;
+    public int max_y;
+    public BoardControl boardControl = new BoardControl();
+
+    /// <summary>
+    /// What the player has on this board: the zombies it may use.
+    /// </summary>
+    public class Record
+    {
+        public List<ZombieType> CanUseZombies = new List<ZombieType>();
+    }
 }

@@ -195,4 +195,13 @@ public partial class Board : MonoBehaviour
 		get;
 		set;
 	}
+
+	/// <summary>
+	/// The boxes a summon may take; Lunar's GetFreeBoxes fills it.
+	/// </summary>
+	public HashSet<Vector2Int> freeBoxes
+	{
+		get;
+		set;
+	}
 }

@@ -12,6 +12,11 @@ public class Player : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	/// <summary>
+	/// The player's stats and status effects, kept on the managed wrapper.
+	/// </summary>
+	public Stats playerStats = new Stats();
+
 	public unsafe bool isDead
 	{
 		get

@@ -47,6 +47,7 @@ public partial class Zombie : Entity
 	private static readonly IntPtr NativeFieldInfoPtr_revived;
 	private static readonly IntPtr NativeFieldInfoPtr_controlledLevel;
 	private static readonly IntPtr NativeFieldInfoPtr_theAttackTarget;
+	private static readonly IntPtr NativeFieldInfoPtr_live;
 	private static readonly IntPtr NativeFieldInfoPtr_rb;
 	private static readonly IntPtr NativeFieldInfoPtr_col;
 	private static readonly IntPtr NativeFieldInfoPtr_sortingGroup;
@@ -198,6 +199,7 @@ public partial class Zombie : Entity
 		NativeFieldInfoPtr_revived = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "revived");
 		NativeFieldInfoPtr_controlledLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "controlledLevel");
 		NativeFieldInfoPtr_theAttackTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theAttackTarget");
+		NativeFieldInfoPtr_live = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "live");
 		NativeFieldInfoPtr_rb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb");
 		NativeFieldInfoPtr_col = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "col");
 		NativeFieldInfoPtr_sortingGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "sortingGroup");

@@ -78,6 +78,18 @@ public partial class Zombie : Entity
 		}
 	}
 
+	public unsafe int live
+	{
+		get
+		{
+			return *(int*)(void*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_live));
+		}
+		set
+		{
+			*(int*)(void*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_live)) = value;
+		}
+	}
+
 	/// <summary>
 	/// The getter wraps the native object as the interface type. Whether the target has since been
 	/// destroyed on the engine side is not checked here.
