@@ -36,13 +36,15 @@ public class LevelTests
 		Assert.True(Count(grid, (PlantType)2) >= 6);
 		Assert.Equal(0, Enumerable.Range(0, 5).Count(r => grid[r, 0] == (PlantType)2));
 		Assert.Equal(grid, PlantWaveFunctionCollapse.Collapse(5, day7.RedLine, rules, 7));
+		// Day9's rules hold on its lawn.
+		Assert.NotNull(PlantWaveFunctionCollapse.Collapse(5, 9, day9.Rules.Select(r => r.Constraints).ToList(), day9.PlantLayoutSeed));
 	}
 
 	[Fact]
 	public void CollapseKeepsCountsRowsFiltersAndLeftSupportOrFails()
 	{
 		PlantType a = (PlantType)1, b = (PlantType)2;
-		CollapseRule counted = new CollapseRule(new[] { (int)a, 3, 4, 0, 1 }, (column, row) => column < 3);
+		CollapseRule counted = new CollapseRule(new[] { (int)a, 3, 4, 1 }, (column, row) => column < 3);
 		Constraints supported = new Constraints { Plant = b, Minimum = 2, Maximum = 2, RowMaximum = 5, LeftSupport = a };
 		for (int seed = 0; seed < 20; seed++)
 		{
@@ -59,7 +61,7 @@ public class LevelTests
 		}
 
 		// Six in a row of four, or a minimum beyond the maximum, cannot be laid out.
-		Assert.Null(PlantWaveFunctionCollapse.Collapse(5, 4, new[] { new CollapseRule(new[] { (int)a, 0, 50, 6 }, (column, row) => true).Constraints }, 1));
+		Assert.Null(PlantWaveFunctionCollapse.Collapse(5, 4, new[] { new CollapseRule(new[] { (int)a, 0, 50, 4, 6 }, (column, row) => true).Constraints }, 1));
 		Assert.Null(PlantWaveFunctionCollapse.Collapse(2, 2, new[] { new Constraints { Plant = a, Minimum = 3, Maximum = 2, RowMaximum = 2 } }, 1));
 	}
 

@@ -91,17 +91,17 @@ public partial class CollapseRule : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// The values are read in the order of PlantConstraints: plant, minimum, maximum, row minimum,
-    /// row maximum; those left out stay unbounded. The comparison is the cells (column, row) the
-    /// plant may take.
+    /// The values are plant, minimum, maximum, row maximum, row minimum; those left out stay
+    /// unbounded (Day9's fourth entries are row maxima, which keeps its rules satisfiable). The
+    /// comparison is the cells (column, row) the plant may take.
     /// </summary>
     public CollapseRule(int[] values, Func<int, int, bool> comparison)
         : this(comparison, values[0])
     {
         if (values.Length > 1) Constraints.Minimum = values[1];
         if (values.Length > 2) Constraints.Maximum = values[2];
-        if (values.Length > 3) Constraints.RowMinimum = values[3];
-        if (values.Length > 4) Constraints.RowMaximum = values[4];
+        if (values.Length > 3) Constraints.RowMaximum = values[3];
+        if (values.Length > 4) Constraints.RowMinimum = values[4];
     }
 
     /// <summary>
