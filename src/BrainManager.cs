@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The board's brain manager (Board.brainManager); no member of it is called.
+/// The board's brain UI; the board holds a reference to it. The code reads no member of it.
 /// </summary>
 public class BrainManager : MonoBehaviour
 {

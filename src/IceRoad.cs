@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// One ice road on the board (Board.iceRoads); no member of it is called.
+/// An ice road on the board; the board keeps its list. The code reads no member of it.
 /// </summary>
 public class IceRoad : MonoBehaviour
 {

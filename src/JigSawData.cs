@@ -1,5 +1,5 @@
 /// <summary>
-/// The data of one jigsaw piece (Board.jigSawDatas); no member of it is called.
+/// The data of a jigsaw piece; the board keeps its list. The code reads no member of it.
 /// </summary>
 public class JigSawData
 {
