@@ -3,5 +3,7 @@
 /// </summary>
 public enum CellType
 {
-	Empty = 0
+	Empty = 0,
+	Safe = 1,
+	Mine = 2
 }

@@ -62,12 +62,11 @@ public partial class MinesweeperManager : MonoBehaviour
     {
         board = Board.Instance;
         // These overwrite the inspector values, so the field defaults never take effect. With
-        // autoGenerateOnStart false, the first click records its position and returns before
-        // building a field.
+        // autoGenerateOnStart on, the first accepted click builds the field.
         mineDensity = 0.2f;
         enableNoGuessMode = false; // 简化模式：只有安全模式
         noGuessMaxAttempts = 1; // 减少重试次数
-        autoGenerateOnStart = false; // 启动时自动生成
+        autoGenerateOnStart = true; // 启动时自动生成
         mineZombieType = ZombieType.Imp;
 
         // 初始化统计信息
@@ -85,7 +84,7 @@ public partial class MinesweeperManager : MonoBehaviour
 	/// Entry point for every board click. Nothing runs once the game is won; the first accepted
 	/// click builds or restores the field, and later clicks are dispatched by plant type.
 	/// </summary>
-	private void Click(System.Object obj)
+	internal void Click(System.Object obj)
 	{
 		// 如果游戏已经获胜，禁用所有点击操作
         if (wined)
@@ -310,9 +309,11 @@ public partial class MinesweeperManager : MonoBehaviour
 				else if (plant.type == PlantType.Empty && plant.valueInt >= 1 && plant.valueInt <= 9)
 				{
 					// 处理数字格子的点击
-					int row = plant.valueInt / 10;
-					int col = plant.valueInt % 10;
-					int number = GetNumberFromPlantType(plant.type);
+					// valueInt is what lies beneath (1 to 9); the cell is where the pot stands, and
+					// its number comes from the plant it holds.
+					int row = plant.row;
+					int col = plant.col;
+					int number = GetNumberFromPlantType(plant.thePlantType);
 					
 					// 触发所有第一个字段等于 plant.valueInt 的植物铲除
 					for (int otherRow = 0; otherRow < Board.MaxRow * Board.MaxFile; otherRow++)

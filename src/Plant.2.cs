@@ -49,4 +49,14 @@ public partial class Plant : Entity
     public bool isCrashed;
     public bool melonSputter;
     public bool dieMeansLose;
+    /// <summary>
+    /// The plant's part on a minesweeper board (a card, the shovel, Empty for a pot), apart from
+    /// thePlantType, the plant it is or holds. valueInt and valueBoolean are the values that part
+    /// keeps.
+    /// </summary>
+    public PlantType type;
+    public int valueInt;
+    public bool valueBoolean;
+    public int row { get => thePlantRow; set => thePlantRow = value; }
+    public int col { get => thePlantColumn; set => thePlantColumn = value; }
 }

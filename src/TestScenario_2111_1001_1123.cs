@@ -21,9 +21,9 @@ public partial class TestScenario_2111_1001_1123 : MonoBehaviour
             var row = new Il2CppSystem.Collections.Generic.List<GameObject>();
             for (int y = 0; y < 10; y++)
             {
-                // Row-major flat index with 66 cells per row, so x=2, y=3 reads element 135; this
-                // copies the top-left 10x10 square of the board.
-                row.Add(gridView[x*66+y]);
+                // Row-major flat index with 66 cells per row; this copies the 10x10 square around
+                // the start cell, whose numbers PrintCenterNumbers prints.
+                row.Add(gridView[(startRow - 5 + x)*66 + startCol - 5 + y]);
             }
             neighbourhoodGrid.Add(row);
         }

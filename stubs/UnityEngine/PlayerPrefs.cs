@@ -11,5 +11,8 @@ namespace UnityEngine
         public static void SetFloat(string key, float value) => values[key] = value;
         public static float GetFloat(string key) => GetFloat(key, 0f);
         public static float GetFloat(string key, float defaultValue) => values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
+        public static void SetString(string key, string value) => values[key] = value;
+        public static string GetString(string key) => values.TryGetValue(key, out object v) && v is string s ? s : "";
+        public static bool HasKey(string key) => values.ContainsKey(key);
     }
 }
