@@ -20,6 +20,7 @@ public partial class ScratchCell : MonoBehaviour
     private Image image;
     private Material tempMaterial;
     private RectTransform rectTransform;
+    private Color[] coverPixels;                                     // The cover as Awake copied it, before any scratch
     /// <summary>
     /// Shared by every cell, so one drag is tracked across all tiles. The value (-1,-1) means no
     /// drag is in progress.
@@ -45,6 +46,11 @@ public partial class ScratchCell : MonoBehaviour
 
         // Copy image to RT
         Graphics.Blit(image.sprite.texture, scratchRT);
+        Texture2D cover = new Texture2D(width, height, TextureFormat.RGBAHalf, false);
+        RenderTexture.active = scratchRT;
+        cover.ReadPixels(new Rect(0, 0, width, height), 0, 0);
+        RenderTexture.active = null;
+        coverPixels = cover.GetPixels();
         
         // Create brush texture
         brushTexture = CreateBrushTexture(256);
@@ -161,13 +167,13 @@ public partial class ScratchCell : MonoBehaviour
             RenderTexture.active = prev;
         }
         
-        // Calculate original Alpha threshold
-        Color[] allPixels = originalTex.GetPixels();
+        // Calculate original Alpha threshold, from the cover as it was before any scratch
+        Color[] allPixels = coverPixels;
         float avgAlpha = 0f;
         int sampleCount = 0;
         // Samples about 100 evenly spaced pixels. For 512x512 (262144 pixels) the step is 2621,
-        // giving 101 samples.
-        int step = allPixels.Length / 100;
+        // giving 101 samples; a texture under 100 pixels samples each one.
+        int step = Mathf.Max(1, allPixels.Length / 100);
         for (int i = 0; i < allPixels.Length; i += step)
         {
             avgAlpha += allPixels[i].a;
@@ -175,7 +181,8 @@ public partial class ScratchCell : MonoBehaviour
         }
         avgAlpha /= sampleCount;
         // The threshold is 10% of the average alpha. For example, an average of 0.9 gives 0.09.
-        // Pixels at or below it are treated as never covered and are left out of the count.
+        // Pixels the cover had at or below it are treated as never covered and are left out of
+        // the count, so a cleared pixel still counts.
         float alphaThreshold = avgAlpha * 0.1f;
         Log($"Calculated original Alpha threshold: {alphaThreshold:F4} (sampling from {allPixels.Length} pixels)");
 
@@ -185,7 +192,7 @@ public partial class ScratchCell : MonoBehaviour
         Color[] pixels = originalTex.GetPixels();
         for (int i = 0; i < pixels.Length; i++)
         {
-            if (pixels[i].a > alphaThreshold) 
+            if (allPixels[i].a > alphaThreshold) 
             {
                 whitePixels++;
                 // A counted pixel is scratched when its alpha has dropped to 0.1 or less.

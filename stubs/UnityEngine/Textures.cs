@@ -76,6 +76,8 @@ namespace UnityEngine
 
         public Color[] GetPixels() => (Color[])pixels.Clone();
 
+        public void SetPixels(Color[] colors) => Array.Copy(colors, pixels, Math.Min(colors.Length, pixels.Length));
+
         /// <summary>Copies a block of the active render texture into this texture at (destX, destY).</summary>
         public void ReadPixels(Rect source, int destX, int destY)
         {
