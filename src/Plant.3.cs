@@ -767,7 +767,7 @@ public partial class Plant : Entity
 	public virtual unsafe bool OnClicked(Mouse mouse)
 	{
 		// In the minesweeper level every plant click (a slot card, the shovel, a pot) goes to its manager.
-		MinesweeperManager.Instance?.Click(this);
+		if (MinesweeperManager.Instance != null) MinesweeperManager.Instance.Click(this);
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(mouse);

@@ -83,33 +83,27 @@ public class MinesweeperTests
     [Fact]
     public void AChordOpensTheRestOnceTheShovelFlagsTheMineAndAMineEndsTheGame()
     {
-        // A 1 next to one mine: flagged by the shovel, its other neighbours open.
-        (int, int) one = default, mine = default;
-        for (int tries = 0; tries < 50 && one == default; tries++)
-        {
-            NewLevel();
-            FirstClick();
-            foreach (var c in Cells().Where(c => Pot(c.row, c.col).valueInt == 1))
-            {
-                var m = Cells().First(n => Math.Max(Math.Abs(n.row - c.row), Math.Abs(n.col - c.col)) == 1 && Pot(n.row, n.col).valueInt == 9);
-                if (Cells().Any(n => Math.Max(Math.Abs(n.row - c.row), Math.Abs(n.col - c.col)) == 1 && n != m)) { one = c; mine = m; break; }
-            }
-        }
-        var neighbours = Cells().Where(n => Math.Max(Math.Abs(n.row - one.Item1), Math.Abs(n.col - one.Item2)) == 1).ToArray();
-        Grid<Plant>.GUIShovelRow = mine.Item1;
-        Grid<Plant>.GUIShovelCol = mine.Item2;
-        Pot(one.Item1, one.Item2).OnClicked(null);
+        // A 1 next to one mine: the shovel put on the mine (its cell packed as row*10+col) flags it,
+        // and the 1's other neighbours open.
+        do { NewLevel(); FirstClick(); } while (!Cells().Any(c => Pot(c.row, c.col).valueInt == 1));
+        var one = FirstWith(v => v == 1);
+        var mine = Cells().First(n => Math.Max(Math.Abs(n.row - one.row), Math.Abs(n.col - one.col)) == 1 && Pot(n.row, n.col).valueInt == 9);
+        var neighbours = Cells().Where(n => Math.Max(Math.Abs(n.row - one.row), Math.Abs(n.col - one.col)) == 1).ToArray();
+        var shovel = new Plant { type = PlantType.Shovel, row = -1, col = -1, valueInt = mine.row * 10 + mine.col };
+        shovel.OnClicked(null);
+        Pot(one.row, one.col).OnClicked(null);
         Assert.All(neighbours.Where(n => n != mine), n => Assert.Null(board.PlantAt(n.row, n.col)));
-        Assert.NotNull(board.PlantAt(mine.Item1, mine.Item2));
+        Assert.NotNull(board.PlantAt(mine.row, mine.col));
         Assert.False(board.over);
 
-        // Without a flag nothing else opens; the mine itself ends the game.
-        Grid<Plant>.GUIShovelRow = Grid<Plant>.GUIShovelCol = -1;
-        var other = FirstWith(v => v >= 2 && v <= 8);
+        // The shovel clicked again is put down: without a flag nothing else opens; the mine ends the game.
+        shovel.OnClicked(null);
+        Assert.Equal(-1, Grid<Plant>.GUIShovelRow);
+        var other = FirstWith(v => v >= 1 && v <= 8);
         int covered = Cells().Count(c => board.PlantAt(c.row, c.col) != null);
         Pot(other.row, other.col).OnClicked(null);
         Assert.Equal(covered - 1, Cells().Count(c => board.PlantAt(c.row, c.col) != null));
-        Pot(mine.Item1, mine.Item2).OnClicked(null);
+        Pot(mine.row, mine.col).OnClicked(null);
         Assert.True(board.over);
     }
 
