@@ -9,6 +9,22 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnChargeByFire;
+	private static readonly IntPtr NativeFieldInfoPtr_OnStepOnPlantEvent;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Spine;
+	private static readonly IntPtr NativeFieldInfoPtr_themeType;
+	private static readonly IntPtr NativeMethodInfoPtr_SingleShoot_Public_Bullet_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetRayDirection_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInput_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_isConnected;
 
 	private static readonly IntPtr NativeFieldInfoPtr_keepShooting;
@@ -249,6 +265,18 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_OnCrash_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnCrash", "System.Boolean");
 		NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByIceShroom", "System.Void");
 		NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByBigsnow", "System.Void");
+		NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetSpriteRenderer", "UnityEngine.SpriteRenderer", "System.Int32");
+		NativeMethodInfoPtr_SetRayDirection_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetRayDirection", "System.Void");
+		NativeMethodInfoPtr_GetInput_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetInput", "System.Void");
+		NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnAfterToolTipAdded", "System.Void");
+		NativeFieldInfoPtr_Spine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Spine");
+		NativeFieldInfoPtr_themeType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "themeType");
+		NativeMethodInfoPtr_SingleShoot_Public_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SingleShoot", "Bullet");
+		NativeFieldInfoPtr_OnChargeByFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "OnChargeByFire");
+		NativeFieldInfoPtr_OnStepOnPlantEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "OnStepOnPlantEvent");
+		NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "CustomAudioClip", "UnityEngine.AudioClip", "System.String");
+		NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetAttackedZombie", "Zombie");
+		NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetForwardZ", "System.Int32", "Zombie");
 	}
 
 	/// <summary>
@@ -921,5 +949,154 @@ public partial class Plant : Entity
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe SpriteRenderer GetSpriteRenderer(int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&index);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpriteRenderer>(result);
+	}
+
+	public unsafe void SetRayDirection()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRayDirection_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void GetInput()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void OnAfterToolTipAdded()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterToolTipAdded_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	// Managed: the tooltip the plant shows, its text built each time it is read.
+	public ToolTipData toolTipData = new ToolTipData();
+
+	public string returnString;
+
+	public GameRoot root;
+
+	public GameRoot G_game;
+
+	// The card the plant was played from.
+	public CardBase Owner;
+
+	// The lawn row the plant stands in.
+	public LawnRow GetCurrentRow()
+	{
+		return LawnRow.Get(thePlantRow);
+	}
+
+	public string GetPlantName()
+	{
+		return base.gameObject.name;
+	}
+
+	public unsafe Spine.Unity.SkeletonAnimation Spine
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Spine));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Spine.Unity.SkeletonAnimation>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Spine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe ThemeType themeType
+	{
+		get
+		{
+			return *(ThemeType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_themeType));
+		}
+		set
+		{
+			*(ThemeType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_themeType)) = value;
+		}
+	}
+
+	public unsafe Bullet SingleShoot()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SingleShoot_Public_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);
+	}
+
+	public unsafe UnityEngine.Events.UnityEvent OnChargeByFire
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnChargeByFire));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnChargeByFire)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.Events.UnityEvent OnStepOnPlantEvent
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStepOnPlantEvent));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStepOnPlantEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe AudioClip CustomAudioClip(string name)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioClip>(result);
+	}
+
+	public unsafe Zombie GetAttackedZombie()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
+	}
+
+	public unsafe int GetForwardZ(Zombie zombie)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }
