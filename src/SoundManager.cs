@@ -1,12 +1,16 @@
+using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 
 /// <summary>
-/// Plays the game's sounds by name on its AudioSource, reached through SoundManager.instance.
+/// Plays the game's sounds by name on its AudioSource, reached through SoundManager.instance, and
+/// keeps the sound effects played, oldest first.
 /// </summary>
 public class SoundManager : MonoBehaviour
 {
 	public static SoundManager instance;
+
+	public readonly List<Sound> sounds = new List<Sound>();
 
 	private AudioSource source;
 
@@ -64,5 +68,21 @@ public class SoundManager : MonoBehaviour
 		instance.transform.position = position;
 		instance.source.pitch = pitch;
 		instance.source.PlayOneShot(clip, volume);
+	}
+
+	/// <summary>Plays the clip following the transform, at the volume and pitch given.</summary>
+	public Sound PlayAttachedSfxFollow(AudioClip clip, Transform follow, float volume, float pitch)
+	{
+		Sound sound = new Sound { clip = clip, follow = follow, volume = volume, pitch = pitch };
+		sounds.Add(sound);
+		return sound;
+	}
+
+	/// <summary>Plays the effect of the type once, at full volume.</summary>
+	public Sound PlaySfxOneShot(SfxType type)
+	{
+		Sound sound = new Sound { clip = GlobalConst.GetSFX(type), volume = 1f, pitch = 1f, playing = false };
+		sounds.Add(sound);
+		return sound;
 	}
 }
