@@ -177,4 +177,9 @@ public partial class CardUI : MonoBehaviour
     public void UseOnce()
     {
     }
+
+    public void SetLevel(int level)
+    {
+        thePlantLevel = level;
+    }
 }

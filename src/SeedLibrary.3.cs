@@ -8,6 +8,11 @@ using UnityEngine.UI;
 
 public partial class SeedLibrary : MonoBehaviour
 {
+    // The registered group buttons that CountUpdate updates, and the sun count it last read.
+    private readonly System.Collections.Generic.List<SavedCardGroup> _savedCardGroups = new System.Collections.Generic.List<SavedCardGroup>();
+
+    private int lastSunNum;
+
     public async UniTask CreateNewTypeofCards(string cardsTypeName, GameObject createButton, string buttonName, Il2CppStructArray<int> plants, Action cardAction, bool isAsync, bool show)
     {
         var cardsHead = GameObject.Find("Canvas/VisualController/SelectCardUi/CardsHead");
@@ -75,11 +80,12 @@ public partial class SeedLibrary : MonoBehaviour
                                     {
                                         NewCard = UnityEngine.Object.Instantiate(gameObjectTask.result,
                                             newCardsHead.transform);
-                                        // If the load result is null, Instantiate throws before
-                                        // AddComponent, and the catch places a fallback card.
+                                        // If the load result is null, Instantiate throws (an
+                                        // ArgumentException) before AddComponent, and the catch
+                                        // places a fallback card.
                                         NewCard.AddComponent<CardPvZ2>().isAction = cardAction;
                                     }
-                                    catch (NullReferenceException e)
+                                    catch (ArgumentException e)
                                     {
                                         // The fallback card gets no CardPvZ2 and no cardAction.
                                         NewCard = UnityEngine.Object.Instantiate(
@@ -110,7 +116,7 @@ public partial class SeedLibrary : MonoBehaviour
                                     NewCard.transform.localPosition.y, 0f);
                                 NewCard.AddComponent<CardPvZ2>().isAction = cardAction;
                             }
-                            catch (NullReferenceException e)
+                            catch (ArgumentException e)
                             {
                                 GameObject NewCard = UnityEngine.Object.Instantiate(
                                     GameAPP.resourcesManager.LoadAssetInAddress<GameObject>(
