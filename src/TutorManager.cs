@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
@@ -362,7 +363,8 @@ public partial class TutorManager : MonoBehaviour
             // The area is unhidden before the plants are removed and the waves are restarted.
             Main.instance.isHide = false;
 
-            foreach (var item in board.plantList)
+            // Remove takes each plant off board.plantList, so the loop walks a copy.
+            foreach (var item in board.plantList.ToArray())
             {
                 item.Remove();
             }
@@ -432,6 +434,15 @@ public partial class TutorManager : MonoBehaviour
         }
         card.text1.raycastTarget = true;
         card.text2.raycastTarget = true;
+    }
+
+    /// <summary>
+    /// Waits the delay, then moves on to the next lesson id; the lesson's progress carries over.
+    /// </summary>
+    private IEnumerator DoNext(float delay, int nextId, string tip)
+    {
+        yield return new WaitForSeconds(delay);
+        id = nextId;
     }
 
     /// <summary>

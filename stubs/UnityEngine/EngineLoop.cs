@@ -176,8 +176,13 @@ namespace UnityEngine
             object waitingOn;
             int startedFrame;
 
-            /// <summary>A WaitForEndOfFrame resumes after LateUpdate; anything else (null) on the next frame.</summary>
-            public bool Ready(bool endOfFrame) => waitingOn is WaitForEndOfFrame ? endOfFrame : !endOfFrame && Time.frameCount > startedFrame;
+            float resumeAt;
+
+            /// <summary>A WaitForEndOfFrame resumes after LateUpdate; a WaitForSeconds on the first frame its
+            /// time is up; anything else (null) on the next frame.</summary>
+            public bool Ready(bool endOfFrame) => waitingOn is WaitForEndOfFrame ? endOfFrame
+                : waitingOn is WaitForSeconds ? !endOfFrame && Time.time + 1E-06f >= resumeAt
+                : !endOfFrame && Time.frameCount > startedFrame;
 
             public void Advance()
             {
@@ -208,6 +213,7 @@ namespace UnityEngine
                     }
                     waitingOn = current;
                     startedFrame = Time.frameCount;
+                    if (current is WaitForSeconds wait) resumeAt = Time.time + wait.seconds;
                     return;
                 }
                 Finish();
@@ -248,6 +254,13 @@ namespace UnityEngine
 
     public sealed class WaitForEndOfFrame : YieldInstruction
     {
+    }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float seconds;
+
+        public WaitForSeconds(float seconds) => this.seconds = seconds;
     }
 
     public class AsyncOperation : YieldInstruction

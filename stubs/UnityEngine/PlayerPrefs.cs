@@ -7,9 +7,15 @@ namespace UnityEngine
     {
         static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
+        public static void SetInt(string key, int value) => values[key] = value;
         public static int GetInt(string key) => values.TryGetValue(key, out object v) && v is int i ? i : 0;
         public static void SetFloat(string key, float value) => values[key] = value;
         public static float GetFloat(string key) => GetFloat(key, 0f);
         public static float GetFloat(string key, float defaultValue) => values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
+
+        /// <summary>The values are kept in memory: there is nothing to write.</summary>
+        public static void Save()
+        {
+        }
     }
 }
