@@ -11,7 +11,6 @@ public static class PlantFactory
 		go.SetActive(false);
 		Plant plant = go.AddComponent<Plant>();
 		plant.id = (int)type;
-		plant.thePlantType = type;
 		plant.thePlantRow = row;
 		plant.board = board;
 		board.plantList.Add(plant);
