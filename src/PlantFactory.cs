@@ -9,6 +9,7 @@ public static class PlantFactory
 	{
 		var go = new GameObject(type.ToString());
 		go.SetActive(false);
+		go.transform.SetParent(board.transform, false);
 		Plant plant = go.AddComponent<Plant>();
 		plant.id = (int)type;
 		plant.thePlantRow = row;
