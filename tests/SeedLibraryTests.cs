@@ -153,4 +153,53 @@ public class SeedLibraryTests
 		Assert.Empty(manager.cards);
 		Assert.True(destroyed);
 	}
+
+	[Fact]
+	public void GroupButtonsCountTheSunUntilTheirTriggerAndAClickResetsThem()
+	{
+		var coin = new GameObject("Canvas");
+		var sun = new GameObject("Text").AddComponent<Text>();
+		sun.transform.SetParent(new GameObject("LabelCoin").transform);
+		sun.transform.parent.SetParent(coin.transform);
+		UIButton Button(int triggers)
+		{
+			var button = new GameObject("group").AddComponent<UIButton>();
+			for (int i = 0; i < 3; i++)
+			{
+				new GameObject("child" + i).AddComponent<Text>().transform.SetParent(button.transform);
+			}
+			button.transform.GetChild(0).gameObject.SetActive(false);
+			button.transform.GetChild(2).GetComponent<Text>().text = "50";
+			return button;
+		}
+		UIButton counting = Button(30), reached = Button(25);
+		SeedLibrary library = Library();
+		MethodInfo register = typeof(SeedLibrary).GetMethod("RegisterGroupButton", BindingFlags.Instance | BindingFlags.NonPublic);
+		register.Invoke(library, new object[] { new SavedCardGroup { TriggerConditions = new int[30] }, counting });
+		register.Invoke(library, new object[] { new SavedCardGroup { TriggerConditions = new int[25] }, reached });
+		MethodInfo countUpdate = typeof(SeedLibrary).GetMethod("CountUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
+		try
+		{
+			sun.text = "25";
+			countUpdate.Invoke(library, null);
+			EngineLoop.RunFrames(60);
+			Assert.Equal("75", counting.transform.GetChild(2).GetComponent<Text>().text);
+			Assert.False(counting.transform.GetChild(0).gameObject.activeSelf);
+			Assert.Equal("50", reached.transform.GetChild(2).GetComponent<Text>().text);
+			Assert.True(reached.transform.GetChild(0).gameObject.activeSelf);
+
+			// An unchanged sun count leaves the counters alone.
+			countUpdate.Invoke(library, null);
+			EngineLoop.RunFrames(60);
+			Assert.Equal("75", counting.transform.GetChild(2).GetComponent<Text>().text);
+
+			reached.Click();
+			Assert.Equal("0", reached.transform.GetChild(2).GetComponent<Text>().text);
+			Assert.False(reached.transform.GetChild(0).gameObject.activeSelf);
+		}
+		finally
+		{
+			Object.Destroy(coin);
+		}
+	}
 }
