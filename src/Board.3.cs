@@ -73,7 +73,6 @@ public partial class Board : MonoBehaviour
     public bool fakeTrophy;
 
     // Board Logic shared with the levels and events
-    public static Board Instance;
     /// <summary>
     /// Whether the running level is a survival one; EvolutionWar's timer runs only then.
     /// </summary>

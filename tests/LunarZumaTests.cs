@@ -29,7 +29,6 @@ public class LunarZumaTests
 	private static Board NewBoard(int boxes)
 	{
 		Board board = new GameObject("Board").AddComponent<Board>();
-		Board.Instance = board;
 		// With max_y 356 a box is free where 439 < mark < 447.
 		board.max_y = 356;
 		board.mark = new int[20];
