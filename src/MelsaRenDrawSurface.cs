@@ -58,6 +58,13 @@ public class MelsaRenDrawSurface : MonoBehaviour
         MelsaRenDrawSurface.NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, 100663399);
         MelsaRenDrawSurface.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, 100663400);
         MelsaRenDrawSurface.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, 100663401);
+        MelsaRenDrawSurface.NativeMethodInfoPtr_SetColor_Public_Void_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "SetColor", "System.Void", "UnityEngine.Color");
+        MelsaRenDrawSurface.NativeMethodInfoPtr_SetBrushMode_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "SetBrushMode", "System.Void", "System.Boolean");
+        MelsaRenDrawSurface.NativeMethodInfoPtr_set_BrushWidth_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "set_BrushWidth", "System.Void", "System.Int32");
+        MelsaRenDrawSurface.NativeMethodInfoPtr_set_raycastTarget_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "set_raycastTarget", "System.Void", "System.Boolean");
+        MelsaRenDrawSurface.NativeMethodInfoPtr_Undo_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "Undo", "System.Void");
+        MelsaRenDrawSurface.NativeMethodInfoPtr_Redo_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "Redo", "System.Void");
+        MelsaRenDrawSurface.NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenDrawSurface>.NativeClassPtr, false, "Clear", "System.Void");
     }
 
     public unsafe MelsaRenCanvasData Drawing
@@ -117,6 +124,16 @@ public class MelsaRenDrawSurface : MonoBehaviour
             // The runtime returns value types boxed; the result is unboxed and copied out. The
             // value is compared against the static tool ids such as pencil or fill.
             return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
+        }
+        [CallerCount(0)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_set_Tool_Private_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
 
@@ -236,6 +253,92 @@ public class MelsaRenDrawSurface : MonoBehaviour
         IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_EndStroke_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
+
+    [CallerCount(0)]
+    public unsafe void SetColor(Color color)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&color);
+        IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_SetColor_Public_Void_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe void SetBrushMode(bool brush)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&brush);
+        IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_SetBrushMode_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe int BrushWidth
+    {
+        [CallerCount(0)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_set_BrushWidth_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+    }
+
+    public unsafe bool raycastTarget
+    {
+        [CallerCount(0)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_set_raycastTarget_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+    }
+
+    [CallerCount(0)]
+    public unsafe void Undo()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_Undo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe void Redo()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_Redo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe void Clear()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(MelsaRenDrawSurface.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// The frame around the drawing: the RectTransform the surface sits in. Its picture is what the
+    /// recogniser is given.
+    /// </summary>
+    public RectTransform OuterRT => transform.parent as RectTransform;
+
+    /// <summary>The side of the square canvas in pixels, the canvas data's resolution.</summary>
+    public static int CanvasSize => MelsaRenCanvasData.resolution;
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
@@ -546,4 +649,18 @@ public class MelsaRenDrawSurface : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetColor_Public_Void_Color_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetBrushMode_Public_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_BrushWidth_Public_set_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_raycastTarget_Public_set_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Undo_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Redo_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
 }

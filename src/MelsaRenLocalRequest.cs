@@ -18,6 +18,7 @@ public class MelsaRenLocalRequest : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_Read_Public_MelsaRenRecognitionResult_0;
     private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Cancel_Public_Void_0;
 
     public static unsafe String endpoint
     {
@@ -123,6 +124,12 @@ public class MelsaRenLocalRequest : Il2CppSystem.Object
     }
 
     [CallerCount(2)]
+    public unsafe void Cancel() {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 17310, RefRangeEnd = 17312, XrefRangeStart = 17304, XrefRangeEnd = 17310, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe void Dispose() {
         // Frees the native request; once disposed, the request and operation fields should not be
@@ -164,5 +171,6 @@ public class MelsaRenLocalRequest : Il2CppSystem.Object
         NativeMethodInfoPtr_Read_Public_MelsaRenRecognitionResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MelsaRenLocalRequest>.NativeClassPtr, 100663407);
         NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MelsaRenLocalRequest>.NativeClassPtr, 100663408);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MelsaRenLocalRequest>.NativeClassPtr, 100663409);
+        NativeMethodInfoPtr_Cancel_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MelsaRenLocalRequest>.NativeClassPtr, false, "Cancel", "System.Void");
     }
 }

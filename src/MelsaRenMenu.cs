@@ -177,7 +177,7 @@ public class MelsaRenMenu : BaseMenu {
 			return;
 		}
 
-		drawingSurface.Tool = (MelsaRenMenuTool)index;
+		drawingSurface.Tool = (int)(MelsaRenMenuTool)index;
 		UpdateToolButtons();
 		UpdateGridLabel();
 		UpdateEditButtons();
@@ -283,6 +283,23 @@ public class MelsaRenMenu : BaseMenu {
 	public Sprite CreateSprite() {
 		var snapshot = sheet.GetSnapshot();
 		return snapshot?.ToSprite();
+	}
+
+	private void UpdateGridLabel() {
+		gridLabel.text = grid.isShow ? "网格：开" : "网格：关";
+	}
+
+	private void UpdateToolButtons() {
+		// The selected tool's button is the one that cannot be pressed again.
+		for (var i = 0; i < toolButtons.Length; i++) {
+			toolButtons[i].interactable = i != drawingSurface.Tool;
+		}
+	}
+
+	private void UpdateEditButtons() {
+		var drawing = drawingSurface.Drawing;
+		undoButton.interactable = drawing != null && drawing.CanUndo;
+		redoButton.interactable = drawing != null && drawing.CanRedo;
 	}
 
 	private void DestroyParse() {

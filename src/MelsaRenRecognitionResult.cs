@@ -44,6 +44,9 @@ public class MelsaRenRecognitionResult
             .ToList();
     }
 
+    /// <summary>True when at least one candidate is usable.</summary>
+    public bool HasCandidates => GetTopCandidates(1).Count > 0;
+
     public MelsaRenRecognitionResult SelectCandidate(Candidate candidate)
     {
         return this;
