@@ -190,7 +190,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void HealthSlidersTakeTheFirstSlidersSizeAndTheExploreGridItsIcon()
+    public void HealthSlidersTakeTheFirstSlidersSize()
     {
         var manager = new GameObject("Sliders").AddComponent<HealthSliderManager>();
         manager.content = manager.gameObject.AddComponent<RectTransform>();
@@ -202,7 +202,17 @@ public class MenuTests
             return slider;
         }).ToList();
 
-        // The explore grid's icon is read from the plant icon folder.
+        EngineLoop.Step(0.02f);
+        Assert.Equal(new Vector2(30f, 8f), manager.content.sizeDelta);
+
+        Object.Destroy(manager.gameObject);
+        foreach (var slider in manager.sliders) Object.Destroy(slider.gameObject);
+    }
+
+    [Fact]
+    public void ExploreGridTakesItsBoxAndIconFromTheExploreData()
+    {
+        // The icon is read from the plant icon folder.
         string folder = Directory.CreateTempSubdirectory().FullName;
         FileTools.plantIconFolder = folder;
         File.WriteAllBytes(Path.Combine(folder, "Normal.png"), new Texture2D(3, 5).EncodeToPNG());
@@ -213,23 +223,20 @@ public class MenuTests
         var icon = gridObject.AddComponent<Image>();
         var box = new PrePlantData();
         box.plantDataList.Add(new Vector2Int(2, 4));
-        Set(grid, "plantData", new System.Collections.Generic.List<PrePlantData> { box });
-        Set(grid, "images", new System.Collections.Generic.List<Image> { icon });
+        Field(grid, "plantData").SetValue(grid, new System.Collections.Generic.List<PrePlantData> { box });
+        Field(grid, "images").SetValue(grid, new System.Collections.Generic.List<Image> { icon });
         gridObject.SetActive(true);
 
         EngineLoop.Step(0.02f);
-        Assert.Equal(new Vector2(30f, 8f), manager.content.sizeDelta);
-        Assert.Equal(new Vector2Int(2, 4), (Vector2Int)typeof(ExploreGrid).GetField("box", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grid));
+        Assert.Equal(new Vector2Int(2, 4), (Vector2Int)Field(grid, "box").GetValue(grid));
         Assert.Equal(3, icon.sprite.texture.width);
         Assert.Equal(5, icon.sprite.texture.height);
 
-        Object.Destroy(manager.gameObject);
-        foreach (var slider in manager.sliders) Object.Destroy(slider.gameObject);
         Object.Destroy(gridObject);
         Directory.Delete(folder, true);
     }
 
-    // What Unity's serializer fills in from the scene.
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(target, value);
+    // The private serialized fields Unity's serializer fills in from the scene.
+    static System.Reflection.FieldInfo Field(object target, string name) =>
+        target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 }
