@@ -5,6 +5,24 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_hp;
+	private static readonly IntPtr NativeFieldInfoPtr_rb2d;
+	private static readonly IntPtr NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shadow;
+	private static readonly IntPtr NativeFieldInfoPtr_zombieData;
+
+	private static readonly IntPtr NativeFieldInfoPtr_theDeathType;
+	private static readonly IntPtr NativeFieldInfoPtr_IsDie;
+	private static readonly IntPtr NativeFieldInfoPtr_ZombieType;
+	private static readonly IntPtr NativeFieldInfoPtr_theZombieHead;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_poisonLevel;
 	private static readonly IntPtr NativeFieldInfoPtr_attributeCount;
 	private static readonly IntPtr NativeFieldInfoPtr_awardLevel;
@@ -295,6 +313,20 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_MoveUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "MoveUpdate", "System.Void");
 		NativeMethodInfoPtr_ZombieUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombieUpdate", "System.Void");
 		NativeMethodInfoPtr_OverRangeDie_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "OverRangeDie", "System.Void");
+		NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ColdOrHot_Damage", "System.Void");
+		NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Stand_Cold_Start", "System.Void");
+		NativeFieldInfoPtr_theDeathType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theDeathType");
+		NativeFieldInfoPtr_IsDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "IsDie");
+		NativeFieldInfoPtr_ZombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "ZombieType");
+		NativeFieldInfoPtr_theZombieHead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theZombieHead");
+		NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeLayer", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddDebuff", "System.Void", "ZombieEffect", "System.Double");
+		NativeFieldInfoPtr_shadow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shadow");
+		NativeFieldInfoPtr_zombieData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieData");
+		NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "hp");
+		NativeFieldInfoPtr_rb2d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb2d");
+		NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isHelmetLess", "System.Boolean");
+		NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ApplyCrippled", "System.Void", "System.Single");
 	}
 
 	/// <summary>
@@ -579,6 +611,22 @@ public partial class Zombie : Entity
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public unsafe void ColdOrHot_Damage()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ColdOrHot_Damage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void Stand_Cold_Start()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stand_Cold_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public unsafe float statueTime
 	{
 		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statueTime));
@@ -592,5 +640,151 @@ public partial class Zombie : Entity
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe ZombieDeathType theDeathType
+	{
+		get
+		{
+			return *(ZombieDeathType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theDeathType));
+		}
+		set
+		{
+			*(ZombieDeathType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theDeathType)) = value;
+		}
+	}
+
+	public unsafe bool IsDie
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDie));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDie)) = value;
+		}
+	}
+
+	public unsafe ZombieType ZombieType
+	{
+		get
+		{
+			return *(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieType));
+		}
+		set
+		{
+			*(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieType)) = value;
+		}
+	}
+
+	public unsafe ZombieHead theZombieHead
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieHead));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ZombieHead>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieHead)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe void ChangeLayer(bool on)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&on);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeLayer_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void AddDebuff(ZombieEffect debuff, double time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(debuff);
+		args[1] = (IntPtr)(&time);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe Transform shadow
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe ZombieDataManager.ZombieData zombieData
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieData));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ZombieDataManager.ZombieData>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float hp
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp)) = value;
+		}
+	}
+
+	public unsafe Rigidbody2D rb2d
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb2d));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rigidbody2D>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb2d)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool isHelmetLess()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void ApplyCrippled(float time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&time);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	// Managed: a hurt takes its damage off the zombie's hp.
+	public void Damage(Hurt hurt)
+	{
+		hp -= hurt.damage;
 	}
 }
