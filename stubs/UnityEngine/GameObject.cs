@@ -136,7 +136,7 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
 
-        internal T[] GetComponentsInChildren<T>(bool includeInactive)
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             var found = new List<T>();
             CollectInChildren(found, includeInactive);
