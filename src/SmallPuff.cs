@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class SmallPuff : Shooter
 {
+	public Transform bulletPos;
+
 	public SmallPuff(System.IntPtr pointer) : base(pointer)
 	{
 	}
