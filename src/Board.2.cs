@@ -6,6 +6,9 @@ using global::UnityEngine;
 public unsafe partial class Board : MonoBehaviour
 
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_Bullet_Vector3_BulletType_Single_Int32_Zombie_Boolean_Boolean_0;
+
     private static readonly IntPtr NativeFieldInfoPtr_boardIdx;
     private static readonly IntPtr NativeFieldInfoPtr_mBoardSfxPrefabs;
 
@@ -129,6 +132,8 @@ public unsafe partial class Board : MonoBehaviour
         NativeFieldInfoPtr_mBoardSfxPrefabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "mBoardSfxPrefabs");
         NativeMethodInfoPtr_Battle_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Battle", "System.Void");
         NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Summon", "System.Void", "ZombieType", "UnityEngine.Vector2Int", "System.Boolean", "System.Int32");
+        NativeMethodInfoPtr_Destroy_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Destroy", "System.Void");
+        NativeMethodInfoPtr_CreateBullet_Public_Bullet_Vector3_BulletType_Single_Int32_Zombie_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CreateBullet", "Bullet", "UnityEngine.Vector3", "BulletType", "System.Single", "System.Int32", "Zombie", "System.Boolean", "System.Boolean");
     }
 
     /// <summary>
@@ -679,5 +684,30 @@ public unsafe partial class Board : MonoBehaviour
         args[3] = &height;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void Destroy()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe Bullet CreateBullet(Vector3 position, BulletType type, float angle, int row, Zombie target, bool mirror, bool shadow)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[7];
+        args[0] = (IntPtr)(&position);
+        args[1] = (IntPtr)(&type);
+        args[2] = (IntPtr)(&angle);
+        args[3] = (IntPtr)(&row);
+        args[4] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        args[5] = (IntPtr)(&mirror);
+        args[6] = (IntPtr)(&shadow);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_Bullet_Vector3_BulletType_Single_Int32_Zombie_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Bullet>(result);
     }
 }

@@ -9,6 +9,8 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Parent;
+
 	private static readonly IntPtr NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0;
@@ -278,6 +280,7 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "CustomAudioClip", "UnityEngine.AudioClip", "System.String");
 		NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetAttackedZombie", "Zombie");
 		NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetForwardZ", "System.Int32", "Zombie");
+		NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Parent");
 	}
 
 	/// <summary>
@@ -1099,5 +1102,18 @@ public partial class Plant : Entity
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe Board Parent
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -349,4 +349,7 @@ public partial class Shooter : Attacker
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	// Managed: the plant this shooter is, as code written for plant scripts names it.
+	public Plant Plant => this;
 }
