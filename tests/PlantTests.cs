@@ -304,4 +304,22 @@ public class PlantTests
 		Assert.Equal(new Vector3(2.5f, 4f, 0f), spell.transform.position);
 		Assert.Equal(new Vector3(7f, 4f, 0f), enemy.transform.position);
 	}
+	[Fact]
+	public void SmallPuffShootsRightWithoutAiming()
+	{
+		var prefab = new GameObject("puffBullet");
+		prefab.AddComponent<Bullet>();
+		Resources.SimulateAsset(BulletType.Acid.ToString(), prefab);
+		RunTimeData.CardData = new CardData { 射击出来的子弹 = new System.ValueTuple<BulletType>(BulletType.Acid) };
+		CardInitAttr.damage = 20f;
+		var puff = new GameObject("SmallPuff").AddComponent<SmallPuff>();
+		puff.bulletPos = new GameObject("bulletPos").transform;
+		puff.bulletPos.position = new Vector3(1f, 2f, 0f);
+		Assert.Null(puff.SearchZombie());
+		Bullet bullet = puff.Shoot1();
+		Assert.NotSame(prefab, bullet.gameObject);
+		Assert.Equal(new Vector3(1f, 2f, 0f), bullet.transform.position);
+		Assert.Equal(0f, bullet.transform.eulerAngles.z);
+		Assert.Equal(20f, bullet.Damage);
+	}
 }
