@@ -83,11 +83,11 @@ public partial class SeedLibrary : MonoBehaviour
                                         // If the load result is null, Instantiate throws (an
                                         // ArgumentException) before AddComponent, and the catch
                                         // places a fallback card.
-                                        NewCard.AddComponent<CardPvZ2>().isAction = cardAction;
+                                        NewCard.AddComponent<LibraryCard>().isAction = cardAction;
                                     }
                                     catch (ArgumentException e)
                                     {
-                                        // The fallback card gets no CardPvZ2 and no cardAction.
+                                        // The fallback card gets no LibraryCard and no cardAction.
                                         NewCard = UnityEngine.Object.Instantiate(
                                             GameAPP.resourcesManager.LoadAssetInAddress<GameObject>(
                                                 "Assets/Card/Plant/0.prefab"), newCardsHead.transform);
@@ -114,7 +114,7 @@ public partial class SeedLibrary : MonoBehaviour
                                 NewCard.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
                                 NewCard.transform.localPosition = new Vector3(NewCard.transform.localPosition.x,
                                     NewCard.transform.localPosition.y, 0f);
-                                NewCard.AddComponent<CardPvZ2>().isAction = cardAction;
+                                NewCard.AddComponent<LibraryCard>().isAction = cardAction;
                             }
                             catch (ArgumentException e)
                             {

@@ -94,9 +94,9 @@ public class SeedLibraryTests
 			Transform Page(int i) => head.transform.GetChild(i);
 			Assert.Equal(new[] { 8, 8, 1 }, new[] { Page(0).childCount, Page(1).childCount, Page(2).childCount });
 			Transform last = Page(2).GetChild(0);
-			Assert.Null(last.GetComponent<CardPvZ2>());
+			Assert.Null(last.GetComponent<LibraryCard>());
 			Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), last.localScale);
-			Assert.Same(action, Page(0).GetChild(0).GetComponent<CardPvZ2>().isAction);
+			Assert.Same(action, Page(0).GetChild(0).GetComponent<LibraryCard>().isAction);
 
 			// The button hides the pages, then shows them again with the suffix.
 			Text label = button.transform.GetChild(0).GetComponent<Text>();

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// A card of a card page that SeedLibrary creates; a click on it runs the page's action.
 /// </summary>
-public class CardPvZ2 : MonoBehaviour
+public class LibraryCard : MonoBehaviour
 {
 	public Action isAction;
 
