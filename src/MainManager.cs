@@ -2,11 +2,13 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The game's main manager: the zombie hand prefab, the plants changed so far, and the bowling
-/// that throws plants.
+/// The game's main manager: the sounds every part of the game plays, the zombie hand prefab, the
+/// plants changed so far, and the bowling that throws plants.
 /// </summary>
 public class MainManager
 {
+	private static readonly AllSounds allSounds = new AllSounds();
+
 	public static MainManager Instance { get; } = new MainManager();
 
 	public static MainManager ins => Instance;
@@ -17,6 +19,11 @@ public class MainManager
 
 	/// <summary>The plants changed, in order.</summary>
 	public readonly List<Plant> changedPlants = new List<Plant>();
+
+	public static AllSounds GetAllSounds()
+	{
+		return allSounds;
+	}
 
 	public void ChangePlant(Plant plant, bool change)
 	{
@@ -34,4 +41,12 @@ public class MainManager
 			thrown.transform.position = to;
 		}
 	}
+}
+
+/// <summary>
+/// The shared sound clips.
+/// </summary>
+public class AllSounds
+{
+	public AudioClip lob;
 }

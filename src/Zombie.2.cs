@@ -325,13 +325,17 @@ public partial class Zombie : Entity
     // Managed: what the zombie scripts (JackboxZombie, BlackJackbox, FlagFootball, GoldGargantuar,
     // RandomZombie, DoomZombie, DoomPaper, LostPenguin, SuperHorse, ZombieBoss) keep on a zombie;
     // nothing native holds these.
-    public ZombieType type;
+    /// <summary>The zombie's kind (GoldGargantuar's type, RandomZombie's Type): its native ZombieType.</summary>
+    public ZombieType type
+    {
+        get => ZombieType;
+        set => ZombieType = value;
+    }
 
-    /// <summary>The zombie's kind, as RandomZombie reads and changes it: the same value as type.</summary>
     public ZombieType Type
     {
-        get => type;
-        set => type = value;
+        get => ZombieType;
+        set => ZombieType = value;
     }
 
     public ZombieCoordinate crdt = new ZombieCoordinate();
@@ -343,7 +347,6 @@ public partial class Zombie : Entity
     public int state;
     public Animator animator;
     public int Health;
-    public int hp;
     public long curHp;
     public long shield;
     public string key;
