@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -12,4 +14,9 @@ public static class Helper
 	{
 		return Camera.main.ScreenToWorldPoint(Input.mousePosition);
 	}
+
+	/// <summary>
+	/// The classes declared inside a type.
+	/// </summary>
+	public static IEnumerable<Type> GetAllSubClasses(Type type) => type.GetNestedTypes();
 }

@@ -3,11 +3,14 @@ using Cysharp.Threading.Tasks;
 using UnityEngine;
 
 /// <summary>
-/// Plays the game's sounds by name on its AudioSource, reached through SoundManager.instance.
+/// Plays the game's sounds by name on its AudioSource, reached through SoundManager.instance, and
+/// keeps the sound effects played, oldest first.
 /// </summary>
 public class SoundManager : MonoBehaviour
 {
 	public static SoundManager instance;
+
+	public readonly List<Sound> sounds = new List<Sound>();
 
 	private AudioSource source;
 

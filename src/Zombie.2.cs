@@ -386,7 +386,6 @@ public partial class Zombie : Entity
     public float time;
     public float stateStartTime;
     public bool IgnoreMushroom;
-    public IDamageable target;
     public Sound rendererSound2;
 
     /// <summary>The id of the zombie's base kind: the one its data carries.</summary>

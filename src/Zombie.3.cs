@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
-	private static readonly IntPtr NativeFieldInfoPtr_hp;
 	private static readonly IntPtr NativeFieldInfoPtr_rb2d;
 	private static readonly IntPtr NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0;
@@ -65,6 +64,7 @@ public partial class Zombie : Entity
 	private static readonly IntPtr NativeFieldInfoPtr_revived;
 	private static readonly IntPtr NativeFieldInfoPtr_controlledLevel;
 	private static readonly IntPtr NativeFieldInfoPtr_theAttackTarget;
+	private static readonly IntPtr NativeFieldInfoPtr_live;
 	private static readonly IntPtr NativeFieldInfoPtr_rb;
 	private static readonly IntPtr NativeFieldInfoPtr_col;
 	private static readonly IntPtr NativeFieldInfoPtr_sortingGroup;
@@ -225,6 +225,7 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_RvPositionUpdate_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RvPositionUpdate", "System.Void", "System.Int32", "System.Int32");
 		NativeMethodInfoPtr_GetAnimatorDuration_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAnimatorDuration", "System.Single", "System.String");
 		NativeMethodInfoPtr_TakeDirectDamage_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDirectDamage", "System.Void", "System.Single", "System.Single");
+		NativeFieldInfoPtr_live = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "live");
 		NativeFieldInfoPtr_rb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb");
 		NativeFieldInfoPtr_col = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "col");
 		NativeFieldInfoPtr_sortingGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "sortingGroup");
@@ -332,7 +333,6 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_AddDebuff_Public_Void_ZombieEffect_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddDebuff", "System.Void", "ZombieEffect", "System.Double");
 		NativeFieldInfoPtr_shadow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shadow");
 		NativeFieldInfoPtr_zombieData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieData");
-		NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "hp");
 		NativeFieldInfoPtr_rb2d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb2d");
 		NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isHelmetLess", "System.Boolean");
 		NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ApplyCrippled", "System.Void", "System.Single");
@@ -744,18 +744,6 @@ public partial class Zombie : Entity
 		set
 		{
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieData)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe float hp
-	{
-		get
-		{
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
-		}
-		set
-		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp)) = value;
 		}
 	}
 

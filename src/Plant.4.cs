@@ -1,0 +1,80 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using UnityEngine;
+
+public partial class Plant : Entity
+{
+	private static readonly IntPtr NativeMethodInfoPtr_ReplaceBullet_Public_Void_Int32_0;
+
+	/// <summary>
+	/// The plant's type, as the enum and as its number.
+	/// </summary>
+	public PlantType PlantType => thePlantType;
+
+	public int plantType => (int)thePlantType;
+
+	/// <summary>
+	/// The runtime data a level gives this plant; null until one does.
+	/// </summary>
+	public PlantDataManager.PlantData Data { get; set; }
+
+	public PlantAtkController PlantAtkController => GetComponentInChildren<PlantAtkController>();
+
+	public GameObject GetChild(int index) => transform.GetChild(index).gameObject;
+
+	public T AddComponent<T>() where T : Component => gameObject.AddComponent<T>();
+
+	public unsafe void ReplaceBullet(int bulletType)
+	{
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = (IntPtr)(&bulletType);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceBullet_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	// Managed: what the tutorial (TutorManager, PlantFactory) keeps and sets on a plant.
+	public Board board;
+	public int id;
+	public int hp;
+	public int armor;
+
+	/// <summary>Changes the plant's health by the amount (negative to take health away).</summary>
+	public void GetHp(int amount)
+	{
+		hp += amount;
+	}
+
+	/// <summary>Puts the plant's sprite under the parent (the board).</summary>
+	public void GetSprite(Transform parent, PlantType type)
+	{
+		transform.SetParent(parent, false);
+	}
+
+	/// <summary>As GetSprite, the sprite turned to face left.</summary>
+	public void SetLeftSprite(Transform parent, PlantType type)
+	{
+		GetSprite(parent, type);
+		Vector3 scale = transform.localScale;
+		transform.localScale = new Vector3(-Mathf.Abs(scale.x), scale.y, scale.z);
+	}
+
+	public void InitVisible()
+	{
+		gameObject.SetActive(true);
+	}
+
+	/// <summary>Readies a plant the tutorial placed: it is shown.</summary>
+	public void TutorPrepare()
+	{
+		InitVisible();
+	}
+
+	/// <summary>Takes the plant off its board and destroys it.</summary>
+	public void Remove()
+	{
+		if (board != null) board.plantList.Remove(this);
+		Destroy(gameObject);
+	}
+}
