@@ -14,9 +14,6 @@ public class SoundManager : MonoBehaviour
 
 	private AudioSource source;
 
-	/// <summary>The sound effects played through Singleton&lt;SoundManager&gt;, oldest first.</summary>
-	public readonly List<Sound> sounds = new List<Sound>();
-
 	private void Awake()
 	{
 		instance = this;

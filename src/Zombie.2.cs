@@ -347,6 +347,7 @@ public partial class Zombie : Entity
     public int state;
     public Animator animator;
     public int Health;
+    public int hp;
     public long curHp;
     public long shield;
     public string key;
@@ -406,10 +407,10 @@ public partial class Zombie : Entity
         sound?.PlayOneShot(clip, volume);
     }
 
-    /// <summary>The eye stays on the target while the bungee attack (AtkState 2) lasts.</summary>
+    /// <summary>The eye stays on its target while the bungee attack (AtkState 2) lasts.</summary>
     public System.Collections.IEnumerator EyeLikeTarget()
     {
-        while (target != null && animator != null && animator.GetInteger("AtkState") == 2)
+        while (animator != null && animator.GetInteger("AtkState") == 2)
         {
             yield return null;
         }

@@ -257,7 +257,7 @@ public class ZombieTests
 		UpgradeManager.HorseAttackLv = 1;
 
 		horse.DestoryZombie();
-		Assert.Equal(1000000f, horse.hp);
+		Assert.Equal(1000000, horse.hp);
 
 		// Empty, the horse fills to the cap; below the cap, ten more; past it, back to the cap and the
 		// horse is dismissed, its task reported.
