@@ -64,7 +64,9 @@ public class LunarZumaTests
 		Assert.False(lunar.GetComponent<RawImage>().enabled);
 		Assert.True(Calls("Battle", board) > 0);
 
-		// Without the "无敌" preference the event is not in god mode.
+		PlayerPrefs.SetInt("无敌", 1);
+		Assert.True(lunar.God);
+		PlayerPrefs.SetInt("无敌", 0);
 		Assert.False(lunar.God);
 		Object.Destroy(lunar.gameObject);
 		Object.Destroy(sprite);
