@@ -325,13 +325,17 @@ public partial class Zombie : Entity
     // Managed: what the zombie scripts (JackboxZombie, BlackJackbox, FlagFootball, GoldGargantuar,
     // RandomZombie, DoomZombie, DoomPaper, LostPenguin, SuperHorse, ZombieBoss) keep on a zombie;
     // nothing native holds these.
-    public ZombieType type;
+    /// <summary>The zombie's kind (GoldGargantuar's type, RandomZombie's Type): its native ZombieType.</summary>
+    public ZombieType type
+    {
+        get => ZombieType;
+        set => ZombieType = value;
+    }
 
-    /// <summary>The zombie's kind, as RandomZombie reads and changes it: the same value as type.</summary>
     public ZombieType Type
     {
-        get => type;
-        set => type = value;
+        get => ZombieType;
+        set => ZombieType = value;
     }
 
     public ZombieCoordinate crdt = new ZombieCoordinate();
@@ -403,10 +407,10 @@ public partial class Zombie : Entity
         sound?.PlayOneShot(clip, volume);
     }
 
-    /// <summary>The eye stays on the target while the bungee attack (AtkState 2) lasts.</summary>
+    /// <summary>The eye stays on its target while the bungee attack (AtkState 2) lasts.</summary>
     public System.Collections.IEnumerator EyeLikeTarget()
     {
-        while (target != null && animator != null && animator.GetInteger("AtkState") == 2)
+        while (animator != null && animator.GetInteger("AtkState") == 2)
         {
             yield return null;
         }
