@@ -6,10 +6,15 @@ using global::UnityEngine;
 public unsafe partial class Board : MonoBehaviour
 
 {
+    private static readonly IntPtr NativeFieldInfoPtr_plantArray;
+    private static readonly IntPtr NativeFieldInfoPtr_mLawnZombies;
+    private static readonly IntPtr NativeMethodInfoPtr_SetImageSpeed_Public_Void_Plant_Single_Single_Single_0;
+
     private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_Bullet_Vector3_BulletType_Single_Int32_Zombie_Boolean_Boolean_0;
 
     private static readonly IntPtr NativeFieldInfoPtr_boardIdx;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_T_Single_Single_Single_Int32_0;
     private static readonly IntPtr NativeFieldInfoPtr_mBoardSfxPrefabs;
 
     private static readonly IntPtr NativeFieldInfoPtr_theMaxWave;
@@ -129,11 +134,15 @@ public unsafe partial class Board : MonoBehaviour
         NativeFieldInfoPtr_randomPresentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "randomPresentTime");
         NativeFieldInfoPtr_isEveStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "isEveStart");
         NativeFieldInfoPtr_boardIdx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "boardIdx");
+        NativeMethodInfoPtr_CreateBullet_Public_T_Single_Single_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, true, "CreateBullet", "T", "System.Single", "System.Single", "System.Single", "System.Int32");
         NativeFieldInfoPtr_mBoardSfxPrefabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "mBoardSfxPrefabs");
         NativeMethodInfoPtr_Battle_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Battle", "System.Void");
         NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Summon", "System.Void", "ZombieType", "UnityEngine.Vector2Int", "System.Boolean", "System.Int32");
         NativeMethodInfoPtr_Destroy_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "Destroy", "System.Void");
         NativeMethodInfoPtr_CreateBullet_Public_Bullet_Vector3_BulletType_Single_Int32_Zombie_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CreateBullet", "Bullet", "UnityEngine.Vector3", "BulletType", "System.Single", "System.Int32", "Zombie", "System.Boolean", "System.Boolean");
+        NativeFieldInfoPtr_plantArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plantArray");
+        NativeFieldInfoPtr_mLawnZombies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "mLawnZombies");
+        NativeMethodInfoPtr_SetImageSpeed_Public_Void_Plant_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SetImageSpeed", "System.Void", "Plant", "System.Single", "System.Single", "System.Single");
     }
 
     /// <summary>
@@ -709,5 +718,58 @@ public unsafe partial class Board : MonoBehaviour
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_Bullet_Vector3_BulletType_Single_Int32_Zombie_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Plant> plantArray
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray));
+            return intPtr == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> mLawnZombies
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLawnZombies));
+            return intPtr == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(intPtr);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mLawnZombies)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void SetImageSpeed(Plant plant, float speed1, float speed2, float speed3)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+        args[1] = (IntPtr)(&speed1);
+        args[2] = (IntPtr)(&speed2);
+        args[3] = (IntPtr)(&speed3);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetImageSpeed_Public_Void_Plant_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe T CreateBullet<T>(float x, float y, float angle, int row) where T : Bullet
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&x);
+        args[1] = (IntPtr)(&y);
+        args[2] = (IntPtr)(&angle);
+        args[3] = (IntPtr)(&row);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_T_Single_Single_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(result);
     }
 }

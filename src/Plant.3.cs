@@ -9,6 +9,15 @@ using Object = UnityEngine.Object;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Lawn;
+	private static readonly IntPtr NativeFieldInfoPtr_X;
+	private static readonly IntPtr NativeFieldInfoPtr_Y;
+	private static readonly IntPtr NativeFieldInfoPtr_Z;
+	private static readonly IntPtr NativeFieldInfoPtr_Row;
+	private static readonly IntPtr NativeFieldInfoPtr_ZombieAttackX;
+	private static readonly IntPtr NativeFieldInfoPtr_PlantFire;
+	private static readonly IntPtr NativeMethodInfoPtr_F_Public_Int32_Int32_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_Parent;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CustomAudioClip_Public_AudioClip_String_0;
@@ -281,6 +290,14 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_GetAttackedZombie_Public_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetAttackedZombie", "Zombie");
 		NativeMethodInfoPtr_GetForwardZ_Public_Int32_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetForwardZ", "System.Int32", "Zombie");
 		NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Parent");
+		NativeFieldInfoPtr_Lawn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Lawn");
+		NativeFieldInfoPtr_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "X");
+		NativeFieldInfoPtr_Y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Y");
+		NativeFieldInfoPtr_Z = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Z");
+		NativeFieldInfoPtr_Row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Row");
+		NativeFieldInfoPtr_ZombieAttackX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "ZombieAttackX");
+		NativeFieldInfoPtr_PlantFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "PlantFire");
+		NativeMethodInfoPtr_F_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "F", "System.Int32", "System.Int32");
 	}
 
 	/// <summary>
@@ -997,6 +1014,12 @@ public partial class Plant : Entity
 
 	public GameRoot root;
 
+	// Whether the plant is of one of these types.
+	public bool TypeIs(params PlantType[] types)
+	{
+		return Array.IndexOf(types, thePlantType) >= 0;
+	}
+
 	public GameRoot G_game;
 
 	// The card the plant was played from.
@@ -1115,5 +1138,102 @@ public partial class Plant : Entity
 		{
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe Board Lawn
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Lawn));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Lawn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float X
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X)) = value;
+		}
+	}
+
+	public unsafe float Y
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Y));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Y)) = value;
+		}
+	}
+
+	public unsafe float Z
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Z));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Z)) = value;
+		}
+	}
+
+	public unsafe int Row
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row)) = value;
+		}
+	}
+
+	public unsafe float ZombieAttackX
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieAttackX));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieAttackX)) = value;
+		}
+	}
+
+	public unsafe Plant PlantFire
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlantFire));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlantFire)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int F(int count)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&count);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_F_Public_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

@@ -5,6 +5,9 @@ using UnityEngine;
 
 public class ScaredyShroom : Shooter
 {
+	private static readonly IntPtr NativeFieldInfoPtr_zombieAround;
+	private static readonly IntPtr NativeFieldInfoPtr_AnimationSpeed;
+
 	private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -16,6 +19,8 @@ public class ScaredyShroom : Shooter
 		ScaredyShroom.NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaredyShroom>.NativeClassPtr, false, "GetNearZombies", "System.Void");
 		ScaredyShroom.NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaredyShroom>.NativeClassPtr, false, "ScaredEvent", "System.Void");
 		ScaredyShroom.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaredyShroom>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeFieldInfoPtr_zombieAround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScaredyShroom>.NativeClassPtr, "zombieAround");
+		NativeFieldInfoPtr_AnimationSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScaredyShroom>.NativeClassPtr, "AnimationSpeed");
 	}
 
 	public ScaredyShroom(IntPtr pointer) : base(pointer)
@@ -40,5 +45,29 @@ public class ScaredyShroom : Shooter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScaredyShroom.NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	public unsafe bool zombieAround
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieAround));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieAround)) = value;
+		}
+	}
+
+	public unsafe float AnimationSpeed
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationSpeed));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationSpeed)) = value;
+		}
 	}
 }

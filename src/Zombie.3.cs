@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 public partial class Zombie : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_X;
+	private static readonly IntPtr NativeFieldInfoPtr_Row;
+	private static readonly IntPtr NativeMethodInfoPtr_ZombieCanTargetPlant_Public_Boolean_Plant_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_rb2d;
 	private static readonly IntPtr NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0;
@@ -336,6 +340,9 @@ public partial class Zombie : Entity
 		NativeFieldInfoPtr_rb2d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "rb2d");
 		NativeMethodInfoPtr_isHelmetLess_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isHelmetLess", "System.Boolean");
 		NativeMethodInfoPtr_ApplyCrippled_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ApplyCrippled", "System.Void", "System.Single");
+		NativeFieldInfoPtr_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "X");
+		NativeFieldInfoPtr_Row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Row");
+		NativeMethodInfoPtr_ZombieCanTargetPlant_Public_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombieCanTargetPlant", "System.Boolean", "Plant");
 	}
 
 	/// <summary>
@@ -783,5 +790,40 @@ public partial class Zombie : Entity
 	public void Damage(Hurt hurt)
 	{
 		hp -= hurt.damage;
+	}
+
+	public unsafe float X
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X)) = value;
+		}
+	}
+
+	public unsafe int Row
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row)) = value;
+		}
+	}
+
+	public unsafe bool ZombieCanTargetPlant(Plant plant)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZombieCanTargetPlant_Public_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }
