@@ -8,6 +8,8 @@ public partial class BaseBulletMovement : BulletMovement
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_ShadowPoint;
+
 	static BaseBulletMovement()
 	{
 		// Looked up by name, so the string must match the native class exactly. This type keeps
@@ -16,6 +18,7 @@ public partial class BaseBulletMovement : BulletMovement
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBulletMovement>.NativeClassPtr);
 		BaseBulletMovement.NativeMethodInfoPtr_SetShadowBelowBullet_Protected_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBulletMovement>.NativeClassPtr, 100665587);
 		BaseBulletMovement.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBulletMovement>.NativeClassPtr, 100665588);
+		BaseBulletMovement.NativeFieldInfoPtr_ShadowPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBulletMovement>.NativeClassPtr, "ShadowPoint");
 	}
 
 	/// <summary>
@@ -33,5 +36,19 @@ public partial class BaseBulletMovement : BulletMovement
 
 	public BaseBulletMovement(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	public unsafe UnityEngine.Transform ShadowPoint
+	{
+		get
+		{
+			IntPtr objectPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBulletMovement.NativeFieldInfoPtr_ShadowPoint));
+			return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(objectPtr);
+		}
+		set
+		{
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(BaseBulletMovement.NativeFieldInfoPtr_ShadowPoint), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -11,6 +11,8 @@ public class Bullet : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_Shadow;
 	private static readonly IntPtr NativeFieldInfoPtr_HitCheckPoint;
 	private static readonly IntPtr NativeFieldInfoPtr_Destroyed;
+	private static readonly IntPtr NativeFieldInfoPtr_vData;
+	private static readonly IntPtr NativeFieldInfoPtr_MoveData;
 	private static readonly IntPtr NativeFieldInfoPtr_isSplash;
 	private static readonly IntPtr NativeFieldInfoPtr_ob;
 	private static readonly IntPtr NativeFieldInfoPtr_PlantFire;
@@ -47,6 +49,8 @@ public class Bullet : MonoBehaviour
 		Bullet.NativeFieldInfoPtr_Shadow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "Shadow");
 		Bullet.NativeFieldInfoPtr_HitCheckPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "HitCheckPoint");
 		Bullet.NativeFieldInfoPtr_Destroyed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "Destroyed");
+		Bullet.NativeFieldInfoPtr_vData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "vData");
+		Bullet.NativeFieldInfoPtr_MoveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "MoveData");
 		Bullet.NativeFieldInfoPtr_isSplash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "isSplash");
 		Bullet.NativeFieldInfoPtr_ob = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "ob");
 		Bullet.NativeFieldInfoPtr_PlantFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet>.NativeClassPtr, "PlantFire");
@@ -372,8 +376,37 @@ public class Bullet : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
+	public unsafe VelocityData vData
+	{
+		get => *(VelocityData*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_vData));
+		set => *(VelocityData*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_vData)) = value;
+	}
+
+	public unsafe MovementData MoveData
+	{
+		get => *(MovementData*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_MoveData));
+		set => *(MovementData*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_MoveData)) = value;
+	}
+
 	public enum BulletType
 	{
 		Bullet_ultimatePuff
+	}
+
+	/// <summary>
+	/// The bullet's speed along its heading, as the native bullet keeps it.
+	/// </summary>
+	public struct VelocityData
+	{
+		public float velocityRot;
+	}
+
+	/// <summary>
+	/// The bullet's velocity and turning speed, as the native bullet keeps them.
+	/// </summary>
+	public struct MovementData
+	{
+		public Vector2 velocity;
+		public float AngularVelocity;
 	}
 }
