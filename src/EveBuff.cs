@@ -1,5 +1,5 @@
 /// <summary>
-/// The kinds of buff a plant keeps in its eveBuffs set; no member is named by the code here.
+/// The code names no member; values pass through as numbers, and an unset field reads as 0.
 /// </summary>
 public enum EveBuff
 {

@@ -1,8 +1,11 @@
 /// <summary>
-/// The game's application-wide state: the bonus coins earned so far and the level being played.
+/// The game's application-wide state: the resources manager that loads assets by address, the
+/// bonus coins earned so far and the level being played.
 /// </summary>
 public static class GameAPP
 {
+	public static ResourcesManager resourcesManager = new ResourcesManager();
+
 	public static int BonusCoin;
 
 	private static readonly Level currentLevel = new Level();

@@ -8,6 +8,11 @@ using UnityEngine.UI;
 
 public partial class SeedLibrary : MonoBehaviour
 {
+    // The registered group buttons that CountUpdate updates, and the sun count it last read.
+    private readonly System.Collections.Generic.List<SavedCardGroup> _savedCardGroups = new System.Collections.Generic.List<SavedCardGroup>();
+
+    private int lastSunNum;
+
     public async UniTask CreateNewTypeofCards(string cardsTypeName, GameObject createButton, string buttonName, Il2CppStructArray<int> plants, Action cardAction, bool isAsync, bool show)
     {
         var cardsHead = GameObject.Find("Canvas/VisualController/SelectCardUi/CardsHead");
@@ -75,13 +80,14 @@ public partial class SeedLibrary : MonoBehaviour
                                     {
                                         NewCard = UnityEngine.Object.Instantiate(gameObjectTask.result,
                                             newCardsHead.transform);
-                                        // If the load result is null, Instantiate throws before
-                                        // AddComponent, and the catch places a fallback card.
-                                        NewCard.AddComponent<CardPvZ2>().isAction = cardAction;
+                                        // If the load result is null, Instantiate throws (an
+                                        // ArgumentException) before AddComponent, and the catch
+                                        // places a fallback card.
+                                        NewCard.AddComponent<LibraryCard>().isAction = cardAction;
                                     }
-                                    catch (NullReferenceException e)
+                                    catch (ArgumentException e)
                                     {
-                                        // The fallback card gets no CardPvZ2 and no cardAction.
+                                        // The fallback card gets no LibraryCard and no cardAction.
                                         NewCard = UnityEngine.Object.Instantiate(
                                             GameAPP.resourcesManager.LoadAssetInAddress<GameObject>(
                                                 "Assets/Card/Plant/0.prefab"), newCardsHead.transform);
@@ -108,9 +114,9 @@ public partial class SeedLibrary : MonoBehaviour
                                 NewCard.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
                                 NewCard.transform.localPosition = new Vector3(NewCard.transform.localPosition.x,
                                     NewCard.transform.localPosition.y, 0f);
-                                NewCard.AddComponent<CardPvZ2>().isAction = cardAction;
+                                NewCard.AddComponent<LibraryCard>().isAction = cardAction;
                             }
-                            catch (NullReferenceException e)
+                            catch (ArgumentException e)
                             {
                                 GameObject NewCard = UnityEngine.Object.Instantiate(
                                     GameAPP.resourcesManager.LoadAssetInAddress<GameObject>(

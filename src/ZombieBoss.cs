@@ -9,6 +9,9 @@ using UnityEngine;
 
 public class ZombieBoss : Zombie
 {
+	// The boss aims at any damageable target, not only a plant.
+	public new IDamageable target;
+
 	public override void Start()
 	{
 		base.Start();

@@ -17,10 +17,10 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
+        public long RefRangeStart;
+        public long RefRangeEnd;
+        public long XrefRangeStart;
+        public long XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }
@@ -42,6 +42,12 @@ namespace Il2CppInterop.Runtime.Attributes
     /// <summary>Keeps a member of an injected class out of il2cpp.</summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Constructor)]
     public class HideFromIl2CppAttribute : Attribute
+    {
+    }
+
+    /// <summary>Marks a member of an injected class that takes the place of the native one it overrides.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class OverwriteAttribute : Attribute
     {
     }
 }
