@@ -5,7 +5,7 @@ using UnityEngine;
 /// 植物混合树节点
 /// 用于存储植物类型及其衍生关系
 /// </summary>
-public class PlantMixTreeNode
+public class PlantMixTreeNode : Il2CppSystem.Object
 {
     /// <summary>
     /// 植物类型
