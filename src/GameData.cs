@@ -14,4 +14,9 @@ public static class GameData
 	public const string AnimElitePaperFoolName = "elite_paper_fool";
 
 	public const string AnimElitePaperJokerName = "elite_paper_joker";
+
+	/// <summary>
+	/// Turns a managed action into the game's delegate, as the board's action lists hold.
+	/// </summary>
+	public static Il2CppSystem.Action<Board> Promote(System.Action<Board> action) => action;
 }

@@ -2,6 +2,7 @@
 // the almanac call them.
 namespace RogueShootingJob;
 
+using System;
 using System.Linq;
 using System.Threading;
 using GameLevel.RogueShooting;
@@ -104,7 +105,7 @@ public class RogueShootingTests
 		Assert.Equal(2f, super.AppearWeight);
 		super.OnGet();
 		super.OnGet();
-		var marks = Object.FindObjectsOfType<SuperGatlingGloomComponent>();
+		var marks = UnityEngine.Object.FindObjectsOfType<SuperGatlingGloomComponent>();
 		Assert.Equal(2, marks.Count(m => m.gameObject == gloom.gameObject));
 		Assert.DoesNotContain(marks, m => m.gameObject == other.gameObject);
 
@@ -136,5 +137,25 @@ public class RogueShootingTests
 		Assert.Equal(new[] { PlantType.Peashooter, PlantType.Gun }, directory.GetRoutes(PlantType.Peashooter)[0].ToArray());
 		Assert.Equal(0, directory.GetRoutes(PlantType.MelonNut).Cast<Il2CppList.IReadOnlyCollection<Il2CppList.List<PlantType>>>().Count);
 		Assert.Equal(0, directory.GetEntries(ShootingAlmanacCategory.Trials).Cast<Il2CppList.IReadOnlyCollection<ShootingAlmanacEntry>>().Count);
+	}
+
+	[Fact]
+	public void PoisonDebuffSelectedPoisonsThePlayersTargetsOnceTheShootingStarts()
+	{
+		var board = new GameObject("board").AddComponent<Board>();
+		new Shooting_猫瓜纪元().OnSelect(board);
+		Assert.Null(board.Modifier.ShootingBullets);
+		Assert.Single(board.Modifier.ShootingAction.ToArray()).Invoke(board);
+
+		var target = new GameObject("enemy").AddComponent<Character>();
+		ShootingBullet Shot(CharacterDirection who, Character aim) =>
+			new ShootingBullet { WhoUse = who, TargetToken = aim == null ? null : new WeakReference<Character>(aim), Dmg = { ActValue = 12f } };
+		board.Modifier.ShootingBullets(Shot(CharacterDirection.Player, target));
+		board.Modifier.BulletHited(Shot(CharacterDirection.Player, target), null);
+		board.Modifier.ShootingBullets(Shot((CharacterDirection)1, target));
+		board.Modifier.BulletHited(Shot(CharacterDirection.Player, null), null);
+
+		Assert.Equal(2, board.EffectList.Count);
+		Assert.All(board.EffectList.Cast<Effect_触发随机毒2>(), e => Assert.Equal((target, 12f), (e.Target, e.Damage)));
 	}
 }
