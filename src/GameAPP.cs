@@ -4,7 +4,7 @@
 /// </summary>
 public static class GameAPP
 {
-	public static ResourcesManager resourcesManager = new ResourcesManager();
+	public static ResourceManager resourcesManager = ResourceManager.Instance;
 
 	public static int BonusCoin;
 
