@@ -77,8 +77,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public List() { }
 
-        public List(int capacity) { }
-
         public List(SCG.IEnumerable<T> collection)
         {
             Items.AddRange(collection);
@@ -91,45 +89,11 @@ namespace Il2CppSystem.Collections.Generic
         /// <summary>The list's backing array, as il2cpp's List exposes it (here exactly Count long).</summary>
         public T[] _items => Items.ToArray();
 
-        public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
-
         public new T this[int index] { get => Items[index]; set => Items[index] = value; }
 
         public void Add(T item) => Items.Add(item);
 
-        public void AddRange(SCG.IEnumerable<T> collection) => Items.AddRange(collection);
-
-        public void Insert(int index, T item) => Items.Insert(index, item);
-
-        public bool Remove(T item) => Items.Remove(item);
-
-        public void RemoveAt(int index) => Items.RemoveAt(index);
-
-        public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
-
-        public int RemoveAll(System.Predicate<T> match) => Items.RemoveAll(match);
-
-        public void Clear() => Items.Clear();
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public int IndexOf(T item) => Items.IndexOf(item);
-
-        public T Find(System.Predicate<T> match) => Items.Find(match);
-
-        public int FindIndex(System.Predicate<T> match) => Items.FindIndex(match);
-
-        public List<T> FindAll(System.Predicate<T> match) => new List<T>(Items.FindAll(match));
-
-        public bool Exists(System.Predicate<T> match) => Items.Exists(match);
-
         public void ForEach(System.Action<T> action) => Items.ForEach(action);
-
-        public void Sort() => Items.Sort();
-
-        public void Sort(System.Comparison<T> comparison) => Items.Sort(comparison);
-
-        public void Reverse() => Items.Reverse();
 
         public T[] ToArray() => Items.ToArray();
 
@@ -150,8 +114,6 @@ namespace Il2CppSystem.Collections.Generic
             public T Current => items[index];
 
             public bool MoveNext() => items != null && ++index < items.Count;
-
-            public void Dispose() { }
         }
     }
 
@@ -163,27 +125,9 @@ namespace Il2CppSystem.Collections.Generic
 
         SCG.Dictionary<TKey, TValue> Items => State<SCG.Dictionary<TKey, TValue>>();
 
-        public int Count => Items.Count;
-
         public TValue this[TKey key] { get => Items[key]; set => Items[key] = value; }
 
-        public SCG.ICollection<TKey> Keys => Items.Keys;
-
-        public SCG.ICollection<TValue> Values => Items.Values;
-
-        public void Add(TKey key, TValue value) => Items.Add(key, value);
-
-        public bool TryAdd(TKey key, TValue value) => Items.TryAdd(key, value);
-
-        public bool ContainsKey(TKey key) => Items.ContainsKey(key);
-
-        public bool ContainsValue(TValue value) => Items.ContainsValue(value);
-
         public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
-
-        public bool Remove(TKey key) => Items.Remove(key);
-
-        public void Clear() => Items.Clear();
 
         public SCG.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
@@ -208,10 +152,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool Remove(T item) => Items.Remove(item);
 
-        public bool Contains(T item) => Items.Contains(item);
-
-        public void Clear() => Items.Clear();
-
         public new SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
 
     }
@@ -219,48 +159,10 @@ namespace Il2CppSystem.Collections.Generic
     public class Queue<T> : IReadOnlyCollection<T>
     {
         public Queue(IntPtr pointer) : base(pointer) { }
-
-        public Queue() { }
-
-        SCG.Queue<T> Items => State<SCG.Queue<T>>();
-
-        public new int Count => Items.Count;
-
-        public void Enqueue(T item) => Items.Enqueue(item);
-
-        public T Dequeue() => Items.Dequeue();
-
-        public T Peek() => Items.Peek();
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public void Clear() => Items.Clear();
-
-        public new SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
-
     }
 
     public class Stack<T> : IReadOnlyCollection<T>
     {
         public Stack(IntPtr pointer) : base(pointer) { }
-
-        public Stack() { }
-
-        SCG.Stack<T> Items => State<SCG.Stack<T>>();
-
-        public new int Count => Items.Count;
-
-        public void Push(T item) => Items.Push(item);
-
-        public T Pop() => Items.Pop();
-
-        public T Peek() => Items.Peek();
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public void Clear() => Items.Clear();
-
-        public new SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
-
     }
 }
