@@ -38,8 +38,6 @@ namespace Il2CppSystem
             }
         }
 
-        protected TResult Call<TResult>(params object[] args) => Call(args) is TResult result ? result : default;
-
         static Delegate Make(Delegate like, System.Delegate managed)
         {
             if (managed == null)
@@ -80,8 +78,6 @@ namespace Il2CppSystem
     public sealed class Action : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
-        public void Invoke() => Call();
-        public static implicit operator Action(System.Action d) => DelegateSupport.ConvertDelegate<Action>(d);
     }
 
     public sealed class Action<T> : MulticastDelegate
@@ -94,43 +90,32 @@ namespace Il2CppSystem
     public sealed class Action<T1, T2> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
-        public void Invoke(T1 arg1, T2 arg2) => Call(arg1, arg2);
-        public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
     }
 
     public sealed class Func<TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
-        public TResult Invoke() => Call<TResult>();
-        public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
     }
 
     public sealed class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public Func(System.Func<T, TResult> function) { ManagedDelegate = function; }
-        public TResult Invoke(T arg) => Call<TResult>(arg);
-        public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
     }
 
     public sealed class Func<T1, T2, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
-        public TResult Invoke(T1 arg1, T2 arg2) => Call<TResult>(arg1, arg2);
-        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(d);
     }
 
     public sealed class Predicate<T> : MulticastDelegate
     {
         public Predicate(IntPtr pointer) : base(pointer) { }
-        public bool Invoke(T obj) => Call<bool>(obj);
-        public static implicit operator Predicate<T>(System.Predicate<T> d) => DelegateSupport.ConvertDelegate<Predicate<T>>(d);
     }
 
     public sealed class AsyncCallback : MulticastDelegate
     {
         public AsyncCallback(IntPtr pointer) : base(pointer) { }
-        public void Invoke(IAsyncResult ar) => Call(ar);
     }
 
     public class IAsyncResult : Object

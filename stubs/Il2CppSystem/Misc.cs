@@ -14,55 +14,16 @@ namespace Il2CppSystem
     public sealed class ValueTuple<T1, T2> : ValueType
     {
         public ValueTuple(IntPtr pointer) : base(pointer) { }
-
-        public ValueTuple(T1 item1, T2 item2)
-        {
-            Item1 = item1;
-            Item2 = item2;
-        }
-
-        public T1 Item1 { get => State<Items>().Item1; set => State<Items>().Item1 = value; }
-        public T2 Item2 { get => State<Items>().Item2; set => State<Items>().Item2 = value; }
-
-        sealed class Items { public T1 Item1; public T2 Item2; }
     }
 
     public sealed class ValueTuple<T1, T2, T3> : ValueType
     {
         public ValueTuple(IntPtr pointer) : base(pointer) { }
-
-        public ValueTuple(T1 item1, T2 item2, T3 item3)
-        {
-            Item1 = item1;
-            Item2 = item2;
-            Item3 = item3;
-        }
-
-        public T1 Item1 { get => State<Items>().Item1; set => State<Items>().Item1 = value; }
-        public T2 Item2 { get => State<Items>().Item2; set => State<Items>().Item2 = value; }
-        public T3 Item3 { get => State<Items>().Item3; set => State<Items>().Item3 = value; }
-
-        sealed class Items { public T1 Item1; public T2 Item2; public T3 Item3; }
     }
 
     public sealed class ValueTuple<T1, T2, T3, T4> : ValueType
     {
         public ValueTuple(IntPtr pointer) : base(pointer) { }
-
-        public ValueTuple(T1 item1, T2 item2, T3 item3, T4 item4)
-        {
-            Item1 = item1;
-            Item2 = item2;
-            Item3 = item3;
-            Item4 = item4;
-        }
-
-        public T1 Item1 { get => State<Items>().Item1; set => State<Items>().Item1 = value; }
-        public T2 Item2 { get => State<Items>().Item2; set => State<Items>().Item2 = value; }
-        public T3 Item3 { get => State<Items>().Item3; set => State<Items>().Item3 = value; }
-        public T4 Item4 { get => State<Items>().Item4; set => State<Items>().Item4 = value; }
-
-        sealed class Items { public T1 Item1; public T2 Item2; public T3 Item3; public T4 Item4; }
     }
 
     public class Random : Object
@@ -85,8 +46,6 @@ namespace Il2CppSystem.Threading
         internal System.Threading.CancellationToken Token => GetState() is System.Threading.CancellationToken token ? token : default;
 
         public bool IsCancellationRequested => Token.IsCancellationRequested;
-
-        public static implicit operator CancellationToken(System.Threading.CancellationToken token) => new CancellationToken(token);
     }
 
     public class CancellationTokenSource : Object
@@ -96,8 +55,6 @@ namespace Il2CppSystem.Threading
         public CancellationTokenSource() { }
 
         System.Threading.CancellationTokenSource Source => State<System.Threading.CancellationTokenSource>();
-
-        public bool IsCancellationRequested => Source.IsCancellationRequested;
 
         public CancellationToken Token => new CancellationToken(Source.Token);
 
@@ -172,8 +129,6 @@ namespace Il2CppSystem.Text.RegularExpressions
     public sealed class MatchEvaluator : MulticastDelegate
     {
         public MatchEvaluator(IntPtr pointer) : base(pointer) { }
-
-        public string Invoke(Match match) => Call<string>(match);
     }
 }
 
