@@ -75,8 +75,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         void ICollection<T>.Clear() => throw new NotSupportedException();
 
         bool ICollection<T>.Remove(T item) => throw new NotSupportedException();
-
-        public static implicit operator T[](Il2CppArrayBase<T> array) => array == null ? null : (T[])array.items.Clone();
     }
 
     public class Il2CppReferenceArray<T> : Il2CppArrayBase<T>
@@ -102,10 +100,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStructArray(long size) : base(new T[size])
-        {
-        }
-
         public Il2CppStructArray(T[] arr) : base((T[])arr.Clone())
         {
         }
@@ -118,15 +112,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStringArray(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Il2CppStringArray(long size) : base(new string[size])
-        {
-        }
-
-        public Il2CppStringArray(string[] arr) : base((string[])arr.Clone())
-        {
-        }
-
-        public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
     }
 }
