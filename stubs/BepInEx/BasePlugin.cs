@@ -27,14 +27,8 @@ namespace BepInEx.Logging
 {
 	public enum LogLevel
 	{
-		None = 0,
-		Fatal = 1,
-		Error = 2,
-		Warning = 4,
 		Message = 8,
 		Info = 16,
-		Debug = 32,
-		All = 63,
 	}
 
 	/// <summary>A named log source; each entry is written as "[Level  :Source] text".</summary>
@@ -52,8 +46,6 @@ namespace BepInEx.Logging
 			Console.WriteLine($"[{level,-7}:{SourceName,10}] {data}");
 		}
 
-		public void LogError(object data) => Log(LogLevel.Error, data);
-		public void LogWarning(object data) => Log(LogLevel.Warning, data);
 		public void LogMessage(object data) => Log(LogLevel.Message, data);
 		public void LogInfo(object data) => Log(LogLevel.Info, data);
 	}
