@@ -6,9 +6,7 @@ namespace Il2CppDG.Tweening
 {
 	public enum Ease
 	{
-		Unset = 0,
 		Linear = 1,
-		OutQuad = 6,
 	}
 
 	public static class DOTween
