@@ -11,7 +11,7 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils { public st
 namespace Il2CppInterop.Runtime.Startup { public sealed class RuntimeConfiguration { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { public interface IIl2CppField { } }
 namespace Il2CppInterop.Common.Runtime { public interface IRuntimeInfo { } }
-namespace Il2CppInterop.Common.XrefScans { public enum XrefType { Global, Method } }
+namespace Il2CppInterop.Common.XrefScans { public enum XrefType { } }
 namespace Il2CppInterop.Common.Maps { public interface IMethodAddressMap { } }
 // The runtime's method info, which a proxy passes as a null pointer.
 namespace Il2CppInterop.Runtime.Runtime { public struct Il2CppMethodInfo { } }
