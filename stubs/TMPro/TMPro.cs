@@ -1,6 +1,5 @@
 // Stand-in for TextMesh Pro (TMPro): the text components keep their text, the input field its
-// text (raising onValueChanged when it changes), the dropdown its options and chosen value
-// (raising onValueChanged when a host picks one); nothing is drawn.
+// text (raising onValueChanged when it changes), the dropdown its options; nothing is drawn.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -82,8 +81,6 @@ namespace TMPro
 
 	public class TMP_Dropdown : Selectable
 	{
-		int chosen;
-
 		public TMP_Dropdown(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -117,21 +114,5 @@ namespace TMPro
 		}
 
 		public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
-
-		/// <summary>The chosen option's index, kept within the options; a change is raised.</summary>
-		public int value
-		{
-			get => chosen;
-			set
-			{
-				int clamped = Mathf.Clamp(value, 0, Math.Max(0, options.Count - 1));
-				if (clamped == chosen)
-				{
-					return;
-				}
-				chosen = clamped;
-				onValueChanged.Invoke(chosen);
-			}
-		}
 	}
 }
