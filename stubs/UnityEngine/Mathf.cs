@@ -10,7 +10,6 @@ namespace UnityEngine
         public const float Rad2Deg = 180f / MathF.PI;
 
         public static float Abs(float f) => Math.Abs(f);
-        public static int Abs(int value) => Math.Abs(value);
         public static float Min(float a, float b) => a < b ? a : b;
         public static int Min(int a, int b) => a < b ? a : b;
         public static float Max(float a, float b) => a > b ? a : b;

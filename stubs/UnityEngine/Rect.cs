@@ -29,9 +29,6 @@ namespace UnityEngine
         public float xMax => m_XMin + m_Width;
         public float yMax => m_YMin + m_Height;
 
-        public static bool operator ==(Rect a, Rect b) => a.Equals(b);
-        public static bool operator !=(Rect a, Rect b) => !a.Equals(b);
-
         public bool Equals(Rect other) => m_XMin == other.m_XMin && m_YMin == other.m_YMin && m_Width == other.m_Width && m_Height == other.m_Height;
         public override bool Equals(object other) => other is Rect r && Equals(r);
         public override int GetHashCode() => HashCode.Combine(m_XMin, m_YMin, m_Width, m_Height);
@@ -50,20 +47,11 @@ namespace UnityEngine
             m_Extents = size * 0.5f;
         }
 
-        public Vector3 center { get => m_Center; set => m_Center = value; }
-        public Vector3 extents { get => m_Extents; set => m_Extents = value; }
-        public Vector3 size { get => m_Extents * 2f; set => m_Extents = value * 0.5f; }
         public Vector3 min => m_Center - m_Extents;
         public Vector3 max => m_Center + m_Extents;
 
-        public bool Contains(Vector3 point) =>
-            point.x >= min.x && point.x <= max.x && point.y >= min.y && point.y <= max.y && point.z >= min.z && point.z <= max.z;
-
         public bool Intersects(Bounds other) =>
             min.x <= other.max.x && max.x >= other.min.x && min.y <= other.max.y && max.y >= other.min.y && min.z <= other.max.z && max.z >= other.min.z;
-
-        public static bool operator ==(Bounds a, Bounds b) => a.Equals(b);
-        public static bool operator !=(Bounds a, Bounds b) => !a.Equals(b);
 
         public bool Equals(Bounds other) => m_Center.Equals(other.m_Center) && m_Extents.Equals(other.m_Extents);
         public override bool Equals(object other) => other is Bounds b && Equals(b);
