@@ -1,13 +1,11 @@
-// Stand-in for UnityEngine.Random (the engine is not here): a seedable generator (InitState).
+// Stand-in for UnityEngine.Random (the engine is not here): a random generator.
 using System;
 
 namespace UnityEngine
 {
     public static class Random
     {
-        static System.Random generator = new System.Random();
-
-        public static void InitState(int seed) => generator = new System.Random(seed);
+        static readonly System.Random generator = new System.Random();
 
         /// <summary>A float in [min, max] (both ends included, as Unity's).</summary>
         public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)generator.NextDouble() * (maxInclusive - minInclusive);
