@@ -59,8 +59,6 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 
 		public Exception OperationException { get; }
 
-		public bool IsDone => Status != AsyncOperationStatus.None;
-
 		public TObject WaitForCompletion() => Result;
 	}
 }

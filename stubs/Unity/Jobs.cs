@@ -6,10 +6,6 @@ namespace Unity.Collections
 {
     public enum Allocator
     {
-        Invalid = 0,
-        None = 1,
-        Temp = 2,
-        TempJob = 3,
         Persistent = 4
     }
 
@@ -29,8 +25,6 @@ namespace Unity.Collections
             get => items[index];
             set => items[index] = value;
         }
-
-        public bool IsCreated => items != null;
 
         public void Dispose() => items = null;
     }

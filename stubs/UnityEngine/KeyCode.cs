@@ -3,13 +3,10 @@ namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0,
         F5 = 286,
         F6 = 287,
         F8 = 289,
         F9 = 290,
-        Mouse0 = 323,
-        Mouse1 = 324,
-        Mouse2 = 325
+        Mouse0 = 323
     }
 }

@@ -68,8 +68,7 @@ namespace UnityEngine.Networking
             InProgress = 0,
             Success = 1,
             ConnectionError = 2,
-            ProtocolError = 3,
-            DataProcessingError = 4
+            ProtocolError = 3
         }
     }
 
