@@ -56,9 +56,6 @@ namespace UnityEngine.UI
         public RawImage() : base()
         {
         }
-
-        public Texture texture { get; set; }
-        public override Texture mainTexture => texture;
     }
 
     public class Text : MaskableGraphic
@@ -171,8 +168,6 @@ namespace UnityEngine.UI
         public ScrollRect() : base()
         {
         }
-
-        public RectTransform content { get; set; }
     }
 
     public class GridLayoutGroup : UIBehaviour

@@ -2,7 +2,6 @@
 // proxies pass it by pointer; UnityEvent keeps its listeners and Invoke calls them in order.
 using System;
 using System.Collections.Generic;
-using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Events
 {
@@ -13,8 +12,6 @@ namespace UnityEngine.Events
         }
 
         public void Invoke() => Call();
-
-        public static implicit operator UnityAction(Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
     }
 
     public class UnityEvent : Il2CppSystem.Object

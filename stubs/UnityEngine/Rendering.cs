@@ -14,6 +14,5 @@ namespace UnityEngine.Rendering
         }
 
         public int sortingOrder { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
     }
 }

@@ -14,8 +14,6 @@ namespace UnityEngine
 
         public static T Load<T>(string path) where T : Object => assets.TryGetValue(path, out Object asset) ? asset as T : null;
 
-        public static Object Load(string path) => assets.TryGetValue(path, out Object asset) ? asset : null;
-
         /// <summary>All live objects of the type, active or not.</summary>
         public static T[] FindObjectsOfTypeAll<T>() where T : Object =>
             GameObject.All().SelectMany(g => g.componentList.Cast<Object>().Prepend(g)).OfType<T>().ToArray();
