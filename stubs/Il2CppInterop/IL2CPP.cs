@@ -390,28 +390,18 @@ namespace Il2CppInterop.Runtime
             // A delegate made from a managed one (DelegateSupport) runs it when invoked, as il2cpp's
             // trampoline would; every other method has no native body here.
             if (call.Method.StartsWith("Invoke") && Il2CppObjectPool.Find(obj) is Il2CppSystem.Delegate d && d.ManagedDelegate != null)
-                return InvokeManaged(d.ManagedDelegate, param);
+                return InvokeManaged(d, param);
             return IntPtr.Zero;
         }
 
-        static IntPtr InvokeManaged(Delegate target, void** param)
+        static IntPtr InvokeManaged(Il2CppSystem.Delegate target, void** param)
         {
-            var invoke = target.GetType().GetMethod("Invoke");
+            var invoke = target.ManagedDelegate.GetType().GetMethod("Invoke");
             var parameters = invoke.GetParameters();
             var args = new object[parameters.Length];
             for (int i = 0; i < args.Length; i++)
                 args[i] = FromNative(parameters[i].ParameterType, (IntPtr)param[i]);
-            object result;
-            try
-            {
-                result = target.DynamicInvoke(args);
-            }
-            catch (TargetInvocationException e) when (e.InnerException != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
-            return ToNative(invoke.ReturnType, result);
+            return ToNative(invoke.ReturnType, target.Call(args));
         }
 
         // An argument slot holds an object pointer, or for a value type a pointer to the value.

@@ -22,7 +22,7 @@ namespace Il2CppSystem
             set => SetState(value);
         }
 
-        protected object Call(params object[] args)
+        protected internal object Call(params object[] args)
         {
             var target = ManagedDelegate;
             if (target == null)
