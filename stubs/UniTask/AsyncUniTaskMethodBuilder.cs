@@ -16,6 +16,18 @@ namespace Cysharp.Threading.Tasks.CompilerServices
 		{
 			MoveNext = () => StateMachine.MoveNext();
 		}
+
+		/// <summary>The MoveNext of the box a builder keeps in its field, made on the first wait.</summary>
+		internal static Action MoveNextOf(ref object box, ref TStateMachine stateMachine)
+		{
+			if (box == null)
+			{
+				var created = new StateMachineBox<TStateMachine>();
+				box = created;
+				created.StateMachine = stateMachine;
+			}
+			return ((StateMachineBox<TStateMachine>)box).MoveNext;
+		}
 	}
 
 	public struct AsyncUniTaskMethodBuilder
@@ -84,16 +96,10 @@ namespace Cysharp.Threading.Tasks.CompilerServices
 
 		Action Box<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
 		{
-			if (box == null)
-			{
-				// This builder lives inside the state machine: set it up before the state machine
-				// is copied into the box, so the copy shares the promise.
-				promise ??= new Promise<object>();
-				var created = new StateMachineBox<TStateMachine>();
-				box = created;
-				created.StateMachine = stateMachine;
-			}
-			return ((StateMachineBox<TStateMachine>)box).MoveNext;
+			// This builder lives inside the state machine: set it up before the state machine
+			// is copied into the box, so the copy shares the promise.
+			promise ??= new Promise<object>();
+			return StateMachineBox<TStateMachine>.MoveNextOf(ref box, ref stateMachine);
 		}
 	}
 
@@ -171,14 +177,8 @@ namespace Cysharp.Threading.Tasks.CompilerServices
 
 		Action Box<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
 		{
-			if (box == null)
-			{
-				promise ??= new Promise<T>();
-				var created = new StateMachineBox<TStateMachine>();
-				box = created;
-				created.StateMachine = stateMachine;
-			}
-			return ((StateMachineBox<TStateMachine>)box).MoveNext;
+			promise ??= new Promise<T>();
+			return StateMachineBox<TStateMachine>.MoveNextOf(ref box, ref stateMachine);
 		}
 	}
 
@@ -223,13 +223,7 @@ namespace Cysharp.Threading.Tasks.CompilerServices
 
 		Action Box<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
 		{
-			if (box == null)
-			{
-				var created = new StateMachineBox<TStateMachine>();
-				box = created;
-				created.StateMachine = stateMachine;
-			}
-			return ((StateMachineBox<TStateMachine>)box).MoveNext;
+			return StateMachineBox<TStateMachine>.MoveNextOf(ref box, ref stateMachine);
 		}
 	}
 }
