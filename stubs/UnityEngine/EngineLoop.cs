@@ -15,7 +15,6 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         static readonly List<Routine> routines = new List<Routine>();
         static readonly List<Invocation> invocations = new List<Invocation>();
-        static readonly List<(Func<bool> ready, Action then)> watchers = new List<(Func<bool>, Action)>();
 
         public static void RunFrames(int n, float dt = 0.02f)
         {
@@ -51,7 +50,6 @@ namespace UnityEngine
             Run(PlayerLoopTiming.PreUpdate, PlayerLoopTiming.LastPreUpdate);
             foreach (MonoBehaviour b in Live()) if (b.started) b.CallMessage("Update");
             Run(PlayerLoopTiming.Update);
-            RunWatchers();
             RunInvocations();
             RunRoutines(false);
             Run(PlayerLoopTiming.LastUpdate, PlayerLoopTiming.PreLateUpdate);
@@ -84,24 +82,6 @@ namespace UnityEngine
 
         /// <summary>Runs an action once the scaled time has advanced by the delay (Destroy with a delay).</summary>
         internal static void Delay(float delay, Action action) => invocations.Add(new Invocation { due = Time.time + delay, action = action });
-
-        /// <summary>Runs an action on the main loop, in the first frame in which ready() holds (work
-        /// finished on another thread, such as a web request, completes there, as in Unity).</summary>
-        internal static void When(Func<bool> ready, Action then)
-        {
-            lock (watchers) watchers.Add((ready, then));
-        }
-
-        static void RunWatchers()
-        {
-            (Func<bool> ready, Action then)[] due;
-            lock (watchers)
-            {
-                due = watchers.Where(w => w.ready()).ToArray();
-                foreach (var w in due) watchers.Remove(w);
-            }
-            foreach (var w in due) w.then();
-        }
 
         internal static void Invoke(MonoBehaviour owner, string method, float time) =>
             invocations.Add(new Invocation { owner = owner, method = method, due = Time.time + time });

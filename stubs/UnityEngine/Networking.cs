@@ -4,6 +4,7 @@
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Cysharp.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
@@ -41,10 +42,15 @@ namespace UnityEngine.Networking
         {
             var op = new UnityWebRequestAsyncOperation(this);
             Task<(Result, string)> sent = Send();
-            EngineLoop.When(() => sent.IsCompleted, () =>
+            PlayerLoopHelper.AddItem(PlayerLoopTiming.Update, deltaTime =>
             {
+                if (!sent.IsCompleted)
+                {
+                    return true;
+                }
                 (result, downloadHandler.text) = sent.Result;
                 op.Finish();
+                return false;
             });
             return op;
         }
