@@ -13,11 +13,6 @@ namespace Il2CppSystem.Collections
     {
         public IEnumerator(IntPtr pointer) : base(pointer) { }
     }
-
-    public class IEnumerable : Object
-    {
-        public IEnumerable(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Collections.Generic
