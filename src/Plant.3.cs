@@ -1020,7 +1020,8 @@ public partial class Plant : Entity
 		return Array.IndexOf(types, thePlantType) >= 0;
 	}
 
-	public GameRoot G_game;
+	// The same running game as root, under the name DoomFume uses.
+	public GameRoot G_game => root;
 
 	// The card the plant was played from.
 	public CardBase Owner;
