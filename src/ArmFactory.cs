@@ -11,7 +11,7 @@ public static class ArmFactory
 	{
 		if (!configs.TryGetValue(type, out ArmConfig config))
 		{
-			Sprite blank = Sprite.Create(new Texture2D(1, 1), new Rect(0f, 0f, 1f, 1f), new Vector2(0.5f, 0.5f));
+			Sprite blank = new Texture2D(1, 1).ToSprite();
 			config = new ArmConfig { armAni = new ArmAnimation { Frames = new Sprite[] { blank } } };
 			configs[type] = config;
 		}

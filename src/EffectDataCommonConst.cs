@@ -6,5 +6,5 @@ using UnityEngine;
 /// </summary>
 public static class EffectDataCommonConst
 {
-	public static Sprite ShieldSprite = Sprite.Create(new Texture2D(1, 1), new Rect(0f, 0f, 1f, 1f), new Vector2(0.5f, 0.5f));
+	public static Sprite ShieldSprite = new Texture2D(1, 1).ToSprite();
 }

@@ -23,7 +23,7 @@ public static class FileTools
 		}
 		Texture2D texture = new Texture2D(2, 2);
 		texture.LoadImage(File.ReadAllBytes(path));
-		return Sprite.Create(texture, new Rect(0f, 0f, texture.width, texture.height), new Vector2(0.5f, 0.5f));
+		return texture.ToSprite();
 	}
 
 	/// <summary>The icon of a plant as shown outside the board, lit.</summary>

@@ -18,8 +18,7 @@ public class GargantuarBunglerance
 		{
 			return null;
 		}
-		Texture2D copy = Object.Instantiate(texture);
-		return Sprite.Create(copy, new Rect(0f, 0f, copy.width, copy.height), new Vector2(0.5f, 0.5f));
+		return Object.Instantiate(texture).ToSprite();
 	}
 }
 
