@@ -12,11 +12,6 @@ public static class ResistanceHelper
 		return animData;
 	}
 
-	public static void SetAnimData(ZombieAnimData data)
-	{
-		animData = data;
-	}
-
 	public static void SetAnimDataToDefault()
 	{
 		animData = DefaultAnimData;
