@@ -36,8 +36,9 @@ public partial class Plant : Entity
 
 	// Managed: what the tutorial (TutorManager, PlantFactory) keeps and sets on a plant.
 	public Board board;
-	public int id;
-	public int hp;
+	// The plant's type number and health under the tutorial's names: thePlantType and thePlantHealth.
+	public int id { get => (int)thePlantType; set => thePlantType = (PlantType)value; }
+	public int hp { get => thePlantHealth; set => thePlantHealth = value; }
 	public int armor;
 
 	/// <summary>Changes the plant's health by the amount (negative to take health away).</summary>
