@@ -13,7 +13,6 @@ public partial class Plant : Entity
 	private static readonly IntPtr NativeFieldInfoPtr_X;
 	private static readonly IntPtr NativeFieldInfoPtr_Y;
 	private static readonly IntPtr NativeFieldInfoPtr_Z;
-	private static readonly IntPtr NativeFieldInfoPtr_Row;
 	private static readonly IntPtr NativeFieldInfoPtr_ZombieAttackX;
 	private static readonly IntPtr NativeFieldInfoPtr_PlantFire;
 	private static readonly IntPtr NativeMethodInfoPtr_F_Public_Int32_Int32_0;
@@ -294,7 +293,6 @@ public partial class Plant : Entity
 		NativeFieldInfoPtr_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "X");
 		NativeFieldInfoPtr_Y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Y");
 		NativeFieldInfoPtr_Z = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Z");
-		NativeFieldInfoPtr_Row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Row");
 		NativeFieldInfoPtr_ZombieAttackX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "ZombieAttackX");
 		NativeFieldInfoPtr_PlantFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "PlantFire");
 		NativeMethodInfoPtr_F_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "F", "System.Int32", "System.Int32");
@@ -1190,17 +1188,8 @@ public partial class Plant : Entity
 		}
 	}
 
-	public unsafe int Row
-	{
-		get
-		{
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row));
-		}
-		set
-		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row)) = value;
-		}
-	}
+	// The plant's row: thePlantRow, under the name the rogue shooters use.
+	public int Row { get => thePlantRow; set => thePlantRow = value; }
 
 	public unsafe float ZombieAttackX
 	{
