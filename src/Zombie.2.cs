@@ -370,7 +370,8 @@ public partial class Zombie : Entity
     public ZombieSpine spine;
     public ZombieDataManager.ZombieData data = new ZombieDataManager.ZombieData();
     public bool isDead;
-    public ZombieAudioMgr zombieAudioMgr = new ZombieAudioMgr();
+    // Plays on the zombie's own source (sound), as PlayConfigSound does.
+    public ZombieAudioMgr zombieAudioMgr => new ZombieAudioMgr { source = sound };
     public bool destroy;
     public bool destoryed;
     public bool destoryFlag;
