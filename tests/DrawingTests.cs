@@ -118,8 +118,23 @@ public class DrawingTests
     }
 
     [Fact]
-    public void TopCandidatesTakeTheFirstNAndOnlyValidOnesCount()
+    public void TopCandidatesKeepEachPlantsBestTakeTheFirstNAndOnlyValidOnesCount()
     {
+        // A plantType of 0 or below is no plant, so the Empty candidate is dropped however similar.
+        var ranked = new MelsaRenRecognitionResult
+        {
+            candidates = new[]
+            {
+                new MelsaRenRecognitionResult.Candidate { plantType = (int)PlantType.Peashooter, similarity = 0.5f },
+                new MelsaRenRecognitionResult.Candidate { plantType = (int)PlantType.Empty, similarity = 0.99f },
+                new MelsaRenRecognitionResult.Candidate { plantType = (int)PlantType.Jalapeno, similarity = 0.7f },
+                new MelsaRenRecognitionResult.Candidate { plantType = (int)PlantType.Peashooter, similarity = 0.9f },
+            }
+        };
+        var top = ranked.GetTopCandidates();
+        Assert.Equal(new[] { PlantType.Peashooter, PlantType.Jalapeno }, top.Select(c => c.Type));
+        Assert.Equal(0.9f, top[0].similarity);
+
         var result = new MelsaRenRecognitionResult
         {
             candidates = new[] { 0.2f, 0.9f, 0.5f, 0.7f }
