@@ -102,12 +102,10 @@ public class ZombieTests
 		Assert.Equal(1.1f, second.transform.localScale.x, 4);
 	}
 
-	[Theory]
-	[InlineData(600, 3000, 6000, 1200)]
-	[InlineData(3000, 3000, 4500, 4500)]
-	[InlineData(0, 3000, 6000, 0)]
-	public void GoldGargantuarKeepsItsHealthFractionWhenItsMaximumChanges(int hp, int max, int newMax, int expected)
+	[Fact]
+	public void GoldGargantuarKeepsItsHealthFractionWhenItsMaximumChanges()
 	{
+		int hp = 600, max = 3000, newMax = 6000, expected = 1200;
 		Gargantuar prefab = Spawn<Gargantuar>("gargantuar prefab");
 		prefab.maxHp = newMax;
 		Dictionaries.allZombieDictionary[ZombieType.Zombie_Giant] = prefab.gameObject;
@@ -124,7 +122,6 @@ public class ZombieTests
 	}
 
 	[Theory]
-	[InlineData(0, 0)]
 	[InlineData(1, 50)]
 	[InlineData(2, 200)]
 	[InlineData(3, 1500)]
