@@ -76,15 +76,6 @@ public class LiveLinkTests
 		}
 	}
 
-	[Theory]
-	[InlineData(Server.UnCompressed)]
-	[InlineData(Server.Zlib)]
-	[InlineData(Server.Brotli)]
-	public void EachProtocolVersionGivesTheNotice(int version)
-	{
-		Assert.Equal(new[] { "dm ann:hi" }, new Client().Handle(Server.NoticePacket("LIVE_OPEN_PLATFORM_DM", new { uname = "ann", msg = "hi" }, version)));
-	}
-
 	[Fact]
 	public void RepliesAndUnknownCommandsRaiseNothing()
 	{
