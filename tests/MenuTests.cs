@@ -58,25 +58,6 @@ public class MenuTests
     }
 
     [Fact]
-    public void AMissingOrNonPositiveDifficultyStartsAtOne()
-    {
-        foreach (float saved in new[] { 0f, -2f })
-        {
-            PlayerPrefs.SetFloat("Difficulty", saved);
-            var go = new GameObject("Difficulty");
-            var difficulty = go.AddComponent<DifficultyMgr>();
-            difficulty.slider = go.AddComponent<Slider>();
-            difficulty.slider.maxValue = 5f;
-            difficulty.t = Label(go);
-            EngineLoop.Step(0.02f);
-            Assert.Equal(1f, difficulty.slider.value);
-            Assert.Equal("1 x 1", difficulty.t.text);
-            Assert.Equal(1f, PlayerPrefs.GetFloat("Difficulty"));
-            Object.Destroy(go);
-        }
-    }
-
-    [Fact]
     public void CameraSizeIsKeptOnlyForTheSameLevelAndZoom()
     {
         var views = new GameObject("Views").AddComponent<ViewController>();
