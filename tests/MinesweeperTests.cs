@@ -85,7 +85,8 @@ public class MinesweeperTests
     {
         // A 1 next to one mine: the shovel put on the mine (its cell packed as row*10+col) flags it,
         // and the 1's other neighbours open.
-        do { NewLevel(); FirstClick(); } while (!Cells().Any(c => Pot(c.row, c.col).valueInt == 1));
+        int fields = 0;
+        do { Assert.True(++fields <= 50, "no field with a 1"); NewLevel(); FirstClick(); } while (!Cells().Any(c => Pot(c.row, c.col).valueInt == 1));
         var one = FirstWith(v => v == 1);
         var mine = Cells().First(n => Math.Max(Math.Abs(n.row - one.row), Math.Abs(n.col - one.col)) == 1 && Pot(n.row, n.col).valueInt == 9);
         var neighbours = Cells().Where(n => Math.Max(Math.Abs(n.row - one.row), Math.Abs(n.col - one.col)) == 1).ToArray();
