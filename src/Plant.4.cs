@@ -1,6 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 public partial class Plant : Entity
@@ -77,5 +78,38 @@ public partial class Plant : Entity
 	{
 		if (board != null) board.plantList.Remove(this);
 		Destroy(gameObject);
+	}
+
+	// Managed: what UltimateIceShroom calls on its plant.
+	/// <summary>The unit a plant acts for: no plant here is formed by another, so the plant itself.</summary>
+	public Plant sourceUnit => this;
+
+	/// <summary>
+	/// The plant's attribute events, one per kind of equipment: the countdown they came with and
+	/// the multiplier each zombie gets. Adding one for the same equipment again replaces it.
+	/// </summary>
+	public readonly Dictionary<EquipmentData, (float countdown, Func<Zombie, float> multiplier)> attributeEquipmentEvents = new Dictionary<EquipmentData, (float, Func<Zombie, float>)>();
+
+	public void AddAttributeEquipmentEvent(float countdown, EquipmentData equipment, Func<Zombie, float> multiplier)
+	{
+		attributeEquipmentEvents[equipment] = (countdown, multiplier);
+	}
+
+	/// <summary>Draws the named part of the plant (a child sprite) at the given sorting order.</summary>
+	public void SetSpriteLevel(string part, int level)
+	{
+		transform.Find(part).GetComponent<SpriteRenderer>().sortingOrder = level;
+	}
+
+	/// <summary>
+	/// Sets up an animation object of the plant: placed at (x, y) under its parent and scaled, and
+	/// handed back. Its frame rate, destroy mode and loop belong to the animator, which is not
+	/// played here.
+	/// </summary>
+	public GameObject SetAnima(GameObject anima, float frameRate, float scale, DestroyMode mode, float x, float y, bool loop)
+	{
+		anima.transform.localPosition = new Vector3(x, y, anima.transform.localPosition.z);
+		anima.transform.localScale = new Vector3(scale, scale, scale);
+		return anima;
 	}
 }

@@ -27,6 +27,42 @@ public partial class Tools : MonoBehaviour
 		Instance = this;
 	}
 
+	static EquipmentData coldSnap;
+
+	/// <summary>The cold-snap equipment: one for the whole game.</summary>
+	public static EquipmentData GetColdSnap()
+	{
+		return coldSnap ??= new EquipmentData();
+	}
+
+	/// <summary>
+	/// The ice-shroom's radius, drawn: a ring at the plant grows to the radius over the frames and
+	/// is removed at the end unless it stays. The ring's art is not here, so it is a blank object.
+	/// </summary>
+	public static System.Collections.IEnumerator AnimIceShroomRadius(Plant plant, float radius, int frames, bool stay)
+	{
+		GameObject ring = new GameObject("IceShroomRadius");
+		ring.transform.position = plant.transform.position;
+		for (int frame = 1; frame <= frames; frame++)
+		{
+			float size = radius * frame / frames;
+			ring.transform.localScale = new Vector3(size, size, 1f);
+			yield return null;
+		}
+		if (!stay)
+		{
+			Destroy(ring);
+		}
+	}
+
+	/// <summary>The plant's normal effect, at the plant; its art is not here, so it is a blank object.</summary>
+	public static GameObject NormalEffect(Plant plant)
+	{
+		GameObject effect = new GameObject("NormalEffect");
+		effect.transform.position = plant.transform.position;
+		return effect;
+	}
+
 	public struct FanInfo
 	{
 		public int point;

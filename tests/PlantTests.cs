@@ -322,4 +322,35 @@ public class PlantTests
 		Assert.Equal(0f, bullet.transform.eulerAngles.z);
 		Assert.Equal(20f, bullet.Damage);
 	}
+	[Fact]
+	public void UltimateIceShroomAddsItsColdSnapEventShootsAndLabelsItself()
+	{
+		var shroom = new GameObject("UltimateIceShroom").AddComponent<UltimateIceShroom>();
+		shroom.attributeCountdown = 12f;
+		shroom.AttributeEvent();
+		var (countdown, multiplier) = shroom.attributeEquipmentEvents[Tools.GetColdSnap()];
+		Assert.Equal(12f, countdown);
+		Assert.Equal(-1.5f, multiplier(null));
+
+		shroom.AnimShoot();
+		Assert.Equal(1, Multi.multiples[shroom]);
+		Assert.NotNull(GameObject.Find("IceShroomRadius"));
+		EngineLoop.RunFrames(8);
+		Assert.Null(GameObject.Find("IceShroomRadius"));
+
+		var anima = new GameObject("anima");
+		anima.transform.SetParent(shroom.transform);
+		var label = new GameObject("label").AddComponent<TMPro.TextMeshProUGUI>();
+		label.transform.SetParent(anima.transform);
+		var ash = new GameObject("灰烬").AddComponent<SpriteRenderer>();
+		ash.transform.SetParent(shroom.transform);
+		var spark = new GameObject("火花").AddComponent<SpriteRenderer>();
+		spark.transform.SetParent(shroom.transform);
+		spark.sortingOrder = 5;
+		LanguageManager.texts[5500] = "frost";
+		shroom.OnAfterInitText();
+		Assert.Equal("frost", label.text);
+		Assert.Equal(new Vector3(101f, -301f, 0f), anima.transform.localPosition);
+		Assert.Equal((1, 0), (ash.sortingOrder, spark.sortingOrder));
+	}
 }
