@@ -9,7 +9,7 @@ public class AdvantureManager : MonoBehaviour
 
 	public void Awake()
 	{
-		
+		Instance = this;
 	}
 
 	public void Update()

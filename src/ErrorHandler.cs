@@ -4,10 +4,12 @@ public class ErrorHandler : MonoBehaviour
 {
 	private void Awake()
 	{
+		Application.logMessageReceived += HandleLog;
 	}
 
 	private void OnDestroy()
 	{
+		Application.logMessageReceived -= HandleLog;
 	}
 
 	private void HandleLog(string message, string stackTrace, LogType type)

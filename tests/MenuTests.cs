@@ -176,7 +176,6 @@ public class MenuTests
     public void AWaterspinachTaskLosesOnlyTheCurrentLevelsMissions()
     {
         var manager = new GameObject("Advanture").AddComponent<AdvantureManager>();
-        AdvantureManager.Instance = manager;
         manager.level = AdvantureLevel.Day2;
         manager.award = new AdvantureAward();
         manager.mission = new AdvantureMission();
@@ -248,4 +247,19 @@ public class MenuTests
     // The private serialized fields Unity's serializer fills in from the scene.
     static System.Reflection.FieldInfo Field(object target, string name) =>
         target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+    [Fact]
+    public void ErrorHandlerLogsAListViewOrNullReferenceErrorAndRemovesItself()
+    {
+        var go = new GameObject("ErrorHandler");
+        go.AddComponent<ErrorHandler>();
+        Debug.LogError("IndexOutOfRangeException");
+        Assert.True(go);
+
+        Debug.LogError("NullReferenceException: board");
+        Assert.False(go);
+        Assert.Equal(2, Debug.Logged.Count(l => l == ("Error", "NullReferenceException: board")));
+        Debug.LogError("ListView");
+        Assert.Single(Debug.Logged, l => l == ("Error", "ListView"));
+    }
 }

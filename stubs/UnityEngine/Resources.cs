@@ -18,8 +18,4 @@ namespace UnityEngine
         public static T[] FindObjectsOfTypeAll<T>() where T : Object =>
             GameObject.All().SelectMany(g => g.componentList.Cast<Object>().Prepend(g)).OfType<T>().ToArray();
     }
-
-    public enum LogType
-    {
-    }
 }
