@@ -8,21 +8,21 @@ namespace UnityEngine
 {
     public static class Debug
     {
-        /// <summary>Every message logged, in order, with its level ("Log", "Warning", "Error").</summary>
+        /// <summary>Every message logged, in order, with its level (the LogType's name: "Log", "Warning", "Error", "Exception").</summary>
         public static readonly List<(string level, string message)> Logged = new List<(string, string)>();
 
-        static void Write(string level, object message, LogType type)
+        static void Write(LogType type, object message)
         {
-            string text = message?.ToString() ?? "Null";
+            string level = type.ToString(), text = message?.ToString() ?? "Null";
             lock (Logged) Logged.Add((level, text));
-            Console.WriteLine(level == "Log" ? text : $"{level}: {text}");
+            Console.WriteLine(type == LogType.Log ? text : $"{level}: {text}");
             Application.Dispatch(text, type);
         }
 
-        public static void Log(object message) => Write("Log", message, LogType.Log);
-        public static void LogWarning(object message) => Write("Warning", message, LogType.Warning);
-        public static void LogError(object message) => Write("Error", message, LogType.Error);
-        public static void LogException(Exception exception) => Write("Exception", exception, LogType.Exception);
+        public static void Log(object message) => Write(LogType.Log, message);
+        public static void LogWarning(object message) => Write(LogType.Warning, message);
+        public static void LogError(object message) => Write(LogType.Error, message);
+        public static void LogException(Exception exception) => Write(LogType.Exception, exception);
     }
 
     public enum LogType
