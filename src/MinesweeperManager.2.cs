@@ -120,8 +120,8 @@ public partial class MinesweeperManager : MonoBehaviour
 
 	/// <summary>
 	/// Chording: once as many neighbours of (row, col) are flagged as its number says (the flag is
-	/// the shovel's cell), its other covered neighbours are opened. A 0 cell takes no click, so
-	/// one opened here opens its neighbours in turn.
+	/// the shovel's cell), its other covered neighbours are opened. A cell opened here is taken off
+	/// the board and a 0 cell takes no click, so each one opened tries its own chord in turn.
 	/// </summary>
 	private void TryChordReveal(int row, int col, int number)
 	{
@@ -144,7 +144,7 @@ public partial class MinesweeperManager : MonoBehaviour
 				return;
 			}
 			OnCellRevealed(r, c, false);
-			if (CountAdjacentMines(r, c) == 0) TryChordReveal(r, c, 0);
+			TryChordReveal(r, c, CountAdjacentMines(r, c));
 		}
 	}
 }
