@@ -113,7 +113,8 @@ public class MinesweeperTests
     {
         // 3 x 3, the mine at (0,1) and flagged: rows 0 and 1 are 1s, row 2 is 0s, which take no
         // click and open only through the chord of a 1 in row 1.
-        do { NewLevel(3, 3); manager.mineDensity = 0.1f; FirstClick(2, 1); } while (Pot(0, 1).valueInt != 9);
+        var fields = 0;
+        do { Assert.True(++fields <= 50, "no mine at (0,1)"); NewLevel(3, 3); manager.mineDensity = 0.1f; FirstClick(2, 1); } while (Pot(0, 1).valueInt != 9);
         new Plant { type = PlantType.Shovel, row = -1, col = -1, valueInt = 1 }.OnClicked(null);
         foreach (var (row, col) in Cells().Where(c => c != (0, 1)))
             Pot(row, col)?.OnClicked(null);
