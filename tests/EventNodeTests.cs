@@ -69,6 +69,17 @@ public class EventNodeTests
     }
 
     [Fact]
+    public void AWiredInputReadsWhatItsSourceNodeAnswers()
+    {
+        new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+        Input.SimulateMousePosition(new Vector3(300, -20));
+        var reader = new CountNode();
+        reader.Connect(Link("Position", "At"), new GetMouseWorldPositionNode());
+
+        Assert.Equal(new Vector2(300, -20), reader.GetPortValue<Vector2>("At"));
+    }
+
+    [Fact]
     public void RepeatUntilRunsItsBranchWhileTheConditionHolds()
     {
         var repeat = new RepeatUntilNode();

@@ -152,8 +152,9 @@ namespace GameLevel.EventNodes
 		}
 
 		/// <summary>
-		/// Reads a port: through its connection from the other node's output, else the value set
-		/// directly, else the default value of the node's input port, else <paramref name="defaultValue"/>.
+		/// Reads a port: through its connection from the other node's output (what it stored, else what
+		/// its own GetPortValue answers), else the value set directly, else the default value of the
+		/// node's input port, else <paramref name="defaultValue"/>.
 		/// </summary>
 		public virtual T GetPortValue<T>(string portName, T defaultValue = default(T))
 		{
@@ -162,7 +163,7 @@ namespace GameLevel.EventNodes
 			{
 				if (!link.Key.TryReadOutput(link.Value, out value))
 				{
-					return defaultValue;
+					return link.Key.AnswersPorts ? link.Key.GetPortValue(link.Value, defaultValue) : defaultValue;
 				}
 			}
 			else if (!portValues.TryGetValue(portName, out value) && !TryGetInputDefault(portName, out value))
@@ -205,6 +206,10 @@ namespace GameLevel.EventNodes
 			return Outputs.TryGetValue(portName, out value) || portValues.TryGetValue(portName, out value);
 		}
 
+		// Whether the node's class answers its ports through its own GetPortValue; the base one is not
+		// asked for an output, as it would read the node's inputs.
+		private bool AnswersPorts => GetType().GetMethod(nameof(GetPortValue)).DeclaringType != typeof(EventNodeBase);
+
 		/// <summary>
 		/// Runs the branch behind a port: for an input port, the node connected to it, whose output is
 		/// returned; for an output port, every node connected to it, and this node's value on it.
@@ -216,7 +221,10 @@ namespace GameLevel.EventNodes
 			if (inputLinks.TryGetValue(portName, out KeyValuePair<EventNodeBase, string> link))
 			{
 				link.Key.Execute();
-				link.Key.TryReadOutput(link.Value, out value);
+				if (!link.Key.TryReadOutput(link.Value, out value) && link.Key.AnswersPorts)
+				{
+					value = link.Key.GetPortValue<object>(link.Value);
+				}
 				return new KeyValuePair<string, object>(portName, value);
 			}
 			if (outputLinks.TryGetValue(portName, out List<EventNodeBase> targets))

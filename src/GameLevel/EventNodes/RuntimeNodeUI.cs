@@ -115,9 +115,9 @@ namespace GameLevel.EventNodes
 		/// <summary>
 		/// Adds a dropdown named <paramref name="label"/> to <paramref name="holder"/>, one entry per
 		/// option (its text is the option's string); picking an entry passes its index to
-		/// <paramref name="onChanged"/>.
+		/// <paramref name="onChanged"/>. What <paramref name="flag"/> means is not known; it is not used.
 		/// </summary>
-		public TMP_Dropdown AddDropdown<T>(GameObject holder, string label, Il2CppArrayBase<T> options, Action<int> onChanged, bool interactable)
+		public TMP_Dropdown AddDropdown<T>(GameObject holder, string label, Il2CppArrayBase<T> options, Action<int> onChanged, bool flag)
 		{
 			GameObject dropdownObject = new GameObject(label);
 			dropdownObject.AddComponent<RectTransform>().SetParent(holder.transform, false);
@@ -131,7 +131,6 @@ namespace GameLevel.EventNodes
 				}
 			}
 			dropdown.AddOptions(texts);
-			dropdown.interactable = interactable;
 			dropdown.onValueChanged.AddListener(index => onChanged?.Invoke(index));
 			return dropdown;
 		}
