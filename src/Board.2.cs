@@ -93,6 +93,10 @@ public unsafe partial class Board : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_Summon_Public_Void_ZombieType_Vector2Int_Boolean_Int32_0;
 
+    public Board(IntPtr pointer) : base(pointer)
+    {
+    }
+
     static Board()
     {
         Il2CppClassPointerStore<Board>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board");

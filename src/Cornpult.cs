@@ -28,8 +28,4 @@ public class Cornpult : PeaShooterSingle
             return this.GetBulletType2();
         }
     }
-
-	public virtual void DieEventMustExecute(DieReason r)
-	{
-	}
 }

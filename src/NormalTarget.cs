@@ -37,6 +37,11 @@ public class NormalTarget : IDamageable
 		return land;
 	}
 
+	public override PlantType GetPlantType()
+	{
+		return PlantType.NormalTarget;
+	}
+
 	/// <summary>The target on the cell, or null when there is none.</summary>
 	public static NormalTarget GetValidNormalPlant(int row, int column)
 	{

@@ -185,6 +185,8 @@ public partial class Plant : Entity
 
 	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_New_Void_DieReason_0;
+
 	public unsafe Plant() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Plant>.NativeClassPtr))
 	{
 		IntPtr exception;
@@ -276,6 +278,7 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_OnCrash_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnCrash", "System.Boolean");
 		NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByIceShroom", "System.Void");
 		NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByBigsnow", "System.Void");
+		NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_New_Void_DieReason_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "DieEventMustExecute", "System.Void", "DieReason");
 		NativeMethodInfoPtr_GetSpriteRenderer_Public_SpriteRenderer_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetSpriteRenderer", "UnityEngine.SpriteRenderer", "System.Int32");
 		NativeMethodInfoPtr_SetRayDirection_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetRayDirection", "System.Void");
 		NativeMethodInfoPtr_GetInput_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetInput", "System.Void");
@@ -967,6 +970,16 @@ public partial class Plant : Entity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void DieEventMustExecute(DieReason r)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&r);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_New_Void_DieReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

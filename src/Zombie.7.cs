@@ -421,6 +421,11 @@ public partial class Zombie : Entity
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        public _DeLayGarliced_d__235(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Resolves the native iterator class nested under Zombie and caches its field and method
         /// pointers. As with __c, Zombie's class pointer must be set first.

@@ -21,6 +21,12 @@ public class Il2CppHostTests
         Assert.Equal(2.5f, shooter.dreamTime);
         Assert.Same(partner, plant.jalapuff);
 
+        // A native object the pool has not seen yet gets a wrapper of the proxy asked for.
+        var native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Board>.NativeClassPtr);
+        Board board = Il2CppObjectPool.Get<Board>(native);
+        Assert.Equal(native, board.Pointer);
+        Assert.Same(board, Il2CppObjectPool.Get<Board>(native));
+
         // A native method runs nothing here: its result is the default, and the call is recorded.
         Assert.Null(shooter.PublicShoot1());
         Assert.Contains(IL2CPP.RecordedCalls(), c => c.Method == "PublicShoot1_Public_Bullet_0" && c.Target == shooter.Pointer);

@@ -2,6 +2,7 @@
 // triggers) done as the engine stand-in does it and the base class's overrides called as the game calls them.
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppInterop.Runtime;
 using Spine.Unity;
 using UnityEngine;
 using Xunit;
@@ -242,6 +243,27 @@ public class ZombieTests
 		EngineLoop.RunFrames(3);
 		Assert.Equal(time, boss.time);
 		Object.Destroy(go);
+	}
+
+	[Fact]
+	public void ZombieBossAttacksANormalTargetOnlyUnderItsOwnRule()
+	{
+		ZombieBoss boss = Spawn<ZombieBoss>("boss");
+		NormalTarget Target(int type, bool land)
+		{
+			var target = new NormalTarget { Type = type, land = land };
+			target.vars["IsUnderGroundMushroom"] = true;
+			return target;
+		}
+		int BaseCalls() => IL2CPP.RecordedCalls().Count(c => c.Method.StartsWith("CanAttack") && c.Target == boss.Pointer);
+
+		// Another type, or an underground mushroom off land, is refused without asking the native base.
+		Assert.False(boss.CanAttack(Target(5, true)));
+		Assert.False(boss.CanAttack(Target(21, false)));
+		Assert.Equal(0, BaseCalls());
+		// Type 18 or 21, an underground mushroom on land: the native base decides.
+		boss.CanAttack(Target(18, true));
+		Assert.Equal(1, BaseCalls());
 	}
 
 	[Fact]

@@ -50,9 +50,6 @@ namespace UnityEngine
         public Vector3 min => m_Center - m_Extents;
         public Vector3 max => m_Center + m_Extents;
 
-        public bool Intersects(Bounds other) =>
-            min.x <= other.max.x && max.x >= other.min.x && min.y <= other.max.y && max.y >= other.min.y && min.z <= other.max.z && max.z >= other.min.z;
-
         public bool Equals(Bounds other) => m_Center.Equals(other.m_Center) && m_Extents.Equals(other.m_Extents);
         public override bool Equals(object other) => other is Bounds b && Equals(b);
         public override int GetHashCode() => HashCode.Combine(m_Center, m_Extents);

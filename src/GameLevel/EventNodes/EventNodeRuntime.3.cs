@@ -287,6 +287,10 @@ namespace GameLevel.EventNodes
 
 			private static readonly IntPtr NativeFieldInfoPtr___9__0;
 
+			public __c__DisplayClass56_0(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			static __c__DisplayClass56_0()
 			{
 				Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "<>c__DisplayClass56_0");

@@ -15,6 +15,10 @@ namespace GameLevel.RogueShooting
 
             private static readonly IntPtr NativeFieldInfoPtr___4__this;
 
+            public __c__DisplayClass116_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static __c__DisplayClass116_0()
             {
                 Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<>c__DisplayClass116_0");

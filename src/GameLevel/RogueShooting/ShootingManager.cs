@@ -71,6 +71,10 @@ namespace GameLevel.RogueShooting
 
         private static readonly IntPtr NativeMethodInfoPtr_UpdateGodCoinStatistics_Private_Void_BoardStatistics_0;
 
+        public ShootingManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         static ShootingManager()
         {
             Il2CppClassPointerStore<ShootingManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "ShootingManager");
