@@ -9,6 +9,7 @@ public class PortalBalloonZombie : IronBalloonZombie
 {
     public bool fake = false;
     public PortalBalloonZombie fakeTarget;
+    private static bool forwardingArm;
     public PortalBalloonZombie(IntPtr pointer) : base(pointer)
     {
     }
@@ -24,7 +25,18 @@ public class PortalBalloonZombie : IronBalloonZombie
     {
         base.ChangeArmSpirte(arm);
         // The twin receives the same arm object after the base change.
-        fakeTarget.ChangeArmSpirte(arm);
+        if (fakeTarget != null && !forwardingArm)
+        {
+            forwardingArm = true;
+            try
+            {
+                fakeTarget.ChangeArmSpirte(arm);
+            }
+            finally
+            {
+                forwardingArm = false;
+            }
+        }
     }
     public override void OnFixedUpdate()
     {

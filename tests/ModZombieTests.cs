@@ -36,6 +36,21 @@ public class ModZombieTests
 	}
 
 	[Fact]
+	public void PortalBalloonArmReachesEachTwinOnce()
+	{
+		PortalBalloonZombie zombie = new GameObject("portal").AddComponent<PortalBalloonZombie>();
+		PortalBalloonZombie twin = new GameObject("twin").AddComponent<PortalBalloonZombie>();
+		zombie.fakeTarget = twin;
+		twin.fakeTarget = zombie;
+		IL2CPP.ClearCalls();
+
+		zombie.ChangeArmSpirte(new GameObject("arm"));
+
+		var armCalls = IL2CPP.RecordedCalls().Where(c => c.Method.StartsWith("ChangeArmSpirte_")).Select(c => c.Target);
+		Assert.Equal(new[] { zombie.Pointer, twin.Pointer }, armCalls.OrderBy(p => p != zombie.Pointer).ToArray());
+	}
+
+	[Fact]
 	public void PortalPolevaulterShowsTheFirstBalloonChairFrame()
 	{
 		PortalPolevaulter zombie = new GameObject("polevaulter").AddComponent<PortalPolevaulter>();
