@@ -16,7 +16,6 @@ public class DY : MonoBehaviour
         }
         if (a==false)
         {
-            this.gameObject.active = false;
             TextMeshPro.gameObject.active = false;
         }
     }

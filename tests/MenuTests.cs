@@ -249,6 +249,21 @@ public class MenuTests
         target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
     [Fact]
+    public void DYShowsItsTextOnlyWhileTheFlagIsSet()
+    {
+        var dy = new GameObject("DY").AddComponent<DY>();
+        dy.TextMeshPro = new GameObject("Text").AddComponent<TextMeshPro>();
+        EngineLoop.Step(0.02f);
+        Assert.False(dy.TextMeshPro.gameObject.activeSelf);
+        dy.a = true;
+        EngineLoop.Step(0.02f);
+        Assert.True(dy.TextMeshPro.gameObject.activeSelf);
+
+        Object.Destroy(dy.TextMeshPro.gameObject);
+        Object.Destroy(dy.gameObject);
+    }
+
+    [Fact]
     public void ErrorHandlerLogsAListViewOrNullReferenceErrorAndRemovesItself()
     {
         var go = new GameObject("ErrorHandler");
