@@ -5,7 +5,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 
-public class ExploreGrid : MonoBehaviour
+public class ExploreGrid : MonoBehaviour, IPointerDownHandler
 {
     [SerializeField] private List<PrePlantData> plantData;
     [SerializeField] private List<Image> images;
