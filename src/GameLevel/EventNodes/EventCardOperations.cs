@@ -77,7 +77,7 @@ namespace GameLevel.EventNodes
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(card);
             // The closure must not be null, unlike the card.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(EventCardOperations.NativeMethodInfoPtr_Method_Internal_Static_Void_CardUI_byref___c__DisplayClass1_0_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
