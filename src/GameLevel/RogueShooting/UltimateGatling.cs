@@ -104,18 +104,19 @@ public class UltimateGatling : BaseConfig
 		[HideFromIl2Cpp]
 		public override async void OnGet()
 		{
-			// This loop never ends, so it keeps firing once per wave for as long as the awaiting
-			// task runs.
-			while (true)
+			// This loop keeps firing once per wave while the plant exists and the level that
+			// granted the curse is still the current one.
+			var level = GameAPP.GetCurrentLevel();
+			while (attachedPlant != null && level != null && GameAPP.GetCurrentLevel() == level)
 			{
 				// The wave is read fresh each pass so each increase triggers exactly one hit, even
 				// after a jump of several waves.
-				long currentValue = GameAPP.GetCurrentLevel().CurrentNightHandler.CurrentWave;
-				await UniTask.WaitUntil(() => GameAPP.GetCurrentLevel().CurrentNightHandler.CurrentWave > currentValue);
+				long currentValue = level.CurrentNightHandler.CurrentWave;
+				await UniTask.WaitUntil(() => attachedPlant == null || GameAPP.GetCurrentLevel() != level || level.CurrentNightHandler.CurrentWave > currentValue);
 				// The plant is checked after the wait because it may be gone by the next wave.
-				if (attachedPlant != null)
+				if (attachedPlant != null && GameAPP.GetCurrentLevel() == level)
 				{
-					GameAPP.GetCurrentLevel().BlackSun(attachedPlant);
+					level.BlackSun(attachedPlant);
 				}
 			}
 		}
