@@ -85,6 +85,10 @@ public class MelsaRenMenu : BaseMenu {
 		base.OnExit();
 	}
 
+	private void OnEnable() {
+		Instance = this;
+	}
+
 	private void OnDisable() {
 		// Clears the static instance only if it still points here, so a newer menu's registration
 		// survives.
@@ -127,10 +131,10 @@ public class MelsaRenMenu : BaseMenu {
 		sheet.sizeDelta = Vector2.one * size;
 		sheet.localScale = Vector3.one * scale;
 		var viewportHalfHeight = viewport.rect.height * 0.5f;
-		var topInset = topSpace - viewportHalfHeight;
+		var topInset = viewportHalfHeight - topSpace;
 		var bottomInset = -viewportHalfHeight + bottomSpace;
 		// Centres the sheet between the top and bottom reserved bands. For a height of 900:
-		// (118-450 + 188-450)/2 = -297.
+		// (450-118 + 188-450)/2 = 35.
 		var centerY = (topInset + bottomInset) * 0.5f;
 		sheet.anchoredPosition = new Vector2(0, centerY);
 	}
@@ -229,6 +233,9 @@ public class MelsaRenMenu : BaseMenu {
 		}
 		else if (pending != null) {
 			pending.Cancel();
+			pending = null;
+			Parse();
+			return;
 		}
 		else {
 			StopRequest();

@@ -70,18 +70,24 @@ public class DrawingTests
         menuObject.SetActive(true);
         EngineLoop.Step(0.02f);
 
-        // FitSheet: (900-118-188)/512 is tighter than 776/512, centred at (118-450+188-450)/2.
+        // FitSheet: (900-118-188)/512 is tighter than 776/512, centred between the bands at (450-118+188-450)/2.
         Assert.Equal(Vector2.one * 512f, menu.sheet.sizeDelta);
         Assert.Equal(594f / 512f, menu.sheet.localScale.x, 4);
-        Assert.Equal(-297f, menu.sheet.anchoredPosition.y, 4);
+        Assert.Equal(35f, menu.sheet.anchoredPosition.y, 4);
 
         IL2CPP.ClearCalls();
         menu.parseButton.onClick.Invoke();
         Assert.True(parsing.gameObject.activeSelf);
         Assert.Contains(IL2CPP.RecordedCalls(), c => c.Method.Contains("Begin"));
-        // A second press while the request runs cancels it.
+        // A second press while the request runs cancels it and starts a new one.
         menu.Parse();
         Assert.Contains(IL2CPP.RecordedCalls(), c => c.Method.Contains("Cancel"));
+        Assert.Equal(2, IL2CPP.RecordedCalls().Count(c => c.Method.Contains("Begin")));
+        Assert.True(parsing.gameObject.activeSelf);
+        // Shown again after a hide, the menu is the instance again.
+        menuObject.SetActive(false);
+        menuObject.SetActive(true);
+        Assert.Same(menu, MelsaRenMenu.Instance);
 
         RenderTexture.active = null;
         MelsaRenLocalRequest.endpoint = null;
