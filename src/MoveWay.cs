@@ -65,8 +65,8 @@ public class MoveWay_smoothTrack(nint pointer) : BaseBulletMovement(pointer)
     {
         if (ShadowPoint != null)
         {
-            // Resetting to the world origin first keeps the += below from piling up across steps.
-            ShadowPoint.position = default;
+            // Resetting to the bullet's own origin first keeps the += below from piling up across steps.
+            ShadowPoint.localPosition = default;
             bullet.transform.Rotate(0, 0, bullet.MoveData.AngularVelocity * 3);
             ShadowPoint.localPosition += new Vector3(0, -0.110f * bullet.transform.localPosition.y, 0);
         }
