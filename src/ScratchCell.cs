@@ -19,6 +19,7 @@ public partial class ScratchCell : MonoBehaviour
     
     private Image image;
     private Material tempMaterial;
+    private Texture2D displayTex;
     private RectTransform rectTransform;
     private Color[] coverPixels;                                     // The cover as Awake copied it, before any scratch
     /// <summary>
@@ -43,6 +44,7 @@ public partial class ScratchCell : MonoBehaviour
         scratchRT = new RenderTexture(width, height, 0, RenderTextureFormat.ARGBHalf);
         scratchRT.filterMode = FilterMode.Bilinear;
         scratchRT.Create();
+        displayTex = new Texture2D(width, height, TextureFormat.RGBAHalf, false);
 
         // Copy image to RT
         Graphics.Blit(image.sprite.texture, scratchRT);
@@ -126,12 +128,14 @@ public partial class ScratchCell : MonoBehaviour
     void LateUpdate()
     {
         // Synchronize UI sprite
-        image.sprite = Sprite.Create(scratchRT, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
+        Graphics.CopyTexture(scratchRT, displayTex);
+        image.sprite = Sprite.Create(displayTex, new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
         image.sprite.name = image.mainTexture.name;
     }
 
     void OnDestroy()
     {
+        if (displayTex != null) Destroy(displayTex);
         if (scratchRT != null)
         {
             scratchRT.Release();
@@ -200,6 +204,7 @@ public partial class ScratchCell : MonoBehaviour
             }
         }
 
+        Destroy(originalTex);
         Log($"Statistics: White area {whitePixels} pixels, Scratched {scratchedPixels} pixels");
 
         // Calculate progress

@@ -125,6 +125,9 @@ namespace UnityEngine
                 for (int x = 0; x < dest.w; x++)
                     dest.pixels[y * dest.w + x] = source.Sample((x + 0.5f) / dest.w, (y + 0.5f) / dest.h);
         }
+
+        /// <summary>Copies the source's pixels into a destination of the same size.</summary>
+        public static void CopyTexture(Texture src, Texture dst) => Array.Copy(src.pixels, dst.pixels, dst.pixels.Length);
     }
 
     public sealed class Sprite : Object
@@ -140,18 +143,8 @@ namespace UnityEngine
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
 
-        /// <summary>A sprite over a region of a texture; a RenderTexture source is copied into a Texture2D.</summary>
-        public static Sprite Create(Texture texture, Rect rect, Vector2 pivot)
-        {
-            Texture2D t2 = texture as Texture2D;
-            if (t2 == null)
-            {
-                t2 = new Texture2D(texture.width, texture.height);
-                Array.Copy(texture.pixels, t2.pixels, t2.pixels.Length);
-                t2.name = texture.name;
-            }
-            return new Sprite { texture = t2, rect = rect };
-        }
+        /// <summary>A sprite over a region of a texture.</summary>
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect };
     }
 
     public sealed class Shader : Object
