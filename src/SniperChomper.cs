@@ -19,6 +19,8 @@ public partial class SniperChomper : SniperPea
 			// The reload delay grows 0.1 per level above 1, e.g. level 3 gives 0.2 and level 1
 			// gives 0.
 			this.DelayReloadTime = (float)this.currentLevel * 0.1f - 0.1f;
+			bool effectLoaded = false;
+			bool killOnLoad = false;
 			EffectManager.LoadAsyncInIDPool(151, this.mAttackPoint.transform.position, this.mAttackPoint.transform.rotation, default(Il2CppSystem.Nullable<Vector3>), delegate(GameObject pGameObject, uint _)
 			{
 				// The pooled effect may still hold an old tween, so it is killed and the scale
@@ -29,12 +31,24 @@ public partial class SniperChomper : SniperPea
 				this.CurrentEffect = pGameObject;
 				// The aim effect scales linearly to 0.02 over 2.1 seconds.
 				pGameObject.transform.DOScale(Vector3.one * 0.02f, 2.1f).SetEase(Ease.Linear).SetTarget(pGameObject.transform);
+				effectLoaded = true;
+				if (killOnLoad)
+				{
+					DOTween.Kill(pGameObject.transform, false);
+				}
 			});
 			bool deliveredImmediately = !this.DelayAttack();
 			bool flag4 = deliveredImmediately;
 			if (flag4)
 			{
-				DOTween.Kill(this.CurrentEffect.transform, false);
+				if (effectLoaded)
+				{
+					DOTween.Kill(this.CurrentEffect.transform, false);
+				}
+				else
+				{
+					killOnLoad = true;
+				}
 				base.StartCoroutine(this.RealShow(1.7f));
 			}
 			// A charged shot hands back no bullet.
