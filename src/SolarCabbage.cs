@@ -45,7 +45,6 @@ public class SolarCabbage : Thrower
 		UnityEngine.Object.Instantiate(solarBombPrefab, transform.position, Quaternion.identity);
 		base.SuperStart();
 		back.sortingOrder = 16;
-		SuperEnd();
 	}
 	public void SuperEnd()
 	{

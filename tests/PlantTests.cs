@@ -189,10 +189,14 @@ public class PlantTests
 		cabbage.SuperStart();
 		Assert.Equal(new Vector3(2f, 3f, 0f), GameObject.FindGameObjectsWithTag("solarBomb").Last().transform.position);
 		Assert.Equal(2, GameObject.FindGameObjectsWithTag("solarBomb").Length);
+		// The super state holds until SuperEnd is called.
+		Assert.Equal((16, -1f), (cabbage.back.sortingOrder, cabbage.reviveTime));
+		Assert.Equal(1, Calls("SuperStart", cabbage));
+		Assert.Equal(0, Calls("SuperEnd", cabbage));
+		cabbage.SuperEnd();
 		Assert.Equal(1, cabbage.back.sortingOrder);
 		Assert.Equal(0f, cabbage.reviveTime);
 		Assert.Equal(-1f, cabbage.deathTime);
-		Assert.Equal(1, Calls("SuperStart", cabbage));
 		Assert.Equal(1, Calls("SuperEnd", cabbage));
 	}
 
