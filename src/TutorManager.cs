@@ -177,7 +177,7 @@ public partial class TutorManager : MonoBehaviour
             missionZombie.target = missionPlant;
             progress = 6;
         }
-        if (progress == 6 && missionZombie.target == missionPlant)
+        else if (progress == 6 && missionZombie.target == missionPlant)
         {
             missionZombie.target = null;
             missionZombie.ate = false;

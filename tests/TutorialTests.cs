@@ -91,9 +91,13 @@ public class TutorialTests : IDisposable
 		Plant plant = tutor.missionPlant;
 		Zombie zombie = tutor.missionZombie;
 		plant.hp = 300;
-		// Step 5 sets the zombie on the plant; step 6 takes it off again in the same frame.
+		// Step 5 sets the zombie on the plant; step 6 takes it off again on the next frame.
 		Run(7, 5);
-		Assert.Equal((100, 150, 7), (plant.hp, zombie.hp, tutor.progress));
+		Assert.Equal((100, 150, 6), (plant.hp, zombie.hp, tutor.progress));
+		Assert.Same(plant, zombie.target);
+		Assert.True(zombie.ate);
+		EngineLoop.Step();
+		Assert.Equal(7, tutor.progress);
 		Assert.Null(zombie.target);
 		Assert.False(zombie.ate);
 
