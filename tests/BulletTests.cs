@@ -1,4 +1,4 @@
-// Job 6: bullets and plant effects, called as the game calls them.
+// Bullets and plant effects, called as the game calls them.
 using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Job 17: drawing a plant to be recognised — a pick on the colour picker and a Parse from the
+// Drawing a plant to be recognised — a pick on the colour picker and a Parse from the
 // menu's button, then the picker's and the result's rules.
 using System.Linq;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Job 9: event-node graphs. The tests play the runtime: they connect the nodes, set inputs,
+// Event-node graphs. The tests play the runtime: they connect the nodes, set inputs,
 // Execute and read the outputs through EventNodeBase's port plumbing.
 using System.Collections.Generic;
 using GameLevel.EventNodes;

@@ -1,4 +1,4 @@
-// Job 20: the game's own test harnesses, run as the engine runs them.
+// The game's own test harnesses, run as the engine runs them.
 using System.Linq;
 using UnityEngine;
 using Xunit;

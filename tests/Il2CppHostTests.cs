@@ -1,4 +1,4 @@
-// Job 3: game classes joined to the il2cpp host (the stand-in in stubs/Il2CppInterop).
+// Game classes joined to the il2cpp host (the stand-in in stubs/Il2CppInterop).
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Xunit;

@@ -1,4 +1,4 @@
-// Job 11: the levels as the board reads them, the plant layout's collapse and the abyss sword.
+// The levels as the board reads them, the plant layout's collapse and the abyss sword.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Job 18: the lunar event, the Zuma chain and the jump sun, as the engine calls them.
+// The lunar event, the Zuma chain and the jump sun, as the engine calls them.
 using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Job 16: the menus and settings as their handlers and engine messages run them, then their rules.
+// The menus and settings as their handlers and engine messages run them, then their rules.
 using System.IO;
 using System.Linq;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Job 12: the minesweeper level. Clicks reach MinesweeperManager.Click as the game hands them on,
+// The minesweeper level. Clicks reach MinesweeperManager.Click as the game hands them on,
 // through a plant's OnClicked; the field is read back from the board's pots.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Job 4: the mod's zombies, built as the game builds injected classes after the start.
+// The mod's zombies, built as the game builds injected classes after the start.
 using System.Linq;
 using Il2CppInterop.Runtime;
 using UnityEngine;

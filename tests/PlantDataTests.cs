@@ -1,4 +1,4 @@
-// Job 19: plant data, the mix tree node and JSON data, through their public calls.
+// Plant data, the mix tree node and JSON data, through their public calls.
 using System;
 using GameLevel.OnLine;
 using Newtonsoft.Json;

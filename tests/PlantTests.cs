@@ -1,4 +1,4 @@
-// Job 5: plant behaviours, run as the engine and the game call them.
+// Plant behaviours, run as the engine and the game call them.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Job 10: rogue-shooting buffs, upgrades and the almanac directory, as the buff menu, the board and
+// Rogue-shooting buffs, upgrades and the almanac directory, as the buff menu, the board and
 // the almanac call them.
 namespace RogueShootingJob;
 

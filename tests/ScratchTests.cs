@@ -1,4 +1,4 @@
-// Job 13: the scratch card. The engine's part (mouse, frames) is played through the engine
+// The scratch card. The engine's part (mouse, frames) is played through the engine
 // stand-in; the cell's serialized fields are set as the inspector would, before it wakes.
 using System.Reflection;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Job 14: the seed library's card groups (save the slots, write a group back), its card pages, and
+// The seed library's card groups (save the slots, write a group back), its card pages, and
 // a seed card's pick-up.
 using System.Linq;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Job 2: the loader starts the mod.
+// The loader starts the mod.
 using System;
 using System.IO;
 using Il2CppInterop.Runtime.Injection;

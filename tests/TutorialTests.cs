@@ -1,4 +1,4 @@
-// Job 15: the tutorial's lessons, run step by step from TutorManager.Update as the frames call it.
+// The tutorial's lessons, run step by step from TutorManager.Update as the frames call it.
 using System;
 using System.Linq;
 using System.Reflection;

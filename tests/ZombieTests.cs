@@ -1,4 +1,4 @@
-// Job 7: the zombie behaviours, with the engine's part (AddComponent, frames, animation events and
+// The zombie behaviours, with the engine's part (AddComponent, frames, animation events and
 // triggers) done as the engine stand-in does it and the base class's overrides called as the game calls them.
 using System.Collections.Generic;
 using System.Linq;
