@@ -177,6 +177,10 @@ public class PlantTests
 		Assert.Null(sniper.Shoot1());
 		Assert.Equal(0.2f, sniper.DelayReloadTime, 5);
 		Assert.Equal(1, Calls("RealShow", sniper));
+		// Before any aim effect has loaded, a charged shot still goes off.
+		sniper.CurrentEffect = null;
+		Assert.Null(sniper.Shoot1());
+		Assert.Equal(2, Calls("RealShow", sniper));
 	}
 
 	[Fact]
