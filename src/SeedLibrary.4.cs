@@ -12,7 +12,7 @@ public class SavedCardGroup
 {
 	public string name;
 	public List<SavedCard> savedCards;
-	// SeedLibrary.3 pairs a group with its button and reads the group's trigger conditions.
+	// SeedLibrary.CardPagesAndGroupButtons pairs a group with its button and reads the group's trigger conditions.
 	public UIButton button;
 	public SavedCardGroup group;
 	public int[] TriggerConditions;
