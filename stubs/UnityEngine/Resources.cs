@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.Resources (the engine is not here): the game's assets are not here, so
 // Load finds only what a test or the start puts in with SimulateAsset (a blank placeholder for the
-// art a job needs), and returns null for anything else, as Unity does for a missing asset.
+// art a caller needs), and returns null for anything else, as Unity does for a missing asset.
 using System.Collections.Generic;
 using System.Linq;
 
