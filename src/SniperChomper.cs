@@ -7,10 +7,9 @@ public partial class SniperChomper : SniperPea
 	public override Bullet Shoot1()
 	{
 		// Without the snipe-ready buff this is an ordinary shot.
-		bool flag = base.GetComponent<Character>().mBuffs.Find((BuffBase buff) => buff is BuffChocoHeroSnipeReady) == null;
-		bool flag2 = flag;
+		bool withoutSnipeBuff = base.GetComponent<Character>().mBuffs.Find((BuffBase buff) => buff is BuffChocoHeroSnipeReady) == null;
 		Bullet result;
-		if (flag2)
+		if (withoutSnipeBuff)
 		{
 			result = base.Shoot1();
 		}
@@ -38,8 +37,7 @@ public partial class SniperChomper : SniperPea
 				}
 			});
 			bool deliveredImmediately = !this.DelayAttack();
-			bool flag4 = deliveredImmediately;
-			if (flag4)
+			if (deliveredImmediately)
 			{
 				if (effectLoaded)
 				{
