@@ -9,18 +9,15 @@ public class AbyssSword : MonoBehaviour
 	private void OnTriggerEnter2D(Collider2D collision)
 	{
 		// A destroyed plant also counts as missing here.
-		bool flag = this.plant;
-		if (flag)
+		if (this.plant)
 		{
 			Player player = collision.gameObject.GetComponent<Player>();
-			bool flag2 = !player;
-			if (flag2)
+			if (!player)
 			{
 				// The collider may belong to a child of the player.
 				player = collision.gameObject.GetComponentInParent<Player>();
 			}
-			bool flag3 = player && !player.isDead;
-			if (flag3)
+			if (player && !player.isDead)
 			{
 				this.plant.Attack();
 			}
@@ -29,25 +26,21 @@ public class AbyssSword : MonoBehaviour
 
 	private void OnTriggerStay2D(Collider2D collision)
 	{
-		bool flag = this.plant;
-		if (flag)
+		if (this.plant)
 		{
-			Player player2 = collision.gameObject.GetComponent<Player>();
-			bool flag2 = !player2;
-			if (flag2)
+			Player player = collision.gameObject.GetComponent<Player>();
+			if (!player)
 			{
-				player2 = collision.gameObject.GetComponentInParent<Player>();
+				player = collision.gameObject.GetComponentInParent<Player>();
 			}
-			bool flag3 = player2 && !player2.isDead;
-			if (flag3)
+			if (player && !player.isDead)
 			{
-				float num = player2.gameObject.transform.position.x - base.transform.position.x;
+				float offsetX = player.gameObject.transform.position.x - base.transform.position.x;
 				// Only within 0.35 units of the centre horizontally; reapplied each physics step
 				// while the player stays.
-				bool flag4 = Math.Abs(num) < 0.35f;
-				if (flag4)
+				if (Math.Abs(offsetX) < 0.35f)
 				{
-					player2.playerStats.statusEffects.SetEffect(Stats.StatusEffectsData.StatusEffects.Stunned, (byte)4, false, true);
+					player.playerStats.statusEffects.SetEffect(Stats.StatusEffectsData.StatusEffects.Stunned, 4, false, true);
 				}
 			}
 		}
