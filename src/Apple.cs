@@ -13,13 +13,11 @@ public class Apple : global::Plant
 	public override void Start()
 	{
 		base.Start();
-		bool flag = this.shield;
-		if (flag)
+		if (this.shield)
 		{
 			// Set both ways so the shield's visibility always matches the world's strong-spawn
 			// flag.
-			bool spawnAsGreat = global::Singleton<WorldManager>.Instance.spawnAsGreat;
-			if (spawnAsGreat)
+			if (global::Singleton<WorldManager>.Instance.spawnAsGreat)
 			{
 				this.shield.gameObject.SetActive(true);
 			}
@@ -50,15 +48,14 @@ public class Apple : global::Plant
 		// Built on each call, so later changes to the name or returnString show in the tooltip.
 		this.toolTipData.text = delegate()
 		{
-			String[] array = new string[4];
-			array[0] = "<color=#FFBCFB>";
-			array[1] = this.GetPlantName();
-			array[2] = "</color>";
-			int num = 3;
+			String[] parts = new string[4];
+			parts[0] = "<color=#FFBCFB>";
+			parts[1] = this.GetPlantName();
+			parts[2] = "</color>";
 			string returnString = base.returnString;
 			// A null returnString adds nothing; Concat treats null as empty.
-			array[num] = ((returnString != null) ? returnString.ToString() : null);
-			return string.Concat(array);
+			parts[3] = ((returnString != null) ? returnString.ToString() : null);
+			return string.Concat(parts);
 		};
 		base.OnAfterToolTipAdded();
 	}
