@@ -28,15 +28,14 @@ public class DoomFume : Plant
         Zombie attackedZombie = base.GetAttackedZombie();
         this.AnimShoot();
         // A zombie spawns on a shot only when the owner is a PlantCard of InitialCardType_1.
-        bool flag = base.Owner is PlantCard && ((PlantCard)base.Owner).InitialType == InitialCardType.InitialCardType_1;
-        if (flag)
+        if (base.Owner is PlantCard && ((PlantCard)base.Owner).InitialType == InitialCardType.InitialCardType_1)
         {
             this.AttackZombie();
         }
         // The big attack particle plays on every shot, whether or not a zombie spawns.
         GameObject particle = ParticleManager.CreateObject(ParticleType.Particle_doom_attack_big, base.transform.position);
         particle.GetComponent<ParticleWithLayer>().ChangeLayer(true);
-        Bullet bullet = this.SingleShoot();
+        this.SingleShoot();
     }
 
     private void AnimShoot()
