@@ -53,9 +53,8 @@ public class DoomCorn : Cornpult
     {
         // With a zombie ahead and shooting speed available, the first bullet type fires; otherwise
         // the cob.
-        bool flag = base.haveZombieInLine(Vector2.right) && base.IfIHaveSpeedForShoot();
         Bullet bullet;
-        if (flag)
+        if (base.haveZombieInLine(Vector2.right) && base.IfIHaveSpeedForShoot())
         {
             bullet = base.SingleShoot();
         }
@@ -74,33 +73,33 @@ public class DoomCorn : Cornpult
     public override void OnAfterInitText()
     {
         base.OnAfterInitText();
-        GameObject[] array = GameObject.FindGameObjectsWithTag("Zombie");
-        for (int i = 0; i < array.Length; i++)
+        GameObject[] zombieObjects = GameObject.FindGameObjectsWithTag("Zombie");
+        for (int i = 0; i < zombieObjects.Length; i++)
         {
-            Zombie component = array[i].GetComponent<Zombie>();
+            Zombie zombie = zombieObjects[i].GetComponent<Zombie>();
             // Only living, unmind-controlled TYPE_1 zombies that have a head and aren't Balloon
             // can be tied.
-            if (component == null || component.theDeathType != ZombieDeathType.TYPE_1 || component.IsDie || component.ZombieType == ZombieType.Balloon ||
-                component.theZombieHead == ZombieHead.None || component.isMindControlled)
+            if (zombie == null || zombie.theDeathType != ZombieDeathType.TYPE_1 || zombie.IsDie || zombie.ZombieType == ZombieType.Balloon ||
+                zombie.theZombieHead == ZombieHead.None || zombie.isMindControlled)
             {
                 continue;
             }
             // A zombie qualifies within 50 units vertically and under 300 units horizontally of
             // the forward x.
-            if ((double)Math.Abs(component.transform.position.y - base.transform.position.y) <= 50.0 &&
-                Mathf.Abs(EntityHelper.GetForwardX(this) - component.transform.position.x) < 300)
+            if (Math.Abs(zombie.transform.position.y - base.transform.position.y) <= 50.0 &&
+                Mathf.Abs(EntityHelper.GetForwardX(this) - zombie.transform.position.x) < 300)
             {
                 // The zombie is flagged mind-controlled and moved off its layer only while the
                 // debuffs are added.
-                component.isMindControlled = true;
-                component.ChangeLayer(false);
-                component.AddDebuff(new Debuff_PeaCormTore(component), 0.0);
+                zombie.isMindControlled = true;
+                zombie.ChangeLayer(false);
+                zombie.AddDebuff(new Debuff_PeaCormTore(zombie), 0.0);
                 if (root._mainArg != null && root._mainArg.ZombieLinking)
                 {
-                    component.AddDebuff(new Debuff_PeaLink(component), 0.0);
+                    zombie.AddDebuff(new Debuff_PeaLink(zombie), 0.0);
                 }
-                component.isMindControlled = false;
-                component.ChangeLayer(true);
+                zombie.isMindControlled = false;
+                zombie.ChangeLayer(true);
                 // Only the first matching zombie is tied.
                 break;
             }
