@@ -189,10 +189,9 @@ public class ZombieBoss : Zombie
 	private void MachineSound2()
 	{
 		float percent = this.GetPosition().y / 2;
-		Sound sound = this.rendererSound2;
-		if (sound != null)
+		if (this.rendererSound2 != null)
 		{
-			sound.Stop();
+			this.rendererSound2.Stop();
 		}
 		this.rendererSound2 = Singleton<SoundManager>.Instance.PlayAttachedSfxFollow(GlobalConst.GetSFX(SfxType.Zombie_Raging_Machine), this.head.transform, 12f, percent);
 	}
@@ -200,10 +199,9 @@ public class ZombieBoss : Zombie
 	private void AnimSpawn()
 	{
 		this.animator.SetInteger("AtkState", 4);
-		foreach (object obj in this.head.transform)
+		foreach (Transform child in this.head.transform)
 		{
-			Transform transform = (Transform)obj;
-			transform.gameObject.SetActive(false);
+			child.gameObject.SetActive(false);
 		}
 		this.MachineSound2();
 	}
@@ -211,10 +209,9 @@ public class ZombieBoss : Zombie
 	private void AnimPutBall()
 	{
 		this.animator.SetInteger("AtkState", 5);
-		foreach (object obj in this.head.transform)
+		foreach (Transform child in this.head.transform)
 		{
-			Transform transform = (Transform)obj;
-			transform.gameObject.SetActive(false);
+			child.gameObject.SetActive(false);
 		}
 		this.MachineSound2();
 		this.ball = true;
@@ -223,10 +220,9 @@ public class ZombieBoss : Zombie
 	protected virtual new void AnimRv()
 	{
 		this.animator.SetInteger("AtkState", 6);
-		foreach (object obj in this.head.transform)
+		foreach (Transform child in this.head.transform)
 		{
-			Transform transform = (Transform)obj;
-			transform.gameObject.SetActive(false);
+			child.gameObject.SetActive(false);
 		}
 		this.animRV.Play("RV_show");
 	}
@@ -234,10 +230,9 @@ public class ZombieBoss : Zombie
 	private void AnimCrash()
 	{
 		this.animator.SetInteger("AtkState", 9);
-		foreach (object obj in this.head.transform)
+		foreach (Transform child in this.head.transform)
 		{
-			Transform transform = (Transform)obj;
-			transform.gameObject.SetActive(false);
+			child.gameObject.SetActive(false);
 		}
 		this.MachineSound2();
 	}
@@ -257,11 +252,10 @@ public class ZombieBoss : Zombie
 		float attackDuration = this.GetAnimatorDuration("RV_hit");
 		// Waits the length of the RV_hit clip before the final blow.
 		await UniTask.Delay((int)(1000f * attackDuration));
-		IDamageable target = this.target;
-		if (target != null)
+		if (this.target != null)
 		{
 			// int.MaxValue damage, so the target is dealt the largest damage an int can carry.
-			target.TakeDamage(2147483647, this, default, default, false);
+			this.target.TakeDamage(int.MaxValue, this, default, default, false);
 		}
 	}
 
@@ -298,8 +292,7 @@ public class ZombieBoss : Zombie
 			this.age2();
 		}
 		base.AddPoisonLevel();
-		bool onboss = this.data.giantLogicAttribute.onboss;
-		if (onboss)
+		if (this.data.giantLogicAttribute.onboss)
 		{
 			this.data.giantLogicAttribute.AddSummonLevel();
 			this.data.giantLogicAttribute.AddVaseLevel();
@@ -310,10 +303,10 @@ public class ZombieBoss : Zombie
 
 	public override bool CanAttack(IDamageable target)
 	{
-		bool flag;
+		bool otherType;
 		if (target != null && !target.IsOrangeUmbrella() && !this.IgnoreMushroom)
 		{
-			bool flag2 = false;
+			bool undergroundMushroomOnLand = false;
 			switch (target.GetPlantType())
 			{
 			case PlantType.NormalTarget:
@@ -322,26 +315,24 @@ public class ZombieBoss : Zombie
 				int type = normalTarget.Type;
 				// A NormalTarget is attackable only with type 18 or 21, an underground mushroom on
 				// land, and base approval. Every other type returns false.
-				flag = (type != 18 && type != 21);
-				bool flag3 = !flag;
-				if (flag3)
+				otherType = (type != 18 && type != 21);
+				bool attackableType = !otherType;
+				if (attackableType)
 				{
-					flag2 = ((bool)normalTarget.GetVarValue("IsUnderGroundMushroom") && normalTarget.IsLand());
-					bool flag4 = !flag2;
-					if (flag4)
+					undergroundMushroomOnLand = ((bool)normalTarget.GetVarValue("IsUnderGroundMushroom") && normalTarget.IsLand());
+					if (!undergroundMushroomOnLand)
 					{
 						return false;
 					}
 				}
-				return flag3 && base.CanAttack(target);
+				return attackableType && base.CanAttack(target);
 			}
 			case PlantType.GridItem:
 			{
 				// Grid items count only at normal level 11, and base.CanAttack is not consulted
 				// for them.
 				int normalLevel = GridItem.GetNormalLevel(target.GetPosition(), target.GetTargetRow(), target.GetTargetColumn());
-				bool flag5 = normalLevel == 11;
-				return flag5;
+				return normalLevel == 11;
 			}
 			case PlantType.Obstacle:
 				return false;
