@@ -49,7 +49,7 @@ public class RandomZombie : NormalZombie
 		{
 			return;
 		}
-		List<ZombieType> list;
+		List<ZombieType> candidates;
 		// Only this switch adds candidates. Everything after it only removes them.
 		switch (this.Type)
 		{
@@ -57,7 +57,7 @@ public class RandomZombie : NormalZombie
 		// DiggerdancingZombie, DigBombZombieTrain and Ice_Truck. All but Ladder_Fall and Ice_Truck
 		// are stripped again by the shared removals below.
 		case ZombieType.Zombie_Normal:
-			list = new List<ZombieType>
+			candidates = new List<ZombieType>
 			{
 				ZombieType.Zombie_GraveBuster,
 				ZombieType.Zombie_Flag,
@@ -134,7 +134,7 @@ public class RandomZombie : NormalZombie
 			break;
 		// Same as the roof list, except that it has Zombie_Gatling and lacks Ladder_Fall.
 		case ZombieType.Zombie_Pool:
-			list = new List<ZombieType>
+			candidates = new List<ZombieType>
 			{
 				ZombieType.Zombie_GraveBuster,
 				ZombieType.Zombie_Flag,
@@ -206,7 +206,7 @@ public class RandomZombie : NormalZombie
 			break;
 		// Differs from the pool list only by having Ladder_Fall and lacking Zombie_Gatling.
 		case ZombieType.Zombie_Roof:
-			list = new List<ZombieType>
+			candidates = new List<ZombieType>
 			{
 				ZombieType.Zombie_GraveBuster,
 				ZombieType.Zombie_Flag,
@@ -279,7 +279,7 @@ public class RandomZombie : NormalZombie
 		// Polevault and PoleVaultingZombieUmbrella are left out, so a pole vaulter never rolls
 		// another pole-vault kind.
 		case ZombieType.Zombie_Polevault:
-			list = new List<ZombieType>
+			candidates = new List<ZombieType>
 			{
 				ZombieType.Zombie_GraveBuster,
 				ZombieType.Zombie_Flag,
@@ -348,7 +348,7 @@ public class RandomZombie : NormalZombie
 			break;
 		// Bungi is listed here but removed again below, so it cannot be picked.
 		case ZombieType.Zombie_Bungi:
-			list = new List<ZombieType>
+			candidates = new List<ZombieType>
 			{
 				ZombieType.Zombie_GraveBuster,
 				ZombieType.Zombie_Flag,
@@ -422,7 +422,7 @@ public class RandomZombie : NormalZombie
 		// Dancing, Zomboni, Newspaper, ForbiddenZombie_Imp, Ducky_Ring, Ducky_Tube, Snorkel,
 		// Bobsled and Bucket.
 		default:
-			list = new List<ZombieType>
+			candidates = new List<ZombieType>
 			{
 				ZombieType.Zombie_GraveBuster,
 				ZombieType.Zombie_Flag,
@@ -447,55 +447,55 @@ public class RandomZombie : NormalZombie
 		// absent entry instead of throwing, so removing kinds that no branch lists is harmless. It
 		// drops only the first match, so a kind entered twice in a branch list would survive one
 		// removal here.
-		list.Remove(ZombieType.Zombie_GraveBuster);
-		list.Remove(ZombieType.Zombie_Bungi);
-		list.Remove(ZombieType.Zombie_Poolsnorkelfloaty);
-		list.Remove(ZombieType.Zombie_Bungi_shenglai_2025);
-		list.Remove(ZombieType.Zombie_Snowballer);
-		list.Remove(ZombieType.Zombie_Snowballer_Backhand);
-		list.Remove(ZombieType.Zombie_Snowballer_Rightleft);
-		list.Remove(ZombieType.Zombie_Yeti);
-		list.Remove(ZombieType.ForbiddenZombie_Yeti);
-		list.Remove(ZombieType.ForbiddenZombie_GravestoneYeti);
-		list.Remove(ZombieType.Zombie_Flag);
-		list.Remove(ZombieType.Zombie_Giant);
-		list.Remove(ZombieType.Zombie_Dragon);
-		list.Remove(ZombieType.Zombie_Jackunzombie);
-		list.Remove(ZombieType.Zombie_Bird_Buzzard);
-		list.Remove(ZombieType.Zombie_Rock);
-		list.Remove(ZombieType.ForbiddenZombie_GiantPirateBoss);
-		list.Remove(ZombieType.Zombie_Kiteboard);
-		list.Remove(ZombieType.Zombie_Jackunzombie_jg);
-		list.Remove(ZombieType.Zombie_Gravemotioneye);
-		list.Remove(ZombieType.Zombie_Mummy_Male_questloop);
-		list.Remove(ZombieType.Zombie_Barge);
-		list.Remove(ZombieType.Zombie_Sirenhorn);
-		list.Remove(ZombieType.Zombietomato);
-		list.Remove(ZombieType.Zombie_Security_Control);
-		list.Remove(ZombieType.Zombie_redbean);
-		list.Remove(ZombieType.Zombie_Sea_Lantern);
-		list.Remove(ZombieType.Zombie_Digger_A);
-		list.Remove(ZombieType.Zombie_DiggerdancingZombie);
-		list.Remove(ZombieType.Zombie_Zomboss_Unearthed);
-		list.Remove(ZombieType.Zombie_Exhelmet);
-		list.Remove(ZombieType.Zombie_Extirpating);
-		list.Remove(ZombieType.Zombie_Puppeted);
-		list.Remove(ZombieType.Zombie_Amulettransfer);
-		list.Remove(ZombieType.Zombie_Digger);
-		list.Remove(ZombieType.Zombie_Digger_reborn);
-		list.Remove(ZombieType.Zombie_Kite);
-		list.Remove(ZombieType.Zombie_Zomboni_shenglai_2025);
-		list.Remove(ZombieType.Zombie_Zomboni_a_event);
-		list.Remove(ZombieType.Zombie_Zomboni_yellow_2025);
-		list.Remove(ZombieType.Zombie_Disco_Backup);
-		list.Remove(ZombieType.Zombie_Disco_Backup_Loading);
-		list.Remove(ZombieType.Zombie_DigBombZombieTrain);
-		list.Remove(ZombieType.Zombie_Kite_Shenglai_2025);
-		list.Remove(ZombieType.Zombie_Jackunzombietrapped);
-		list.Remove(ZombieType.Zombie_WitherPackAnimal);
-		list.Remove(ZombieType.Zombie_TodayBigWheel);
-		list.Remove(ZombieType.Zombie_WolfPackAnimal);
-		list.Remove(ZombieType.Zombie_Gravemotioneye);
+		candidates.Remove(ZombieType.Zombie_GraveBuster);
+		candidates.Remove(ZombieType.Zombie_Bungi);
+		candidates.Remove(ZombieType.Zombie_Poolsnorkelfloaty);
+		candidates.Remove(ZombieType.Zombie_Bungi_shenglai_2025);
+		candidates.Remove(ZombieType.Zombie_Snowballer);
+		candidates.Remove(ZombieType.Zombie_Snowballer_Backhand);
+		candidates.Remove(ZombieType.Zombie_Snowballer_Rightleft);
+		candidates.Remove(ZombieType.Zombie_Yeti);
+		candidates.Remove(ZombieType.ForbiddenZombie_Yeti);
+		candidates.Remove(ZombieType.ForbiddenZombie_GravestoneYeti);
+		candidates.Remove(ZombieType.Zombie_Flag);
+		candidates.Remove(ZombieType.Zombie_Giant);
+		candidates.Remove(ZombieType.Zombie_Dragon);
+		candidates.Remove(ZombieType.Zombie_Jackunzombie);
+		candidates.Remove(ZombieType.Zombie_Bird_Buzzard);
+		candidates.Remove(ZombieType.Zombie_Rock);
+		candidates.Remove(ZombieType.ForbiddenZombie_GiantPirateBoss);
+		candidates.Remove(ZombieType.Zombie_Kiteboard);
+		candidates.Remove(ZombieType.Zombie_Jackunzombie_jg);
+		candidates.Remove(ZombieType.Zombie_Gravemotioneye);
+		candidates.Remove(ZombieType.Zombie_Mummy_Male_questloop);
+		candidates.Remove(ZombieType.Zombie_Barge);
+		candidates.Remove(ZombieType.Zombie_Sirenhorn);
+		candidates.Remove(ZombieType.Zombietomato);
+		candidates.Remove(ZombieType.Zombie_Security_Control);
+		candidates.Remove(ZombieType.Zombie_redbean);
+		candidates.Remove(ZombieType.Zombie_Sea_Lantern);
+		candidates.Remove(ZombieType.Zombie_Digger_A);
+		candidates.Remove(ZombieType.Zombie_DiggerdancingZombie);
+		candidates.Remove(ZombieType.Zombie_Zomboss_Unearthed);
+		candidates.Remove(ZombieType.Zombie_Exhelmet);
+		candidates.Remove(ZombieType.Zombie_Extirpating);
+		candidates.Remove(ZombieType.Zombie_Puppeted);
+		candidates.Remove(ZombieType.Zombie_Amulettransfer);
+		candidates.Remove(ZombieType.Zombie_Digger);
+		candidates.Remove(ZombieType.Zombie_Digger_reborn);
+		candidates.Remove(ZombieType.Zombie_Kite);
+		candidates.Remove(ZombieType.Zombie_Zomboni_shenglai_2025);
+		candidates.Remove(ZombieType.Zombie_Zomboni_a_event);
+		candidates.Remove(ZombieType.Zombie_Zomboni_yellow_2025);
+		candidates.Remove(ZombieType.Zombie_Disco_Backup);
+		candidates.Remove(ZombieType.Zombie_Disco_Backup_Loading);
+		candidates.Remove(ZombieType.Zombie_DigBombZombieTrain);
+		candidates.Remove(ZombieType.Zombie_Kite_Shenglai_2025);
+		candidates.Remove(ZombieType.Zombie_Jackunzombietrapped);
+		candidates.Remove(ZombieType.Zombie_WitherPackAnimal);
+		candidates.Remove(ZombieType.Zombie_TodayBigWheel);
+		candidates.Remove(ZombieType.Zombie_WolfPackAnimal);
+		candidates.Remove(ZombieType.Zombie_Gravemotioneye);
 		// Water kinds lose the mummy and desert candidates. Because this switch reads Type before
 		// it is reassigned, it must stay ahead of the assignment at the end.
 		switch (this.Type)
@@ -516,22 +516,22 @@ public class RandomZombie : NormalZombie
 		case ZombieType.Zombie_Sea_Lantern:
 		case ZombieType.Zombie_Ducky_Tube2:
 		case ZombieType.Zombie_LanZone_Dragon:
-			list.Remove(ZombieType.Zombie_Mummy_Female);
-			list.Remove(ZombieType.Zombie_Mummy_Male);
-			list.Remove(ZombieType.Zombie_Batmummy);
-			list.Remove(ZombieType.Zombie_Jetpack);
-			list.Remove(ZombieType.Zombie_Mummygiant);
-			list.Remove(ZombieType.Zombie_Mummyschest);
-			list.Remove(ZombieType.Zombie_younvmummy_shenglai_2025);
-			list.Remove(ZombieType.Zombie_Disco_Backup);
-			list.Remove(ZombieType.Zombie_BandagedMummy);
-			list.Remove(ZombieType.Zombie_Disco_Backup_Loading);
-			list.Remove(ZombieType.Zombie_Mummy_Female_Spring);
-			list.Remove(ZombieType.Zombie_DigBombZombieTrain);
-			list.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025);
-			list.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025_bucket);
-			list.Remove(ZombieType.Zombie_Kachunkythegiant);
-			list.Remove(ZombieType.Zombie_MummygiantCharacter_shenglai2025);
+			candidates.Remove(ZombieType.Zombie_Mummy_Female);
+			candidates.Remove(ZombieType.Zombie_Mummy_Male);
+			candidates.Remove(ZombieType.Zombie_Batmummy);
+			candidates.Remove(ZombieType.Zombie_Jetpack);
+			candidates.Remove(ZombieType.Zombie_Mummygiant);
+			candidates.Remove(ZombieType.Zombie_Mummyschest);
+			candidates.Remove(ZombieType.Zombie_younvmummy_shenglai_2025);
+			candidates.Remove(ZombieType.Zombie_Disco_Backup);
+			candidates.Remove(ZombieType.Zombie_BandagedMummy);
+			candidates.Remove(ZombieType.Zombie_Disco_Backup_Loading);
+			candidates.Remove(ZombieType.Zombie_Mummy_Female_Spring);
+			candidates.Remove(ZombieType.Zombie_DigBombZombieTrain);
+			candidates.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025);
+			candidates.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025_bucket);
+			candidates.Remove(ZombieType.Zombie_Kachunkythegiant);
+			candidates.Remove(ZombieType.Zombie_MummygiantCharacter_shenglai2025);
 			break;
 		}
 		// Desert kinds lose the water candidates. Jetpack and Kachunkythegiant appear in both
@@ -552,24 +552,24 @@ public class RandomZombie : NormalZombie
 		case ZombieType.Zombie_Mummy_Female2_shenglai2025_bucket:
 		case ZombieType.Zombie_Kachunkythegiant:
 		case ZombieType.Zombie_MummygiantCharacter_shenglai2025:
-			list.Remove(ZombieType.Zombie_Pool);
-			list.Remove(ZombieType.Zombie_Ducky_Tube);
-			list.Remove(ZombieType.Zombie_Zomboni);
-			list.Remove(ZombieType.Zombie_Dolphin);
-			list.Remove(ZombieType.Zombie_Snorkel);
-			list.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025);
-			list.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025_bucket);
+			candidates.Remove(ZombieType.Zombie_Pool);
+			candidates.Remove(ZombieType.Zombie_Ducky_Tube);
+			candidates.Remove(ZombieType.Zombie_Zomboni);
+			candidates.Remove(ZombieType.Zombie_Dolphin);
+			candidates.Remove(ZombieType.Zombie_Snorkel);
+			candidates.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025);
+			candidates.Remove(ZombieType.Zombie_Mummy_Female2_shenglai2025_bucket);
 			break;
 		}
 		// With the lists as written, every branch keeps at least eight entries. This return only
 		// matters if the lists are cut further, and then Type stays unchanged.
-		if (list.Count == 0)
+		if (candidates.Count == 0)
 		{
 			return;
 		}
 		// The index must stay within 0 to Count minus 1. This call is only in range if GetRandom's
 		// upper bound is exclusive.
-		ZombieType zombieType = list[this.GetRandom("RandomZombieEvent", 0, list.Count)];
+		ZombieType zombieType = candidates[this.GetRandom("RandomZombieEvent", 0, candidates.Count)];
 		// The pick can equal the current kind. For example, a Ducky_Tube drawing from the default
 		// list may draw Ducky_Tube again, so no visible change happens.
 		this.Type = zombieType;
