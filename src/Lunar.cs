@@ -96,25 +96,25 @@ public class Lunar : MonoBehaviour
 		}
 		// Waves come every ten seconds in both phases.
 		summonTimer = 10f;
-		List<ZombieType> list = new List<ZombieType>();
-		List<ZombieType> list2 = new List<ZombieType>();
-		foreach (ZombieType item in board.record.CanUseZombies)
+		List<ZombieType> chosenTypes = new List<ZombieType>();
+		List<ZombieType> summonable = new List<ZombieType>();
+		foreach (ZombieType zombieType in board.record.CanUseZombies)
 		{
-			if (PublicMethod.GetZombieById(item).isAbilitySummon && item != ZombieType.六层仙林 && item != ZombieType.雷恩)
+			if (PublicMethod.GetZombieById(zombieType).isAbilitySummon && zombieType != ZombieType.六层仙林 && zombieType != ZombieType.雷恩)
 			{
-				list2.Add(item);
+				summonable.Add(zombieType);
 			}
 		}
-		int num2 = Mathf.Min(5, list2.Count);
-		for (int i = 0; i < num2; i++)
+		int summonCount = Mathf.Min(5, summonable.Count);
+		for (int i = 0; i < summonCount; i++)
 		{
 			// Redraws until the type is new, giving up to five distinct summoners.
-			ZombieType item2 = list2[board.pseudorandom.Next(0, list2.Count)];
-			while (list.Contains(item2))
+			ZombieType summonType = summonable[board.pseudorandom.Next(0, summonable.Count)];
+			while (chosenTypes.Contains(summonType))
 			{
-				item2 = list2[board.pseudorandom.Next(0, list2.Count)];
+				summonType = summonable[board.pseudorandom.Next(0, summonable.Count)];
 			}
-			list.Add(item2);
+			chosenTypes.Add(summonType);
 		}
 		// Copied into a list so a box can be picked by index and dropped once used, keeping two
 		// units off one box per wave.
@@ -123,7 +123,7 @@ public class Lunar : MonoBehaviour
 		{
 			freeBoxes.Add(freeBox);
 		}
-		foreach (ZombieType item3 in list)
+		foreach (ZombieType summonType in chosenTypes)
 		{
 			if (freeBoxes.Count == 0)
 			{
@@ -131,14 +131,14 @@ public class Lunar : MonoBehaviour
 			}
 			int index = UnityEngine.Random.Range(0, freeBoxes.Count);
 			Vector2Int box = freeBoxes[index];
-			board.Summon(item3, box, true, (box.y == board.mark[box.x]) ? board.gameplayMark[box.x] : board.mark[box.x]);
+			board.Summon(summonType, box, true, (box.y == board.mark[box.x]) ? board.gameplayMark[box.x] : board.mark[box.x]);
 			freeBoxes.RemoveAt(index);
 		}
 	}
 	public Il2CppSystem.Collections.Generic.HashSet<Vector2Int> GetFreeBoxes()
 	{
 		Il2CppSystem.Collections.Generic.HashSet<Vector2Int> freeBoxes = new Il2CppSystem.Collections.Generic.HashSet<Vector2Int>();
-		List<Vector2Int> list2 = new List<Vector2Int>();
+		List<Vector2Int> removedBoxes = new List<Vector2Int>();
 		for (int i = 0; i < Board.Instance.mark.Length; i++)
 		{
 			// Keeps indices whose mark lies strictly inside a band above max_y; the band widens by
@@ -163,13 +163,13 @@ public class Lunar : MonoBehaviour
 		{
 			if ((freeBox.x == 844 + this.board.max_x && freeBox.y == this.board.max_y + 83 + 1) || (freeBox.x == 1030 - 2 * this.board.max_x && freeBox.y == this.board.max_y + 262 + (int)(Mathf.Ceil(Mathf.Abs(this.board.max_y - 356f) / 4f) * 2.5f)) || (freeBox.x == 1040 - 2 * this.board.max_x && freeBox.y == this.board.max_y + 104 + 1))
 			{
-				list2.Add(freeBox);
+				removedBoxes.Add(freeBox);
 			}
 		}
 		// Boxes are removed after the loop because changing a HashSet while enumerating it throws.
-		foreach (Vector2Int item in list2)
+		foreach (Vector2Int box in removedBoxes)
 		{
-			this.board.freeBoxes.Remove(item);
+			this.board.freeBoxes.Remove(box);
 		}
 		return this.board.freeBoxes;
 	}
