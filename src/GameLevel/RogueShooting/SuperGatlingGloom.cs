@@ -26,33 +26,33 @@ public class SuperGatlingGloom : BaseConfig
 			var plants = TestHelper.GetPlantsInGame();
 			plants.ForEach((Action<Plant>)(p =>
 			{
-				if ((int)p.PlantType == (int)PlantType.GatlingGloom)
+				if (p.PlantType == PlantType.GatlingGloom)
 				{
-					if (p.plantType == 63 || p.plantType == 77)
+					if (p.plantType == (int)PlantType.GatlingGloom || p.plantType == 77)
 					{
 						// The lookup checks the plant, then its children, then its parent; any
 						// GatlingReload8 found is destroyed before the bullet swap, and none found
 						// is skipped.
-						GatlingReload8 obj = p.GetComponent<GatlingReload8>() ?? p.GetComponentInChildren<GatlingReload8>() ?? p.GetComponentInParent<GatlingReload8>();
-						if (obj != null)
+						GatlingReload8 reload = p.GetComponent<GatlingReload8>() ?? p.GetComponentInChildren<GatlingReload8>() ?? p.GetComponentInParent<GatlingReload8>();
+						if (reload != null)
 						{
-							Object.Destroy(obj);
+							Object.Destroy(reload);
 						}
-						var component = p.GetComponent<GatlingPeaPlantBullet>() ?? p.GetComponentInChildren<GatlingPeaPlantBullet>() ?? p.GetComponentInParent<GatlingPeaPlantBullet>();
+						var plantBullet = p.GetComponent<GatlingPeaPlantBullet>() ?? p.GetComponentInChildren<GatlingPeaPlantBullet>() ?? p.GetComponentInParent<GatlingPeaPlantBullet>();
 						// fev and moveSpeed are set on the GatlingPeaPlantBullet found before
 						// ReplaceBullet(11) runs.
 						p.ReplaceBullet(11);
-						component.fev = 5;
-						component.moveSpeed = 30;
-						if (p.plantType == 63)
+						plantBullet.fev = 5;
+						plantBullet.moveSpeed = 30;
+						if (p.plantType == (int)PlantType.GatlingGloom)
 						{
 							// The sprite and cover animator controller are copied from the
 							// AllPlants[91] prefab, so this plant takes that prefab's look. The
 							// animator is enabled only after its controller is assigned.
 							p.GetComponent<SpriteRenderer>().sprite = BattleMain.I.AllPlants[91].GetComponent<SpriteRenderer>().sprite;
-							var component2 = p.transform.Find("Front2/Cover").GetComponent<Animator>();
-							component2.runtimeAnimatorController = BattleMain.I.AllPlants[91].transform.Find("Front2/Cover").GetComponent<Animator>().runtimeAnimatorController;
-							component2.enabled = true;
+							var coverAnimator = p.transform.Find("Front2/Cover").GetComponent<Animator>();
+							coverAnimator.runtimeAnimatorController = BattleMain.I.AllPlants[91].transform.Find("Front2/Cover").GetComponent<Animator>().runtimeAnimatorController;
+							coverAnimator.enabled = true;
 							p.GetComponentInChildren<PlantAtkController>().CircleTime = 0.08f;
 							p.PlantAtkController.tNumQuickly = 6;
 							p.PlantAtkController.circle = true;
@@ -101,9 +101,9 @@ public class SuperGatlingGloom : BaseConfig
 			var plants = TestHelper.GetPlantsInGame();
 			plants.ForEach((Action<Plant>)(p =>
 			{
-				if ((int)p.PlantType == (int)this.ShowType)
+				if (p.PlantType == this.ShowType)
 				{
-					if (p.plantType == 63 || p.plantType == 77)
+					if (p.plantType == (int)PlantType.GatlingGloom || p.plantType == 77)
 					{
 						// Each pick, up to MaxCount of 3, adds another SuperGatlingGloomComponent
 						// to every matching plant, so picks stack.
@@ -118,7 +118,7 @@ public class SuperGatlingGloom : BaseConfig
 	{
 		get
 		{
-			List<BaseBuff> list = new List<BaseBuff>();
+			List<BaseBuff> buffs = new List<BaseBuff>();
 			// The list is rebuilt on every get from nested subclasses; types that do not cast to
 			// BaseBuff are left out.
 			foreach (Type type in Helper.GetAllSubClasses(base.GetType()))
@@ -126,10 +126,10 @@ public class SuperGatlingGloom : BaseConfig
 				BaseBuff baseBuff = (Activator.CreateInstance(type) as Il2CppObjectBase)?.TryCast<BaseBuff>();
 				if (baseBuff != null)
 				{
-					list.Add(baseBuff);
+					buffs.Add(baseBuff);
 				}
 			}
-			return list;
+			return buffs;
 		}
 	}
 	
