@@ -332,11 +332,11 @@ public partial class TutorManager : MonoBehaviour
 
             // Covers every plant in board.plantList, including any left from earlier steps, not
             // just the six created above.
-            foreach (var item in board.plantList)
+            foreach (var plant in board.plantList)
             {
                 // The plant's id is reused as its PlantType for the sprite.
-                item.SetLeftSprite(board.transform, (PlantType)item.id);
-                item.TutorPrepare();
+                plant.SetLeftSprite(board.transform, (PlantType)plant.id);
+                plant.TutorPrepare();
             }
 
             missionZombie = ZombieFactory.GetZombie(ZombieType.BUNGEE, 0, board);
@@ -364,9 +364,9 @@ public partial class TutorManager : MonoBehaviour
             Main.instance.isHide = false;
 
             // Remove takes each plant off board.plantList, so the loop walks a copy.
-            foreach (var item in board.plantList.ToArray())
+            foreach (var plant in board.plantList.ToArray())
             {
-                item.Remove();
+                plant.Remove();
             }
 
             // TutorDone is called before the wave counters are reset and a new wave is started.
@@ -428,9 +428,9 @@ public partial class TutorManager : MonoBehaviour
         card.group.enabled = false;
         // The card and all its parts are made raycast targets so that clicks reach the button.
         card.foreground.raycastTarget = true;
-        foreach (var item in card.images)
+        foreach (var image in card.images)
         {
-            item.raycastTarget = true;
+            image.raycastTarget = true;
         }
         card.text1.raycastTarget = true;
         card.text2.raycastTarget = true;
