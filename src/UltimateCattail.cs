@@ -13,8 +13,8 @@ public partial class UltimateCattail : CattailPlant
 
 	public override void AttributeEvent()
 	{
-		UnityEvent val = new UnityEvent();
-		val.AddListener(DelegateSupport.ConvertDelegate<UnityAction>(new Action(delegate
+		UnityEvent plantEvent = new UnityEvent();
+		plantEvent.AddListener(DelegateSupport.ConvertDelegate<UnityAction>(new Action(delegate
 		{
 			if (!animator.GetCurrentAnimatorStateInfo(0).IsName("surprise_anim"))
 			{
@@ -31,9 +31,9 @@ public partial class UltimateCattail : CattailPlant
 				}
 			}
 		})));
-		plant.OnChargeByFire = val;
-		val = new UnityEvent();
-		val.AddListener(DelegateSupport.ConvertDelegate<UnityAction>(new Action(delegate
+		plant.OnChargeByFire = plantEvent;
+		plantEvent = new UnityEvent();
+		plantEvent.AddListener(DelegateSupport.ConvertDelegate<UnityAction>(new Action(delegate
 		{
 			// Repeated steps while the laser plays don't restart the sound or animation.
 			if (!animator.GetCurrentAnimatorStateInfo(0).IsName("laser"))
@@ -45,7 +45,7 @@ public partial class UltimateCattail : CattailPlant
 				laserFrom.GetChild(0).gameObject.SetActive(true);
 			}
 		})));
-		plant.OnStepOnPlantEvent = val;
+		plant.OnStepOnPlantEvent = plantEvent;
 		activeSkillAnim = 1;
 		attackAnimationForTwoMode = 3;
 		audioAttack = null;
