@@ -12,8 +12,8 @@ public class RiverBlock : MonoBehaviour
 			return;
 		}
 		// Mean corner x: corners at 2 and 3 give 2.5.
-		float num = (float)this.targetRows.Average((Corner r) => r.gridPos.x);
-		collision.transform.position = new Vector3(num, collision.transform.position.y, collision.transform.position.z);
+		float meanX = (float)this.targetRows.Average((Corner r) => r.gridPos.x);
+		collision.transform.position = new Vector3(meanX, collision.transform.position.y, collision.transform.position.z);
 	}
 
 	public Vector2Int position;
