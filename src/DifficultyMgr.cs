@@ -18,19 +18,13 @@ public class DifficultyMgr : MonoBehaviour
 			slider.value = PlayerPrefs.GetFloat("Difficulty", 1f);
 			// Keeps two decimals: 1.237 becomes 124 / 100 = 1.24.
 			slider.value = Mathf.RoundToInt(slider.value * 100f) / 100f;
-			TextMeshProUGUI label = t;
-			float value = slider.value;
-			float shown = slider.value;
-			label.text = value + " x " + shown;
+			t.text = slider.value + " x " + slider.value;
 			return;
 		}
 		PlayerPrefs.SetFloat("Difficulty", 1f);
 		slider.value = PlayerPrefs.GetFloat("Difficulty", 1f);
 		slider.value = Mathf.RoundToInt(slider.value * 100f) / 100f;
-		TextMeshProUGUI label2 = t;
-		float value2 = slider.value;
-		float shown2 = slider.value;
-		label2.text = "" + value2 + " x " + shown2;
+		t.text = "" + slider.value + " x " + slider.value;
 	}
 
 	private void Update()
@@ -40,19 +34,13 @@ public class DifficultyMgr : MonoBehaviour
 		{
 			slider.value = 1f;
 			PlayerPrefs.SetFloat("Difficulty", slider.value);
-			TextMeshProUGUI label = t;
-			float value = slider.value;
-			float shown = slider.value;
-			label.text = "" + value + " x " + shown;
+			t.text = "" + slider.value + " x " + slider.value;
 			Settings.difficulty = slider.value;
 		}
 		else
 		{
 			PlayerPrefs.SetFloat("Difficulty", slider.value);
-			TextMeshProUGUI label2 = t;
-			float value2 = slider.value;
-			float shown2 = slider.value;
-			label2.text = "" + value2 + " x " + shown2;
+			t.text = "" + slider.value + " x " + slider.value;
 			Settings.difficulty = slider.value;
 		}
 	}
