@@ -181,7 +181,7 @@ public class MelsaRenMenu : BaseMenu {
 			return;
 		}
 
-		drawingSurface.Tool = (int)(MelsaRenMenuTool)index;
+		drawingSurface.Tool = index;
 		UpdateToolButtons();
 		UpdateGridLabel();
 		UpdateEditButtons();
