@@ -296,7 +296,7 @@ public partial class TutorManager : MonoBehaviour
             missionZombie.ate = true;
             missionZombie.target = missionPlant;
             // Divides the original speed by 64 in total, e.g. 6.4 gives 0.1.
-            missionZombie.moveSpeed = ((float)missionZombie.olderMoveSpeed / 2.0f) / 32.0f;
+            missionZombie.moveSpeed = (missionZombie.olderMoveSpeed / 2.0f) / 32.0f;
             progress = 41;
         }
         if (progress == 43)
