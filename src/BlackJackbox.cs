@@ -161,7 +161,7 @@ public class BlackJackbox : JackboxZombie
                 return;
             }
 
-            var list = PlayingLevel.m_CurPlants
+            var eligiblePlants = PlayingLevel.m_CurPlants
                 .Where(p => p != null && p.m_Die == false && p.m_PlantState != PlantState.Countdown && p.m_CanBeTarget &&
                             p.m_GridItem != null &&
                             p.m_GridItem.HaveButter == false &&
@@ -171,12 +171,12 @@ public class BlackJackbox : JackboxZombie
                             p.m_GridItem.HaveOil == false)
                 .ToArray();
 
-            if (list.Length <= 0)
+            if (eligiblePlants.Length <= 0)
             {
                 return;
             }
 
-            var plant = list[UnityEngine.Random.Range(0, list.Length)];
+            var plant = eligiblePlants[UnityEngine.Random.Range(0, eligiblePlants.Length)];
             var tiles = PlayingLevel.GetPlantsLineList();
 
             if (tiles.Count <= 0)
@@ -186,7 +186,7 @@ public class BlackJackbox : JackboxZombie
 
             // The thrown object is always the first eligible plant, while the random plant only
             // gives the target position.
-            var tile = list.First();
+            var tile = eligiblePlants.First();
 
             if (tile == null)
             {
@@ -203,9 +203,9 @@ public class BlackJackbox : JackboxZombie
             
             // Iterates backwards so the loop does not depend on forward indices if ChangePlant
             // alters the list.
-            for (int i2 = Plants.Count - 1; i2 >= 0; i2--)
+            for (int i = Plants.Count - 1; i >= 0; i--)
             {
-                Plant p = Plants[i2];
+                Plant p = Plants[i];
                 MainManager.Instance.ChangePlant(p, true);
             }
             Plants.Clear();
