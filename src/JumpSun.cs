@@ -13,8 +13,8 @@ public class JumpSun : MonoBehaviour
         this.damage = 10;
         this.live = 30;
         this.speed = 400f;
-        List<Zombie> list = this.zombies.Where((Zombie z) => z.theAttackTarget != null && z.live > 0).ToList();
-        if (list.Count == 0)
+        List<Zombie> attackingZombies = this.zombies.Where((Zombie z) => z.theAttackTarget != null && z.live > 0).ToList();
+        if (attackingZombies.Count == 0)
         {
             if (this.zombies.Count > 0)
             {
@@ -27,7 +27,7 @@ public class JumpSun : MonoBehaviour
                 this.live = 0;
                 return;
             }
-            list = this.zombies.Where((Zombie z) => z.theAttackTarget != null && z.live > 0).ToList();
+            attackingZombies = this.zombies.Where((Zombie z) => z.theAttackTarget != null && z.live > 0).ToList();
         }
     }
 
