@@ -19,10 +19,10 @@ public class JobTest : MonoBehaviour
         prefab.SetActive(false);
         for (var i = 0; i < 125; i++)
         {
-            var gameObject = Instantiate(prefab);
-            gameObject.SetActive(true);
-            objects.Add(gameObject);
-            gameObject.transform.position = new Vector3(UnityEngine.Random.Range(-5f, 5f), UnityEngine.Random.Range(-5f, 5f), UnityEngine.Random.Range(-5f, 5f));
+            var copy = Instantiate(prefab);
+            copy.SetActive(true);
+            objects.Add(copy);
+            copy.transform.position = new Vector3(UnityEngine.Random.Range(-5f, 5f), UnityEngine.Random.Range(-5f, 5f), UnityEngine.Random.Range(-5f, 5f));
         }
         prefab.SetActive(true);
         // Persistent arrays live across frames and are disposed in OnDestroy. Both are sized from
