@@ -34,14 +34,14 @@ public class DeleteZombieCardsNode : EventSuggestedNode
                 // The cast applies to mCurPurpleBarHp before dividing, so this is integer division
                 // and the remainder is dropped. For example, 250 with perHp 100 gives 2, and 90
                 // gives 0, so nothing is applied.
-                int result = (int)zombieProgressBarSKill.zombie.mCurPurpleBarHp / zombieProgressBarSKill.zombie.perHp;
-                if (result > 0)
+                int barCount = (int)zombieProgressBarSKill.zombie.mCurPurpleBarHp / zombieProgressBarSKill.zombie.perHp;
+                if (barCount > 0)
                 {
                     // Each pass repeats the same computed amount, so a count of zero or less
                     // applies nothing.
                     for (int i = 0; i < count; i++)
                     {
-                        zombieProgressBarSKill.PurpleBarDamage(result);
+                        zombieProgressBarSKill.PurpleBarDamage(barCount);
                     }
                 }
             }
