@@ -38,8 +38,8 @@ public class RogueShootingTests
 		BaseBuff curse = config.Buffs.ToArray().Single(b => b is UltimateGatling.CherryCurse);
 		curse.attachedPlant = plant;
 		var waves = GameAPP.GetCurrentLevel().CurrentNightHandler;
-		// The curse is an endless async void; the game's frame loop runs it, not the test's
-		// context, which would wait for it to end.
+		// The curse is an async void that runs while its plant lives; the game's frame loop runs
+		// it, not the test's context, which would wait for it to end.
 		var context = SynchronizationContext.Current;
 		SynchronizationContext.SetSynchronizationContext(null);
 		curse.OnGet();

@@ -104,19 +104,17 @@ public class UltimateGatling : BaseConfig
 		[HideFromIl2Cpp]
 		public override async void OnGet()
 		{
-			// This loop keeps firing once per wave while the plant exists and the level that
-			// granted the curse is still the current one.
-			var level = GameAPP.GetCurrentLevel();
-			while (attachedPlant != null && level != null && GameAPP.GetCurrentLevel() == level)
+			// This loop keeps firing once per wave for as long as the plant exists.
+			while (attachedPlant != null)
 			{
 				// The wave is read fresh each pass so each increase triggers exactly one hit, even
 				// after a jump of several waves.
-				long currentValue = level.CurrentNightHandler.CurrentWave;
-				await UniTask.WaitUntil(() => attachedPlant == null || GameAPP.GetCurrentLevel() != level || level.CurrentNightHandler.CurrentWave > currentValue);
+				long currentValue = GameAPP.GetCurrentLevel().CurrentNightHandler.CurrentWave;
+				await UniTask.WaitUntil(() => attachedPlant == null || GameAPP.GetCurrentLevel().CurrentNightHandler.CurrentWave > currentValue);
 				// The plant is checked after the wait because it may be gone by the next wave.
-				if (attachedPlant != null && GameAPP.GetCurrentLevel() == level)
+				if (attachedPlant != null)
 				{
-					level.BlackSun(attachedPlant);
+					GameAPP.GetCurrentLevel().BlackSun(attachedPlant);
 				}
 			}
 		}
