@@ -232,8 +232,7 @@ public class MelsaRenMenu : BaseMenu {
 		if (resultRevision == requestRevision && parsedResult != null) {
 		}
 		else if (pending != null) {
-			pending.Cancel();
-			pending = null;
+			StopRequest();
 			Parse();
 			return;
 		}
