@@ -7,9 +7,8 @@ public class JumpSun : MonoBehaviour
 {
     private void Start()
     {
-        // This holds the board's own list, not a copy, so the removal below also changes the
-        // board's zombies.
-        this.zombies = this.board.boardControl.zombieList;
+        // A copy of the board's list, so the removal below leaves the board's zombies as they are.
+        this.zombies = this.board.boardControl.zombieList.ToList();
         this.damage = 10;
         this.live = 30;
         this.speed = 400f;
@@ -18,7 +17,7 @@ public class JumpSun : MonoBehaviour
         {
             if (this.zombies.Count > 0)
             {
-                // Drops the first zombie whether it is alive or not.
+                // Drops the first zombie, alive or not, from this object's own list.
                 this.zombies.RemoveAt(0);
             }
             if (this.zombies.Count == 0)

@@ -181,19 +181,20 @@ public class LunarZumaTests
 		Assert.Equal((10, 30, 400f), (sun.damage, sun.live, sun.speed));
 		Assert.Equal(2, board.boardControl.zombieList.Count);
 
-		// With no zombie fighting, the first one is dropped; with none left the sun has no life.
+		// With no zombie fighting, the first one is dropped from the sun's own list, not the
+		// board's; with none left the sun has no life.
 		fighting.live = 0;
 		JumpSun second = new GameObject("JumpSun").AddComponent<JumpSun>();
 		second.board = board;
 		EngineLoop.Step();
-		Assert.Equal(new[] { fighting }, board.boardControl.zombieList);
+		Assert.Equal(new[] { fighting }, second.zombies);
+		Assert.Equal(new[] { idle, fighting }, board.boardControl.zombieList);
 		Assert.Equal(30, second.live);
 		board.boardControl.zombieList.Remove(fighting);
-		board.boardControl.zombieList.Add(idle);
 		JumpSun third = new GameObject("JumpSun").AddComponent<JumpSun>();
 		third.board = board;
 		EngineLoop.Step();
-		Assert.Empty(board.boardControl.zombieList);
+		Assert.Equal(new[] { idle }, board.boardControl.zombieList);
 		Assert.Equal(0, third.live);
 	}
 }
