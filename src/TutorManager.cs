@@ -350,13 +350,12 @@ public partial class TutorManager : MonoBehaviour
 
     private void TutorUpdate30()
     {
-        // Progress is not changed here, so this block repeats on every frame while progress stays
-        // 64. The same holds for 71, 77 and 92 below.
         if (progress == 64)
         {
             Main.instance.GetComponent<Spawn>().startToDone = 0;
             Main.instance.GetComponent<Spawn>().spawnNum = 0;
             Main.instance.GetComponent<Spawn>().Start_Every_Wave(true);
+            progress = 65;
         }
         if (progress == 71)
         {
@@ -375,6 +374,7 @@ public partial class TutorManager : MonoBehaviour
             Main.instance.GetComponent<Spawn>().startToDone = 0;
             Main.instance.GetComponent<Spawn>().spawnNum = 0;
             Main.instance.GetComponent<Spawn>().Start_Every_Wave(true);
+            progress = 72;
         }
     }
 
@@ -385,6 +385,7 @@ public partial class TutorManager : MonoBehaviour
             Main.instance.GetComponent<Spawn>().startToDone = 0;
             Main.instance.GetComponent<Spawn>().spawnNum = 0;
             Main.instance.GetComponent<Spawn>().Start_Every_Wave(true);
+            progress = 78;
         }
     }
 
@@ -395,6 +396,7 @@ public partial class TutorManager : MonoBehaviour
             Main.instance.GetComponent<Spawn>().startToDone = 0;
             Main.instance.GetComponent<Spawn>().spawnNum = 0;
             Main.instance.GetComponent<Spawn>().Start_Every_Wave(true);
+            progress = 93;
         }
     }
 

@@ -146,7 +146,11 @@ public class TutorialTests : IDisposable
 		spawn.spawnNum = 5;
 		Run(30, 64);
 		Assert.Equal((0, 0, true), (spawn.startToDone, spawn.spawnNum, spawn.isSpawning));
-		Assert.Equal(64, tutor.progress);
+		Assert.Equal(65, tutor.progress);
+		// The wave starts once: the next frame leaves its counters be.
+		spawn.spawnNum = 3;
+		EngineLoop.Step();
+		Assert.Equal(3, spawn.spawnNum);
 
 		spawn.isSpawning = false;
 		main.isHide = true;
@@ -154,6 +158,7 @@ public class TutorialTests : IDisposable
 		Assert.Empty(Board.plantList);
 		Assert.False(main.isHide);
 		Assert.True(spawn.isTutorDone && spawn.isSpawning);
+		Assert.Equal(72, tutor.progress);
 	}
 
 	[Fact]
