@@ -54,7 +54,10 @@ public class LiveLinkTests
 		Assert.Equal(new[] { "cat - yo" }, tools.鱼_3.WordSends);
 		Assert.Contains(Ling1.fans, f => f.name == "dan" && f.giftname == "开通舰长-总价¥198");
 		lock (UnityEngine.Debug.Logged) Assert.Contains(UnityEngine.Debug.Logged, l => l.message == "礼物（best）bob:rosex2(5)");
+
+		// Destroying the component closes the room's connection.
 		UnityEngine.Object.Destroy(go);
+		RunFramesUntil(() => { lock (UnityEngine.Debug.Logged) return UnityEngine.Debug.Logged.Any(l => l.message.StartsWith("Connection closed!")); });
 	}
 
 	class Client : WebSocketBLiveClient

@@ -449,6 +449,7 @@ namespace LanlaRen.Runtime
 
         void OnDestroy()
         {
+            m_WebSocketBLiveClient?.Dispose();
         }
     }
 }
